@@ -52,8 +52,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             }
             catch (Exception e)
             {
-                Log.WriteMessage("Fail to write the profileid.xml");
-                Log.WriteMessage(e.Message);
+                OsLog.WriteMessage("Fail to write the profileid.xml");
+                OsLog.WriteMessage(e.Message);
             }
         }
 
@@ -111,14 +111,14 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                     }
                     catch (Exception e)
                     {
-                        Log.WriteMessage("Error parsing task");
-                        Log.WriteMessage(e.Message);
+                        OsLog.WriteMessage("Error parsing task");
+                        OsLog.WriteMessage(e.Message);
                     }
                 }
             }
             catch (Exception e)
             {
-                Log.WriteDebugMessage(e.Message);
+                OsLog.WriteDebugMessage(e.Message);
             }
         }
 
@@ -153,8 +153,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             }
             catch (Exception e)
             {
-                Log.WriteMessage("Fail to write the profileid.xml");
-                Log.WriteMessage(e.Message);
+                OsLog.WriteMessage("Fail to write the profileid.xml");
+                OsLog.WriteMessage(e.Message);
             }
         }
 

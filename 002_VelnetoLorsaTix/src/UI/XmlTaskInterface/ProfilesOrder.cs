@@ -63,15 +63,15 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                     }
                     catch (Exception e)
                     {
-                        Log.WriteMessage("Error parsing task");
-                        Log.WriteMessage(e.Message);
+                        OsLog.WriteMessage("Error parsing task");
+                        OsLog.WriteMessage(e.Message);
                     }
                 }
             }
             catch (Exception e)
             {
-                Log.WriteMessage("Failed to read profileorder.xml");
-                Log.WriteDebugMessage(e.Message);
+                OsLog.WriteMessage("Failed to read profileorder.xml");
+                OsLog.WriteDebugMessage(e.Message);
             }
         }
 
@@ -103,8 +103,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             }
             catch (Exception e)
             {
-                Log.WriteMessage("Fail to write the profileorder.xml");
-                Log.WriteMessage(e.Message);
+                OsLog.WriteMessage("Fail to write the profileorder.xml");
+                OsLog.WriteMessage(e.Message);
             }
         }
 

@@ -17,7 +17,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         {
             if (a_strTask == null)
             {
-                Log.WriteMessage("Null argument: a_strTask");
+                OsLog.WriteMessage("Null argument: a_strTask");
                 throw new ArgumentNullException();
             }
 
@@ -38,8 +38,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             }
             catch (Exception e)
             {
-                Log.WriteMessage("Error parsing task");
-                Log.WriteMessage(e.Message);
+                OsLog.WriteMessage("Error parsing task");
+                OsLog.WriteMessage(e.Message);
                 return null;
             }
 
@@ -63,7 +63,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             // just throw this task away.
             if (task.TaskId == -1 || task.ReplyId == -1)
             {
-                Log.WriteMessage("Task is missing or has invalid attributes.");
+                OsLog.WriteMessage("Task is missing or has invalid attributes.");
                 return null;
             }
 
@@ -90,7 +90,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
             if (a_task == null)
             {
-                Log.WriteMessage("Null argument: a_task");
+                OsLog.WriteMessage("Null argument: a_task");
                 throw new ArgumentNullException();
             }
 
@@ -112,27 +112,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
                 foreach (Argument arg in cmd.Arguments)
                 {
-                    if (arg.Subcommand)
-                    {
-                        sb.AppendFormat("\t\t<{0}>\n", arg.Name);
-
-                        foreach (Argument subarg in arg.SubcommandArguments)
-                        {
-                            sb.AppendFormat("\t\t\t<{0}>{1}</{0}>\n",
-                                        subarg.Name,
-                                        subarg.Value);
-                        }
-
-                        sb.AppendFormat("\t\t</{0}>\n", arg.Name);
-                    }
-                    else
-                    {
-                        // Names and values are written without escaping, so a value containing '<'
-                        // or '&' produces XML that ParseXmlTask cannot load.
-                        sb.AppendFormat("\t\t<{0}>{1}</{0}>\n",
-                                     arg.Name,
-                                     arg.Value);
-                    }
+                    AppendArgument(sb, arg, "\t\t");
                 }
 
                 sb.AppendFormat("\t</{0}>\n", cmd.Name);
@@ -149,11 +129,36 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             return sb.ToString();
         }
 
+        private static void AppendArgument(StringBuilder a_sb, Argument a_arg, string a_strIndent)
+        {
+            if (a_arg.Subcommand)
+            {
+                a_sb.AppendFormat("{0}<{1}>\n", a_strIndent, a_arg.Name);
+
+                // Subcommands nest as deep as ParseSubcommand reads them.
+                foreach (Argument subarg in a_arg.SubcommandArguments)
+                {
+                    AppendArgument(a_sb, subarg, a_strIndent + "\t");
+                }
+
+                a_sb.AppendFormat("{0}</{1}>\n", a_strIndent, a_arg.Name);
+            }
+            else
+            {
+                // Names and values are written without escaping: a value containing '<' or '&'
+                // must come escaped, as OsXmlTask writes it.
+                a_sb.AppendFormat("{0}<{1}>{2}</{1}>\n",
+                             a_strIndent,
+                             a_arg.Name,
+                             a_arg.Value);
+            }
+        }
+
         public static String ConstructXmlTaskPassThroughHippo(Task a_task)
         {
             if (a_task == null)
             {
-                Log.WriteMessage("Null argument: a_task");
+                OsLog.WriteMessage("Null argument: a_task");
                 throw new ArgumentNullException();
             }
 
@@ -194,7 +199,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         {
             if (a_xmlnodeCmd == null)
             {
-                Log.WriteMessage("Null argument: a_xmlnodeCmd");
+                OsLog.WriteMessage("Null argument: a_xmlnodeCmd");
                 throw new ArgumentNullException();
             }
 

@@ -11,7 +11,7 @@ namespace Velneto.LorsaTix.OS.Logging
     /// A class describing a Log entry.
     /// </summary>
     [ComVisibleAttribute(true)]
-	public class Log
+	public partial class OsLog
 	{
 		//
 		// Static members.
@@ -36,7 +36,7 @@ namespace Velneto.LorsaTix.OS.Logging
 		private static int			ms_iEntryID;
 		
 		// Static initialization of the logging state.
-		static Log()
+		static OsLog()
 		{
 			CloseLock = new Object();
 			ms_objectLock = null;
@@ -184,7 +184,7 @@ namespace Velneto.LorsaTix.OS.Logging
 
 				// Any earlier writer is closed before the file is reopened, so two writers never
 				// hold the file at once.
-				Log.Close(false);
+				OsLog.Close(false);
 
 				try
 				{
@@ -437,7 +437,7 @@ namespace Velneto.LorsaTix.OS.Logging
 			catch
 			{
 				ms_blHopeless = true;
-				Log.Close(false);
+				OsLog.Close(false);
 
 				return;
 			}
@@ -472,7 +472,7 @@ namespace Velneto.LorsaTix.OS.Logging
 			catch
 			{
 				ms_blHopeless = true;
-				Log.Close(false);
+				OsLog.Close(false);
 
 				return;
 			}
