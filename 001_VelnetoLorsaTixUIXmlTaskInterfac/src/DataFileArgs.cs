@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Velneto.LorsaTix.OS.Logging;
 using System.Runtime.InteropServices;
-using Velneto.LorsaTix.OS.Xml.OsXmlTask;
+using Velneto.LorsaTix.OS.Xml;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {
@@ -12,7 +12,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
     {
         //############################################################################
         public DataFileArgs(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             if (a_listArgs == null)
@@ -44,7 +44,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
         //############################################################################
         private void Parse(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             // Every field is reset first, so a null or empty list still yields null File and zero
@@ -58,7 +58,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 return;
             }
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)

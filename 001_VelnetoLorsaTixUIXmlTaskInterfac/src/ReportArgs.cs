@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.OS.Xml;
-using Velneto.LorsaTix.OS.Xml.OsXmlTask;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {
@@ -19,7 +18,7 @@ public class ReportEcdoCustomSingleArgs
 	private List<EcdoCustomSingle> m_listEcdoCustomSingle;
 	
 	/// <param name="a_listArgs">Argument list</param>
-	public ReportEcdoCustomSingleArgs(List<Argument> a_listArgs)
+	public ReportEcdoCustomSingleArgs(List<OsXmlTask.Argument> a_listArgs)
 	{
 		Parse(a_listArgs);
 	}
@@ -33,7 +32,7 @@ public class ReportEcdoCustomSingleArgs
 	/// Parse argument list
 	/// </summary>
 	/// <param name="a_listArgs">List of arguments</param>
-	private void Parse(List <Argument> a_listArgs)
+	private void Parse(List <OsXmlTask.Argument> a_listArgs)
 	{
 		string strEcdoName = null, strItemName = null;
 		bool bContainsBackground = false;
@@ -53,7 +52,7 @@ public class ReportEcdoCustomSingleArgs
 		// Create a list
 		List<OutlineItem>listOutlineItem = new List<OutlineItem>();
 		// Parse Argument list
-		foreach (Argument arg in a_listArgs)
+		foreach (OsXmlTask.Argument arg in a_listArgs)
 		{
 			// An argument with no value is skipped, and the ones after it are still parsed.
 			if (arg.Value == null)
@@ -152,7 +151,7 @@ public class ReportEnumArgs
 	/// ReportEnumArgs constructor
 	/// </summary>
 	/// <param name="a_listArgs">list of arguments</param>
-	public ReportEnumArgs(List<Argument> a_listArgs)
+	public ReportEnumArgs(List<OsXmlTask.Argument> a_listArgs)
 	{
 		if (a_listArgs == null)
 		{
@@ -338,7 +337,7 @@ public class ReportEnumArgs
 	/// Parse argument list
 	/// </summary>
 	/// <param name="a_listArgs">list of arguments</param>
-	private void Parse(List<Argument> a_listArgs)
+	private void Parse(List<OsXmlTask.Argument> a_listArgs)
 	{
 		string strValueLast = null;
 		string strTextLast = null;
@@ -350,7 +349,7 @@ public class ReportEnumArgs
 			return;
 		}
 
-		foreach (Argument arg in a_listArgs)
+		foreach (OsXmlTask.Argument arg in a_listArgs)
 		{
 			if (arg.Value == null)
 			{
@@ -437,7 +436,7 @@ public class ReportEnumArgs
 	/// Handle an enum item list
 	/// </summary>
 	/// <param name="a_listArgs">List of arguments</param>
-	private void ParseEnumItemList(List<Argument> a_listArgs)
+	private void ParseEnumItemList(List<OsXmlTask.Argument> a_listArgs)
 	{
 		if (a_listArgs == null)
 		{
@@ -445,7 +444,7 @@ public class ReportEnumArgs
 			return;
 		}
 		
-		foreach (Argument arg in a_listArgs)
+		foreach (OsXmlTask.Argument arg in a_listArgs)
 		{
 			if (arg.Value == null)
 			{
@@ -473,7 +472,7 @@ public class ReportEnumArgs
 	/// Handle an EnumItem
 	/// </summary>
 	/// <param name="a_listArgs">List of arguments</param>
-	private void ParseEnumItem(List<Argument> a_listArgs)
+	private void ParseEnumItem(List<OsXmlTask.Argument> a_listArgs)
 	{
 		string strValue = null;
 		string strText = null;
@@ -484,7 +483,7 @@ public class ReportEnumArgs
 			return;
 		}
 		
-		foreach (Argument arg in a_listArgs)
+		foreach (OsXmlTask.Argument arg in a_listArgs)
 		{
 			if (arg.Value == null)
 			{
@@ -579,7 +578,7 @@ public class ReportImageArgs
 	#endregion
 	
 	/// <param name="a_listArgs">Argument list</param>
-	public ReportImageArgs(List<Argument> a_listArgs)
+	public ReportImageArgs(List<OsXmlTask.Argument> a_listArgs)
 	{
 		Parse(a_listArgs);
 	}
@@ -633,7 +632,7 @@ public class ReportImageArgs
 	/// Parse argument list
 	/// </summary>
 	/// <param name="a_listArgs">List of arguments</param>
-	private void Parse(List <Argument> a_listArgs)
+	private void Parse(List <OsXmlTask.Argument> a_listArgs)
 	{
 		// All fields are reset first, so fields omitted from the list read as null or 0 rather
 		// than keeping earlier values.
@@ -652,7 +651,7 @@ public class ReportImageArgs
 			return;
 		}
 		// Parse Argument list
-		foreach (Argument arg in a_listArgs)
+		foreach (OsXmlTask.Argument arg in a_listArgs)
 		{
 			if (arg.Value == null)
 			{

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.OS.Xml;
-using Velneto.LorsaTix.OS.XmlTask;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {

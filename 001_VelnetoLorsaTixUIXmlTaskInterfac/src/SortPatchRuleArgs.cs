@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Velneto.LorsaTix.OS.Logging;
 using System.Runtime.InteropServices;
-using Velneto.LorsaTix.OS.Xml.OsXmlTask;
+using Velneto.LorsaTix.OS.Xml;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {
@@ -17,7 +17,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
         //############################################################################
         public SortPatchRuleArgs(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             if (a_listArgs == null)
@@ -185,7 +185,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
         //############################################################################
         private void Parse(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             Id = null;
@@ -216,7 +216,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             // in the argument list.
             int iIndex = 0;
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)
@@ -225,7 +225,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                     continue;
                 }
 
-                Argument argValue = argTop;
+                OsXmlTask.Argument argValue = argTop;
 
                 switch (argTop.Name)
                 {
@@ -258,7 +258,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                         // sent as a plain argument, so the second switch fills the field.
                         if (enumArgs.EnumItem.ValueCurrent != null)
                         {
-                            argValue = new Argument(
+                            argValue = new OsXmlTask.Argument(
                                 enumArgs.EnumItem.Id,
                                 enumArgs.EnumItem.ValueCurrent,
                                 false
@@ -277,7 +277,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                         // example the size lengths in the sibling class.
                         if (rangeArgs.RangeItem.ValueCurrent != null)
                         {
-                            argValue = new Argument(
+                            argValue = new OsXmlTask.Argument(
                                 rangeArgs.RangeItem.Id,
                                 rangeArgs.RangeItem.ValueCurrent,
                                 false
@@ -311,7 +311,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                         IsDeleteImage = argValue.FromTrueFalse(IsDeleteImage);
                         // The text form is rebuilt from the parsed bool, so it always matches
                         // IsDeleteImage.
-                        DeleteImage = Argument.ToTrueFalse(IsDeleteImage);
+                        DeleteImage = OsXmlTask.Argument.ToTrueFalse(IsDeleteImage);
                         break;
 
                     case "sortpatchpaperdestination":

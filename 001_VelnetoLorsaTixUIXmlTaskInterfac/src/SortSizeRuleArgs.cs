@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Velneto.LorsaTix.OS.Logging;
 using System.Runtime.InteropServices;
-using Velneto.LorsaTix.OS.Xml.OsXmlTask;
+using Velneto.LorsaTix.OS.Xml;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {
@@ -15,7 +15,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
         //############################################################################
         public SortSizeRuleArgs(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             if (a_listArgs == null)
@@ -158,7 +158,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
         //############################################################################
         private void Parse(
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             Id = null;
@@ -182,7 +182,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             // text lookups.
             int iIndex = 0;
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)
@@ -191,7 +191,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                     continue;
                 }
 
-                Argument argValue = argTop;
+                OsXmlTask.Argument argValue = argTop;
 
                 switch (argTop.Name)
                 {
@@ -215,7 +215,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
                         if (enumArgs.EnumItem.ValueCurrent != null)
                         {
-                            argValue = new Argument(
+                            argValue = new OsXmlTask.Argument(
                                 enumArgs.EnumItem.Id,
                                 enumArgs.EnumItem.ValueCurrent,
                                 false
@@ -232,7 +232,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                         ReportRanges.Add(rangeArgs);
                         if (rangeArgs.RangeItem.ValueCurrent != null)
                         {
-                            argValue = new Argument(
+                            argValue = new OsXmlTask.Argument(
                                 rangeArgs.RangeItem.Id,
                                 rangeArgs.RangeItem.ValueCurrent,
                                 false

@@ -1,7 +1,6 @@
 using System;
 using Velneto.LorsaTix.OS.Units;
 using System.Runtime.InteropServices;
-using Velneto.LorsaTix.OS.Localizer;
 using System.Globalization;
 using Velneto.LorsaTix.OS.Logging;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System;
-using Velneto.LorsaTix.OS.Xml.OsXmlTask;
+using Velneto.LorsaTix.OS.Xml;
 using Velneto.LorsaTix.OS.Logging;
 using System.Xml.Serialization;
 using System.IO;
@@ -76,7 +76,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         //############################################################################
         public UiListData(
             ListType a_type,
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             if (a_listArgs == null)
@@ -213,7 +213,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         //############################################################################
         private void Parse(
             ListType a_type,
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             // Groups are appended in order, so this counter always equals the index of the last
@@ -230,7 +230,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 return;
             }
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)
@@ -288,7 +288,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         //############################################################################
         private void ParseGroup(
             int a_iGroup,
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             int iRow = -1;
@@ -305,7 +305,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 return;
             }
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)
@@ -339,7 +339,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         private void ParseRows(
             Group a_group,
             int a_iRow,
-            List<Argument> a_listArgs
+            List<OsXmlTask.Argument> a_listArgs
             )
         {
             if (a_listArgs == null)
@@ -354,7 +354,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 return;
             }
 
-            foreach (Argument argTop in a_listArgs)
+            foreach (OsXmlTask.Argument argTop in a_listArgs)
             {
                 // we ignore empty tags
                 if (argTop.Value == null)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using Velneto.LorsaTix.OS.Xml;
 using Velneto.LorsaTix.OS.Logging;
-using Velneto.LorsaTix.UI.Xml;
 using System.Runtime.InteropServices;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface

@@ -84,7 +84,7 @@ namespace Velneto.LorsaTix.OS.Xml
             foreach (UI.XmlTaskInterface.Argument argOld in a_arraylist)
             {
                 list.Add(argOld.Subcommand
-                    ? new Argument(argOld.Name, FromArrayList(argOld.SubcommandArguments))
+                    ? new Argument(argOld.Name, argOld.Value, false, FromArrayList(argOld.SubcommandArguments))
                     : new Argument(argOld.Name, argOld.Value));
             }
             return list;
