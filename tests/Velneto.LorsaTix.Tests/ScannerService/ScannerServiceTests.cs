@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Velneto.LorsaTix.OS;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.ScannerService;
 using Xunit;
@@ -113,11 +114,13 @@ namespace Velneto.LorsaTix.Tests
             {
                 File.WriteAllText(strFile, "DriverAddress=127.0.0.1\nDriverPort=" + a_iPort + "\n");
                 Environment.SetEnvironmentVariable("LORSATIX_INI", strFile);
+                OsCfg.ReloadIni();
                 return a_func();
             }
             finally
             {
                 Environment.SetEnvironmentVariable("LORSATIX_INI", strOld);
+                OsCfg.ReloadIni();
                 File.Delete(strFile);
             }
         }

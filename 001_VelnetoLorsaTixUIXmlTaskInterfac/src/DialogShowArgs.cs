@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Velneto.LorsaTix.OS.Logging;
+using Velneto.LorsaTix.OS.Xml;
+
+namespace Velneto.LorsaTix.UI.XmlTaskInterface
+{
+    /// <summary>
+    /// The arguments of the driver core's dialogshow task (show a progress or message dialog).
+    /// </summary>
+    [ComVisible(true)]
+    public class DialogShowArgs
+    {
+        //=====================================================================
+        public DialogShowArgs(List<OsXmlTask.Argument> a_listArgs)
+        {
+            Parse(a_listArgs);
+        }
+        //=====================================================================
+        public string DialogType { get; set; }
+
+        public string MessageType { get; set; }
+
+        public string Message { get; set; }
+        //=====================================================================
+        private void Parse(List<OsXmlTask.Argument> a_listArgs)
+        {
+            DialogType = null;
+            MessageType = null;
+            Message = null;
+            if (a_listArgs == null)
+            {
+                OsLog.WriteMessage("Null argument: a_listArgs", OsTrace.LogLevelType.ERRORS);
+                return;
+            }
+            foreach (OsXmlTask.Argument arg in a_listArgs)
+            {
+                if (arg.Value == null)
+                {
+                    OsLog.WriteMessage("Missing argument value: " + (arg.Name == null ? "null" : arg.Name), OsTrace.LogLevelType.ERRORS);
+                    continue;
+                }
+                switch (arg.Name)
+                {
+                    case "dialogtype":
+                        DialogType = arg.Value;
+                        break;
+                    case "messagetype":
+                        MessageType = arg.Value;
+                        break;
+                    case "message":
+                        Message = arg.Value;
+                        break;
+                    default:
+                        OsLog.WriteDebugMessage("Unexpected argument: " + (arg.Name == null ? "null" : arg.Name), OsTrace.LogLevelType.ERRORS);
+                        break;
+                }
+            }
+        }
+    }
+}
