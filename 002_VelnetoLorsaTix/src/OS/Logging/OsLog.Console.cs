@@ -59,7 +59,7 @@ namespace Velneto.LorsaTix.OS.Logging
 
             /// <summary>
             /// Waits for a key. On a real console that is any key; when the input is redirected
-            /// (a pipe, a file, Console.SetIn) it is the next character read, or the end of input.
+            /// (a pipe, a file, no console) it is the next character of Console.In, or its end.
             /// </summary>
             public static char GetKey(bool a_blIntercept)
             {
