@@ -5,7 +5,6 @@ namespace Velneto.LorsaTix.EdresResource
     using System.Runtime.InteropServices;
     using Microsoft.Win32;
     using System.Management;
-    using Velneto.LorsaTix.Common;
 
     /// <summary>
     /// ComVisible exposes this type to COM clients, so its name and public constructor must stay.

@@ -3,13 +3,8 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using twaingui;
-using twaingui.Properties;
 
-using Velneto.LorsaTix.Config;
-using Velneto.LorsaTix.Devices.i3;
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.LorsaTix.UI.DriverForms.DeviceForms;
 
 namespace Velneto.LorsaTix.RentaVo
 {

@@ -8,7 +8,6 @@ using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
 using System.IO;
 using System.Drawing.Imaging;
-using Velneto.LorsaTix.OS.Extensions;
 using Velneto.LorsaTix.RentaVo.Properties;
 
 namespace Velneto.LorsaTix.RentaVo

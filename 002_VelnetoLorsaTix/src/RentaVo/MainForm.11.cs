@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Management;
 
-using TwainDotNet;
-using TwainDotNet.Win32;
-using TwainDotNet.TwainNative;
 using Velneto.LorsaTix.UI;
-using Velneto.LorsaTix.UI.Base;
 using Velneto.LorsaTix.UI.DriverForms;
 
 namespace Velneto.LorsaTix.RentaVo

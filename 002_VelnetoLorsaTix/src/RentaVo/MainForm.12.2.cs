@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Velneto.LorsaTix.OS.Logging;
-using Velneto.LorsaTix.OS.Notification;
-using Velneto.LorsaTix.OS.Registry;
-using Velneto.LorsaTix.OS.System;
 using Velneto.LorsaTix.OS.Xml;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;

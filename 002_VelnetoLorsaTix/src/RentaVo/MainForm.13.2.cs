@@ -1,16 +1,8 @@
 using Velneto.LorsaTix.OS;
-using Velneto.LorsaTix.OS.Config;
 using Velneto.LorsaTix.OS.Logging;
-using Velneto.LorsaTix.OS.MemProfs;
-using Velneto.LorsaTix.OS.Model;
-using Velneto.LorsaTix.OS.Services;
 using Velneto.LorsaTix.OS.Xml;
-using Velneto.LorsaTix.UI.DriverFormInterfaces;
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.LorsaTix.UI.PresetForms;
-using Velneto.LorsaTix.UI.ValueFormatInterfaces;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.Utility;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,7 +10,6 @@ using System.IO;
 using System.Security.Permissions;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using Velneto.LorsaTix.UI.DriverFormInterfaces.WindowsControl;
 using MessageBox = Velneto.LorsaTix.UI.DriverForms.MessageBox;
 
 

@@ -154,9 +154,11 @@ namespace Velneto.LorsaTix.RentaVo
         return;
       }
 
+      UpdateSuspend();
       SetValue("imagecroppingmode", croppingmap.DriverImageCroppingMode);
       SetValue("imagedeskew",       croppingmap.DriverImageDeskew);
       SetValue("addborder",         croppingmap.DriverAddBorder);
+      UpdateResume();
     }
 
     //-------------------------------------------------------------------------

@@ -7,9 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velneto.LorsaTix;
 using Velneto.LorsaTix.UI.DriverForms;
-using Definition = Velneto.LorsaTix.DataSource.Definition;
-using Escl = Velneto.LorsaTix.EsclSource;
-using eSCAN = Velneto.LorsaTix.DataSource.eSCAN;
 using System.ServiceProcess;
 
 namespace Velneto.LorsaTix.RentaVo

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-using Velneto.LorsaTix.Dispatch;
 using Velneto.LorsaTix.UI.DriverForms;
 
 namespace Velneto.LorsaTix.RentaVo

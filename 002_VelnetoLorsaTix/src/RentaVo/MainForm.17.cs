@@ -23,7 +23,6 @@ using Microsoft.Win32;
 
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.OS.Threading;
 using Velneto.LorsaTix.OS.Logging;
 
 #pragma warning disable 0168

@@ -10,20 +10,14 @@ using System.ServiceProcess;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using Velneto.Das.Device;
 
 using Velneto.LorsaTix.OS;
 using Velneto.LorsaTix.OS.Logging;
-using Velneto.LorsaTix.OS.Managers;
-using Velneto.LorsaTix.OS.Unified;
 using Velneto.LorsaTix.OS.Units;
 using Velneto.LorsaTix.OS.Xml;
 
 using Velneto.LorsaTix.UI.DriverForms;
 
-using Velneto.LorsaTix.Ecdo;
-using Velneto.LorsaTix.Task;
-using Velneto.LorsaTix.Stamp;
 
 namespace Velneto.LorsaTix.RentaVo
 {

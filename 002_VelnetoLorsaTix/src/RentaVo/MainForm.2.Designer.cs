@@ -1,7 +1,5 @@
 namespace Velneto.LorsaTix.RentaVo
 {
-    using Velneto.LorsaTix.UI.Devices;
-    using Velneto.LorsaTix.UI.Scanners;
 
     partial class MainForm
     {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.Twain;
 using Velneto.LorsaTix.RentaVo.Properties;
 
 namespace Velneto.LorsaTix.RentaVo

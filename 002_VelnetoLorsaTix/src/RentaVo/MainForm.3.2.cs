@@ -9,7 +9,6 @@ namespace Velneto.LorsaTix.RentaVo
     using Velneto.LorsaTix.OS.Logging;
     using Velneto.LorsaTix.UI.DriverForms;
     using Velneto.LorsaTix.UI.XmlTaskInterface;
-    using Velneto.LorsaTix.UI.DriverForms.DriverPreviewControl;
     using System.ComponentModel;
     using Velneto.LorsaTix.OS.Xml;
 

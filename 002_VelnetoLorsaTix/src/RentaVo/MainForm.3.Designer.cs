@@ -5,7 +5,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.LorsaTix.UI.ToolTips;
 
 namespace Velneto.LorsaTix.RentaVo
 {

@@ -2,15 +2,8 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 
-using Velneto.LorsaTix.WinUX;
 using Velneto.LorsaTix.UI.DriverForms;
 
-using Velneto.LorsaTix.UI.DriverGroupControls;
-using Velneto.LorsaTix.UI.DriverPanelControls;
-using Velneto.LorsaTix.UI.DriverGroupControls.ImageAdjustments;
-using Velneto.LorsaTix.UI.DriverPanelControls.ImageAdjustments;
-using Velneto.LorsaTix.UI.DriverPanelControls.PageFeeds;
-using Velneto.LorsaTix.UI.DriverGroupControls.Misc;
 
 namespace Velneto.LorsaTix.RentaVo
 {

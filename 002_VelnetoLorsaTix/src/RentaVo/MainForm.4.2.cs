@@ -8,8 +8,6 @@ using System.Management;
 using Velneto.LorsaTix.OS;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.Driver;
-using Velneto.LorsaTix.Driver.Communications;
 using Velneto.LorsaTix.UI.DriverForms;
 
 namespace Velneto.LorsaTix.RentaVo

@@ -7,11 +7,8 @@ using System.Collections.Generic;
 
 using System.Management;
 
-using Velneto.LorsaTix.TwainDS;
-using Velneto.LorsaTix.Plugin.ImageProcessing;
 using Velneto.LorsaTix.UI;
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.LorsaTix.UI.ImageProcessingForm;
 
 namespace Velneto.LorsaTix.RentaVo {
   /// <summary>

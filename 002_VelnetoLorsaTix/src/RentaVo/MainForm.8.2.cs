@@ -1,17 +1,14 @@
 using System;
+using XmlTaskInterface = Velneto.LorsaTix.UI.XmlTaskInterface;
 using System.Drawing;
 using System.IO.IsolatedStorage;
 using System.Windows.Forms;
 
 using Velneto.LorsaTix.UI;
-using Velneto.LorsaTix.UI.Common;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
 
 using Velneto.LorsaTix.OS;
-using Velneto.LorsaTix.OS.DeviceManager;
-using Velneto.LorsaTix.OS.Event;
-using Velneto.LorsaTix.OS.IniFileInterface;
 using Velneto.LorsaTix.OS.Logging;
 
 namespace Velneto.LorsaTix.RentaVo

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Velneto.LorsaTix.OS.Logging;
-using Velneto.LorsaTix.OS.Services;
 using Velneto.LorsaTix.OS.Xml;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.UI.XmlTaskInterface.Gartedor;
-using Velneto.LorsaTix.UI.Debugging;
 using System.Windows.Forms;
 
 namespace Velneto.LorsaTix.RentaVo

@@ -6,7 +6,6 @@ using System.Drawing;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.UI.Debugging;
 
 namespace Velneto.LorsaTix.RentaVo
 {

@@ -2,16 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Velneto.LorsaTix.DeviceLibrary;
-using Velneto.LorsaTix.Utilities.KfxUtils;
-using Velneto.LorsaTix.Utilities.Preferences;
-using Velneto.LorsaTix.DeviceLibrary.Actions;
-using Velneto.LorsaTix.DeviceLibrary.Enums;
-using Velneto.LorsaTix.DeviceLibrary.Settings;
 using Velneto.LorsaTix.UI;
 using Velneto.LorsaTix.UI.DriverForms;
-using Velneto.LorsaTix.DeviceLibrary.Descriptors;
-using DeviceColor = Velneto.LorsaTix.DeviceLibrary.Descriptors.Color;
 
 namespace Velneto.LorsaTix.RentaVo
 {

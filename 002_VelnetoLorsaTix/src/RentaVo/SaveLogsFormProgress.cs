@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Velneto.LorsaTix.TwainGui.UIControlWrappers;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.UI;
