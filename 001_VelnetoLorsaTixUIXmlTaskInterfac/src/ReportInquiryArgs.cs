@@ -127,6 +127,11 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 			set { m_blCalibrateUddsTarget = value; }
 		}
 
+		public bool CalibrateUddsNoPaper {
+			get { return m_blCalibrateUddsNoPaper; }
+			set { m_blCalibrateUddsNoPaper = value; }
+		}
+
 		// Set by the task if this model supports interactive multifeed sorting
 		public bool SupportedInteractiveMultifeed { get; set; }
 
@@ -199,6 +204,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 			Stacking = false;
 			CalibrateUddsLandscape = false;
 			CalibrateUddsTarget = false;
+			CalibrateUddsNoPaper = false;
 			BackgroundSidesSame = false;
 			Stamp = false;
 			StampFormats = null;
@@ -288,6 +294,9 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 					break;
 				case "calibrateuddstarget":
 					CalibrateUddsTarget = argXml.FromTrueFalse(CalibrateUddsTarget);
+					break;
+				case "calibrateuddsnopaper":
+					CalibrateUddsNoPaper = argXml.FromTrueFalse(CalibrateUddsNoPaper);
 					break;
 				case "backgroundsidessame":
 					BackgroundSidesSame = argXml.FromTrueFalse(BackgroundSidesSame);
@@ -516,6 +525,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 		private bool m_blStamp;
 		private bool m_blCalibrateUddsLandscape;
 		private bool m_blCalibrateUddsTarget;
+		private bool m_blCalibrateUddsNoPaper;
 		private bool m_blBackgroundSidesSame;
 		private List<string> m_strStampFormats;
 		private string m_strHelpWeblink;

@@ -14,6 +14,7 @@ namespace Velneto.LorsaTix.RentaVo
     {
         private IContainer components;
         private DriverGroupBox m_drivergroupboxCalibration;
+        private FlowLayoutPanel m_flowlayoutpanelCalibration;
         private DriverRadioButton m_driverradiobuttonUdds;
         private DriverRadioButton m_driverradiobuttonUddsLandscape;
         private DriverRadioButton m_driverradiobuttonUddsTarget;
@@ -114,6 +115,7 @@ namespace Velneto.LorsaTix.RentaVo
         private void InitializeComponent()
         {
             this.m_drivergroupboxCalibration = new DriverGroupBox();
+            this.m_flowlayoutpanelCalibration = new FlowLayoutPanel();
             this.m_driverradiobuttonUdds = new DriverRadioButton();
             this.m_driverradiobuttonUddsLandscape = new DriverRadioButton();
             this.m_driverradiobuttonUddsTarget = new DriverRadioButton();
@@ -121,15 +123,13 @@ namespace Velneto.LorsaTix.RentaVo
             this.m_driverbuttonCalibrate = new DriverButton();
             this.m_driverbuttonCancel = new DriverButton();
             this.m_drivergroupboxCalibration.SuspendLayout();
+            this.m_flowlayoutpanelCalibration.SuspendLayout();
             this.SuspendLayout();
             //
             // m_drivergroupboxCalibration
             //
             this.m_drivergroupboxCalibration.Access = null;
-            this.m_drivergroupboxCalibration.Controls.Add(this.m_driverradiobuttonUdds);
-            this.m_drivergroupboxCalibration.Controls.Add(this.m_driverradiobuttonUddsLandscape);
-            this.m_drivergroupboxCalibration.Controls.Add(this.m_driverradiobuttonUddsTarget);
-            this.m_drivergroupboxCalibration.Controls.Add(this.m_driverradiobuttonUddsNoPaper);
+            this.m_drivergroupboxCalibration.Controls.Add(this.m_flowlayoutpanelCalibration);
             this.m_drivergroupboxCalibration.LabelName = null;
             this.m_drivergroupboxCalibration.Location = new Point(8, 8);
             this.m_drivergroupboxCalibration.Name = "m_drivergroupboxCalibration";
@@ -139,12 +139,24 @@ namespace Velneto.LorsaTix.RentaVo
             this.m_drivergroupboxCalibration.TabStop = false;
             this.m_drivergroupboxCalibration.Text = "Calibration";
             //
+            // m_flowlayoutpanelCalibration: the choices the scanner lacks are hidden and take no room
+            //
+            this.m_flowlayoutpanelCalibration.Controls.Add(this.m_driverradiobuttonUdds);
+            this.m_flowlayoutpanelCalibration.Controls.Add(this.m_driverradiobuttonUddsLandscape);
+            this.m_flowlayoutpanelCalibration.Controls.Add(this.m_driverradiobuttonUddsTarget);
+            this.m_flowlayoutpanelCalibration.Controls.Add(this.m_driverradiobuttonUddsNoPaper);
+            this.m_flowlayoutpanelCalibration.FlowDirection = FlowDirection.TopDown;
+            this.m_flowlayoutpanelCalibration.Location = new Point(6, 16);
+            this.m_flowlayoutpanelCalibration.Name = "m_flowlayoutpanelCalibration";
+            this.m_flowlayoutpanelCalibration.Size = new Size(268, 94);
+            this.m_flowlayoutpanelCalibration.TabIndex = 0;
+            this.m_flowlayoutpanelCalibration.WrapContents = false;
+            //
             // m_driverradiobuttonUdds
             //
             this.m_driverradiobuttonUdds.Access = null;
             this.m_driverradiobuttonUdds.Checked = true;
             this.m_driverradiobuttonUdds.LabelName = null;
-            this.m_driverradiobuttonUdds.Location = new Point(10, 20);
             this.m_driverradiobuttonUdds.Name = "m_driverradiobuttonUdds";
             this.m_driverradiobuttonUdds.SettingName = null;
             this.m_driverradiobuttonUdds.Size = new Size(260, 20);
@@ -156,7 +168,6 @@ namespace Velneto.LorsaTix.RentaVo
             //
             this.m_driverradiobuttonUddsLandscape.Access = null;
             this.m_driverradiobuttonUddsLandscape.LabelName = null;
-            this.m_driverradiobuttonUddsLandscape.Location = new Point(10, 42);
             this.m_driverradiobuttonUddsLandscape.Name = "m_driverradiobuttonUddsLandscape";
             this.m_driverradiobuttonUddsLandscape.SettingName = null;
             this.m_driverradiobuttonUddsLandscape.Size = new Size(260, 20);
@@ -167,7 +178,6 @@ namespace Velneto.LorsaTix.RentaVo
             //
             this.m_driverradiobuttonUddsTarget.Access = null;
             this.m_driverradiobuttonUddsTarget.LabelName = null;
-            this.m_driverradiobuttonUddsTarget.Location = new Point(10, 64);
             this.m_driverradiobuttonUddsTarget.Name = "m_driverradiobuttonUddsTarget";
             this.m_driverradiobuttonUddsTarget.SettingName = null;
             this.m_driverradiobuttonUddsTarget.Size = new Size(260, 20);
@@ -178,7 +188,6 @@ namespace Velneto.LorsaTix.RentaVo
             //
             this.m_driverradiobuttonUddsNoPaper.Access = null;
             this.m_driverradiobuttonUddsNoPaper.LabelName = null;
-            this.m_driverradiobuttonUddsNoPaper.Location = new Point(10, 86);
             this.m_driverradiobuttonUddsNoPaper.Name = "m_driverradiobuttonUddsNoPaper";
             this.m_driverradiobuttonUddsNoPaper.SettingName = null;
             this.m_driverradiobuttonUddsNoPaper.Size = new Size(260, 20);
@@ -231,6 +240,7 @@ namespace Velneto.LorsaTix.RentaVo
             this.SizeGripStyle = SizeGripStyle.Hide;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Calibrate";
+            this.m_flowlayoutpanelCalibration.ResumeLayout(false);
             this.m_drivergroupboxCalibration.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -152,7 +152,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (a_strText == null)
             {
-                OsLog.WriteMessage("Null argument: a_strText", OsEventID.eFileError);
+                OsLog.WriteMessage("Null argument: a_strText", OsLog.LevelEnum.Error);
                 throw (new ArgumentNullException());
             }
             // The first item whose Text matches wins, so duplicate texts always resolve to the
@@ -162,7 +162,7 @@ namespace Velneto.LorsaTix.RentaVo
                 if (valueitem.Text == a_strText)
                 { return (valueitem.Id); }
             }
-            OsLog.WriteMessage("Simulation item not found: " + a_strText, OsEventID.eFileError);
+            OsLog.WriteMessage("Simulation item not found: " + a_strText, OsLog.LevelEnum.Error);
             // An unknown text does not throw: it is logged and returned unchanged, so callers
             // always get a usable string.
             return (a_strText);
@@ -172,7 +172,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (a_strId == null)
             {
-                OsLog.WriteMessage("Null argument: a_strId", OsEventID.eFileError);
+                OsLog.WriteMessage("Null argument: a_strId", OsLog.LevelEnum.Error);
                 throw (new ArgumentNullException());
             }
             // The first item whose Id matches wins; a missing id is logged and returned unchanged,
@@ -182,7 +182,7 @@ namespace Velneto.LorsaTix.RentaVo
                 if (valueitem.Id == a_strId)
                 { return (valueitem.Text); }
             }
-            OsLog.WriteMessage("Simulation item not found: " + a_strId, OsEventID.eFileError);
+            OsLog.WriteMessage("Simulation item not found: " + a_strId, OsLog.LevelEnum.Error);
             return (a_strId);
         }
 

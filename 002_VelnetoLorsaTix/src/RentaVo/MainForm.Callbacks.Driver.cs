@@ -54,7 +54,7 @@ namespace Velneto.LorsaTix.RentaVo
                 m_blEcdoCustomNewMultiple = false;
 
                 // Add new ECDO to custom ECDO multiple tab
-                EcdoCustomMultiple ecdocustommultiple = new EcdoCustomMultiple((List<float>)null, (List<float>)null, (List<float>)null);
+                EcdoCustomMultiple ecdocustommultiple = new EcdoCustomMultiple(null, null, null);
                 ecdocustommultiple.Ecdo = a_reportecdocustomnewargs.Ecdo;
                 ecdocustommultiple.Text = m_ecdoformmultipleadd.EcdoText;
                 // Find the first entry whose text sorts after the new name, so the list stays in
@@ -98,7 +98,7 @@ namespace Velneto.LorsaTix.RentaVo
             else
             {
                 // Add new ECDO to custom ECDO single tab
-                EcdoCustomSingle ecdocustomsingle = new EcdoCustomSingle((List<float>)null, (List<float>)null, false, (List<float>)null);
+                EcdoCustomSingle ecdocustomsingle = new EcdoCustomSingle(null, null, false, null);
                 ecdocustomsingle.Ecdo = a_reportecdocustomnewargs.Ecdo;
                 ecdocustomsingle.Text = m_ecdoformsingleadd.EcdoText;
                 // Same ordered insert as the multiple tab: stop at the first text that sorts after

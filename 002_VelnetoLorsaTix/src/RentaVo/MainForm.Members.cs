@@ -425,8 +425,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// <returns>The task id.</returns>
         private long CreateProfile(string a_strText, string a_strGraphicFilename)
         {
-            CreateArgs createargs = new CreateArgs("profile", a_strText, a_strGraphicFilename);
-            return SendTaskToDriver(new OsXmlTask(createargs.ToCommand()));
+            return Create("profile", a_strText, a_strGraphicFilename);
         }
 
         #endregion Profiles

@@ -653,7 +653,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (m_driverdroplistIATemplateHidden.SelectedValue == null)
             {
-                OsLog.WriteMessage("No IA template selected", LogType.Log);
+                OsLog.WriteMessage("No IA template selected", OsLog.LevelEnum.Information);
                 return;
             }
 
@@ -661,7 +661,7 @@ namespace Velneto.LorsaTix.RentaVo
             List<ValueItem> l_listSource = m_driverdroplistIATemplateHidden.DataSource as List<ValueItem>;
             if (null == l_listSource)
             {
-                OsLog.WriteMessage("No IA templates from driver", LogType.Log);
+                OsLog.WriteMessage("No IA templates from driver", OsLog.LevelEnum.Information);
                 return;
             }
 
@@ -865,7 +865,7 @@ namespace Velneto.LorsaTix.RentaVo
             PrinterFontMap l_printerfont = PrinterFontMap.FromOurSettings(m_driverdroplistPrinterFontStyle.SelectedValue.ToString(), m_driverdroplistPrinterFontOrientation.SelectedValue.ToString());
             if (l_printerfont == null)
             {
-                OsLog.WriteMessage("Unable to determine proper printer font map", LogType.Log);
+                OsLog.WriteMessage("Unable to determine proper printer font map", OsLog.LevelEnum.Information);
                 return;
             }
             SetValue("printerfont", l_printerfont.DriverFont);

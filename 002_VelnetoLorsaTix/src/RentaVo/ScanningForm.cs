@@ -137,6 +137,22 @@ namespace Velneto.LorsaTix.RentaVo
             }
         }
 
+
+        /// <summary>
+        /// The user closing the window counts as Cancel and the form stays open: the owner hides
+        /// it when the driver ends the dialog.
+        /// </summary>
+        /// <param name="a_formclosingeventargs"></param>
+        protected override void OnFormClosing(FormClosingEventArgs a_formclosingeventargs)
+        {
+            if ((a_formclosingeventargs != null) && (a_formclosingeventargs.CloseReason == CloseReason.UserClosing))
+            {
+                a_formclosingeventargs.Cancel = true;
+                m_driverbuttonCancel_Click(this, EventArgs.Empty);
+            }
+            base.OnFormClosing(a_formclosingeventargs);
+        }
+
         #endregion
 
 
@@ -270,7 +286,6 @@ namespace Velneto.LorsaTix.RentaVo
             this.AutoScaleMode = AutoScaleMode.Inherit;
             this.CancelButton = this.m_driverbuttonCancel;
             this.ClientSize = new Size(364, 110);
-            this.ControlBox = false;
             this.Controls.Add(this.m_driverlabelStatus);
             this.Controls.Add(this.m_progressbar);
             this.Controls.Add(this.m_driverbuttonCancel);

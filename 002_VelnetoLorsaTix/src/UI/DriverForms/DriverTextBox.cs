@@ -52,6 +52,19 @@ namespace Velneto.LorsaTix.UI.DriverForms
         #region Public Methods
 
         /// <summary>
+        /// Sets a text box's text as a driver value would: no SettingChanged is raised.
+        /// </summary>
+        public static void SetText(DriverTextBox a_drivertextbox, string a_strText)
+        {
+            if (a_drivertextbox == null)
+            {
+                OsLog.WriteMessage("Null argument: a_drivertextbox");
+                return;
+            }
+            a_drivertextbox.ShowText(a_strText ?? "");
+        }
+
+        /// <summary>
         /// True: the text stays left to right even in a right-to-left window (e.g. log text).
         /// </summary>
         public void SetIgnoreRtl(bool a_blIgnoreRtl)
