@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.OS;
 using Velneto.LorsaTix.UI.DriverForms;
+using MessageBox = Velneto.LorsaTix.UI.DriverForms.MessageBox;
 
 namespace Velneto.LorsaTix.RentaVo
 {

@@ -139,6 +139,56 @@ using Velneto.LorsaTix.OS.Xml;
 				base.OnClosing (e);
 			}
 			
+			#region Remember and restore
+			private string m_strStampTextTemplateRemembered = null;
+
+			/// <summary>
+			/// Keeps the template the dialog opened with, so that Cancel can put it back.
+			/// </summary>
+			private void StampTextRemember()
+			{
+				m_strStampTextTemplateRemembered = m_stamp.StampTextTemplate;
+			}
+
+			/// <summary>
+			/// Sends the remembered template again if the dialog changed it.
+			/// </summary>
+			private void StampTextRestore()
+			{
+				if ((m_strStampTextTemplateRemembered != null) && (m_strStampTextTemplateRemembered != m_stamp.StampTextTemplate))
+				{
+					m_stamp.SetValue("stamptexttemplate", m_strStampTextTemplateRemembered);
+					SetValue("stamptexttemplate", m_strStampTextTemplateRemembered);
+				}
+			}
+			#endregion
+
+			#region Fonts
+			/// <summary>
+			/// Chinese, Japanese and Korean text has no italic form, so such languages drop it.
+			/// </summary>
+			private static bool IsLogographicLanguage(string a_strLanguage)
+			{
+				if (String.IsNullOrEmpty(a_strLanguage))
+				{
+					return false;
+				}
+				string strLanguage = a_strLanguage.ToLowerInvariant();
+				return strLanguage.StartsWith("zh") || strLanguage.StartsWith("ja") || strLanguage.StartsWith("ko") ||
+					strLanguage.StartsWith("chinese") || strLanguage.StartsWith("japanese") || strLanguage.StartsWith("korean");
+			}
+
+			private static void RemoveFontStyle(Control a_control, FontStyle a_fontstyle)
+			{
+				if (a_control == null)
+				{
+					OsLog.WriteMessage("Null argument: a_control");
+					return;
+				}
+				a_control.Font = new Font(a_control.Font, a_control.Font.Style & ~a_fontstyle);
+			}
+			#endregion
+
 			protected override void OnShown (EventArgs e)
 			{
 				base.OnShown (e);

@@ -107,6 +107,24 @@ namespace Velneto.LorsaTix.Tests
             }
         }
 
+        [Fact]
+        public void ImageOnDataInReachesReportImage()
+        {
+            using (Session session = new Session())
+            {
+                byte[] abPng;
+                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 5))
+                using (MemoryStream memorystream = new MemoryStream())
+                {
+                    bitmap.Save(memorystream, System.Drawing.Imaging.ImageFormat.Png);
+                    abPng = memorystream.ToArray();
+                }
+                session.Core.SendImage(abPng);
+
+                session.WaitFor(() => session.Form.ImageSize == "8x5");
+            }
+        }
+
         private static string Flat(List<OsXmlTask.Argument> a_listArgs)
         {
             StringBuilder stringbuilder = new StringBuilder();
@@ -159,6 +177,13 @@ namespace Velneto.LorsaTix.Tests
                 Control.SettingName = "resolution";
                 Control.SettingChanged += SettingChanged;
                 Controls.Add(Control);
+            }
+
+            public string ImageSize;
+
+            protected override void ReportImage(System.Drawing.Image a_image)
+            {
+                ImageSize = (a_image == null) ? "null" : a_image.Width + "x" + a_image.Height;
             }
 
             protected override void TaskComplete(long a_lTaskId, string a_strStatus)
@@ -218,6 +243,23 @@ namespace Velneto.LorsaTix.Tests
                     listArgs.Add(new OsXmlTask.Argument(a_astrNameValues[i], a_astrNameValues[i + 1]));
                 }
                 Write(m_dictionaryStreams["taskin"], new OsXmlTask(++m_lTaskId, a_lReplyId, new List<OsXmlTask.Argument> { new OsXmlTask.Argument(a_strCommand, listArgs) }));
+            }
+
+            /// <summary>
+            /// A DataIn frame: reportimage with datafile { size }, then the bytes.
+            /// </summary>
+            public void SendImage(byte[] a_abImage)
+            {
+                NetworkStream networkstream = m_dictionaryStreams["datain"];
+                Write(networkstream, new OsXmlTask(++m_lTaskId, 0, new List<OsXmlTask.Argument>
+                {
+                    new OsXmlTask.Argument("reportimage", new List<OsXmlTask.Argument>
+                    {
+                        new OsXmlTask.Argument("cameraid", "frontcolor_00"),
+                        new OsXmlTask.Argument("datafile", new List<OsXmlTask.Argument> { new OsXmlTask.Argument("size", a_abImage.Length.ToString()) })
+                    })
+                }));
+                networkstream.Write(a_abImage, 0, a_abImage.Length);
             }
 
             public string ReadTaskOut()
@@ -325,16 +367,49 @@ namespace Velneto.LorsaTix.Tests
         }
 
         /// <summary>
-        /// A fake core, a settings file pointing at it, and a TestForm running its message loop on
-        /// its own STA thread, connected.
+        /// One STA thread running one message loop for all the tests (Mono's WinForms keeps one
+        /// loop per process well, not a new one per test); forms are made on it through Pump.
+        /// </summary>
+        private static class UiThread
+        {
+            private static Form ms_formPump;
+
+            public static Form Pump
+            {
+                get
+                {
+                    lock (typeof(UiThread))
+                    {
+                        if (ms_formPump == null)
+                        {
+                            ManualResetEvent manualresetevent = new ManualResetEvent(false);
+                            Thread thread = new Thread(() =>
+                            {
+                                ms_formPump = new Form();
+                                IntPtr intptrHandle = ms_formPump.Handle;
+                                manualresetevent.Set();
+                                Application.Run();
+                            });
+                            thread.SetApartmentState(ApartmentState.STA);
+                            thread.IsBackground = true;
+                            thread.Start();
+                            Assert.True(manualresetevent.WaitOne(TIMEOUT_MS), "no UI thread");
+                        }
+                        return ms_formPump;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A fake core, a settings file pointing at it, and a TestForm (made on the UI thread),
+        /// connected.
         /// </summary>
         private class Session : IDisposable
         {
             public readonly FakeCore Core = new FakeCore();
             public TestForm Form;
-            private readonly Thread m_threadUi;
             private readonly string m_strIni;
-            private Exception m_exceptionUi;
 
             public Session()
             {
@@ -343,29 +418,13 @@ namespace Velneto.LorsaTix.Tests
                 Environment.SetEnvironmentVariable("LORSATIX_INI", m_strIni);
                 OsCfg.ReloadIni();
 
-                ManualResetEvent manualreseteventReady = new ManualResetEvent(false);
-                m_threadUi = new Thread(() =>
+                bool blRun = false;
+                UiThread.Pump.Invoke(new Action(() =>
                 {
-                    try
-                    {
-                        Form = new TestForm();
-                        Assert.True(Form.Run());
-                    }
-                    catch (Exception exception)
-                    {
-                        m_exceptionUi = exception;
-                    }
-                    manualreseteventReady.Set();
-                    if (m_exceptionUi == null)
-                    {
-                        Application.Run();
-                    }
-                });
-                m_threadUi.SetApartmentState(ApartmentState.STA);
-                m_threadUi.IsBackground = true;
-                m_threadUi.Start();
-                Assert.True(manualreseteventReady.WaitOne(TIMEOUT_MS), "the form did not start");
-                Assert.Null(m_exceptionUi);
+                    Form = new TestForm();
+                    blRun = Form.Run();
+                }));
+                Assert.True(blRun);
                 Core.WaitConnected();
                 Assert.True(DriverFormBase.ConnectedToDriver);
             }
@@ -391,16 +450,10 @@ namespace Velneto.LorsaTix.Tests
 
             public void Dispose()
             {
-                if ((Form != null) && Form.IsHandleCreated)
+                if (Form != null)
                 {
-                    Form.Invoke(new Action(() =>
-                    {
-                        Form.Close();
-                        Form.Dispose();
-                        Application.ExitThread();
-                    }));
+                    UiThread.Pump.Invoke(new Action(() => Form.Dispose()));
                 }
-                m_threadUi.Join(TIMEOUT_MS);
                 Core.Dispose();
                 Environment.SetEnvironmentVariable("LORSATIX_INI", null);
                 OsCfg.ReloadIni();

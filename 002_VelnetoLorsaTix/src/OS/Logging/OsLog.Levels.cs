@@ -57,6 +57,23 @@ namespace Velneto.LorsaTix.OS.Logging
             }
         }
 
+        public static void WriteMessage(string a_strMsg, OsLogLevel a_osloglevel)
+        {
+            lock (ms_objectLock)
+            {
+                LogEntry(a_osloglevel + ": " + a_strMsg, true);
+            }
+        }
+
+        public static void WriteDebugMessage(string a_strMsg, Severity a_severity)
+        {
+            lock (ms_objectLock)
+            {
+                if (ms_blDebug)
+                    LogEntry(a_severity + ": " + a_strMsg, false);
+            }
+        }
+
         public static void WriteDebugMessage(string a_strMsg, LevelEnum a_levelenum)
         {
             lock (ms_objectLock)
@@ -94,6 +111,14 @@ namespace Velneto.LorsaTix.OS.Logging
             WARNINGS,
             INFO
         }
+    }
+
+    public enum OsLogLevel
+    {
+        critical,
+        error,
+        warning,
+        info
     }
 
     public enum OsLogMessageTypes

@@ -28,6 +28,14 @@ namespace Velneto.LorsaTix.OS.Xml
             ReplyId = a_lReplyId;
             Commands = a_listCommands ?? new List<Argument>();
         }
+
+        /// <summary>
+        /// A request with one command; SendTaskToDriver gives it its id.
+        /// </summary>
+        public OsXmlTask(Argument a_argCommand)
+            : this(INVALID_TASK_ID, 0, new List<Argument> { a_argCommand })
+        {
+        }
         #endregion
 
         #region Properties

@@ -22,6 +22,23 @@ namespace Velneto.LorsaTix.UI.DriverForms
         /// </summary>
         private bool m_blUpdating;
 
+        /// <summary>
+        /// The state last shown or reported, so a change is reported once.
+        /// </summary>
+        private CheckState m_checkstateLast;
+
+        #endregion
+
+        #region Public Methods
+
+        public DriverCheckBox()
+        {
+            m_checkstateLast = CheckState;
+            // Handlers rather than overrides: Mono raises these events without the On* methods.
+            CheckedChanged += DriverCheckBox_CheckChanged;
+            CheckStateChanged += DriverCheckBox_CheckChanged;
+        }
+
         #endregion
 
         #region Public Properties
@@ -130,16 +147,20 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #endregion
 
-        #region Protected Methods
+        #region Private Methods
 
         /// <summary>
         /// Any change that is not a driver value (the user's click, or the form's code setting
         /// Checked) is reported with the value text of the new state.
         /// </summary>
-        protected override void OnCheckStateChanged(EventArgs a_eventargs)
+        private void DriverCheckBox_CheckChanged(object a_objectSender, EventArgs a_eventargs)
         {
-            base.OnCheckStateChanged(a_eventargs);
-            if (m_blUpdating || (SettingChanged == null))
+            if (m_blUpdating || (CheckState == m_checkstateLast))
+            {
+                return;
+            }
+            m_checkstateLast = CheckState;
+            if ((SettingChanged == null) || string.IsNullOrEmpty(SettingName))
             {
                 return;
             }
@@ -155,10 +176,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 SettingChanged(this, new SettingChangedEventArgs(SettingName, strValue, SettingChangedEventArgs.ChangeType.Settings));
             }
         }
-
-        #endregion
-
-        #region Private Methods
 
         private string ValueChecked
         {
@@ -205,6 +222,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             finally
             {
                 m_blUpdating = false;
+                m_checkstateLast = CheckState;
             }
         }
 

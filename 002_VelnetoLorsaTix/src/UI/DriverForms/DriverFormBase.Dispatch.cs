@@ -72,9 +72,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
             {
                 try
                 {
+                    // The copy no longer needs the stream the bytes came in.
                     using (MemoryStream memorystream = new MemoryStream(a_abImage))
+                    using (Bitmap bitmap = new Bitmap(memorystream))
                     {
-                        image = new Bitmap(memorystream);
+                        image = new Bitmap(bitmap);
                     }
                 }
                 catch (Exception exception)

@@ -272,6 +272,98 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #endregion
 
+        #region Ecdo Requests
+
+        /// <summary>
+        /// "getecdo": id (e.g. "default"); the core answers with reportecdo.
+        /// </summary>
+        public long GetEcdo(string a_strId)
+        {
+            return SendCommand(new OsXmlTask.Argument("getecdo", IdArgs(a_strId)));
+        }
+
+        /// <summary>
+        /// "getecdocustom": id (none: all custom outlines); the core answers with
+        /// reportecdocustomsingle / reportecdocustommultiple.
+        /// </summary>
+        public long GetEcdoCustom(string a_strId)
+        {
+            return SendCommand(new OsXmlTask.Argument("getecdocustom", IdArgs(a_strId)));
+        }
+
+        /// <summary>
+        /// "ecdocustombegin" (no arguments): the custom outline editing starts.
+        /// </summary>
+        public long EcdoCustomBegin()
+        {
+            return SendCommand("ecdocustombegin");
+        }
+
+        /// <summary>
+        /// "ecdocustomend" (no arguments): the custom outline editing ends.
+        /// </summary>
+        public long EcdoCustomEnd()
+        {
+            return SendCommand("ecdocustomend");
+        }
+
+        /// <summary>
+        /// "ecdocustomnew": type (single | multiple); the core answers with reportecdocustomnew.
+        /// </summary>
+        public long EcdoCustomNew(string a_strType)
+        {
+            return SendCommand(new OsXmlTask.Argument("ecdocustomnew", new List<OsXmlTask.Argument>
+            {
+                new OsXmlTask.Argument("type", a_strType ?? "")
+            }));
+        }
+
+        /// <summary>
+        /// "ecdocustomsave": id, text.
+        /// </summary>
+        public long EcdoCustomSave(string a_strId, string a_strText)
+        {
+            List<OsXmlTask.Argument> listArgs = IdArgs(a_strId);
+            listArgs.Add(new OsXmlTask.Argument("text", a_strText ?? ""));
+            return SendCommand(new OsXmlTask.Argument("ecdocustomsave", listArgs));
+        }
+
+        /// <summary>
+        /// "ecdocustomrename": id, text (the new name).
+        /// </summary>
+        public long EcdoCustomRename(string a_strId, string a_strText)
+        {
+            List<OsXmlTask.Argument> listArgs = IdArgs(a_strId);
+            listArgs.Add(new OsXmlTask.Argument("text", a_strText ?? ""));
+            return SendCommand(new OsXmlTask.Argument("ecdocustomrename", listArgs));
+        }
+
+        /// <summary>
+        /// "ecdocustomdelete": id.
+        /// </summary>
+        public long EcdoCustomDelete(string a_strId)
+        {
+            return SendCommand(new OsXmlTask.Argument("ecdocustomdelete", IdArgs(a_strId)));
+        }
+
+        /// <summary>
+        /// "ecdocustomreset": id (or "(none)").
+        /// </summary>
+        public long EcdoCustomReset(string a_strId)
+        {
+            return SendCommand(new OsXmlTask.Argument("ecdocustomreset", IdArgs(a_strId)));
+        }
+
+        /// <summary>
+        /// "autocolorlearn" (no arguments): learn the auto colour from the next scan.
+        /// </summary>
+        public long AutoColorLearn()
+        {
+            return SendCommand("autocolorlearn");
+        }
+
+        #endregion
+
         #region Service Requests
 
         /// <summary>
@@ -378,6 +470,26 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
+        /// "setsimulation": id/value pairs of the simulation settings; the core answers with
+        /// reportsimulation*.
+        /// </summary>
+        public long SetSimulation(List<ValueItem> a_listValueItems)
+        {
+            if (a_listValueItems == null)
+            {
+                OsLog.WriteMessage("Null argument: a_listValueItems");
+                return OsXmlTask.INVALID_TASK_ID;
+            }
+            List<OsXmlTask.Argument> listArgs = new List<OsXmlTask.Argument>();
+            foreach (ValueItem valueitem in a_listValueItems)
+            {
+                listArgs.Add(new OsXmlTask.Argument("id", valueitem.Id));
+                listArgs.Add(new OsXmlTask.Argument("value", valueitem.Value ?? ""));
+            }
+            return SendCommand(new OsXmlTask.Argument("setsimulation", listArgs));
+        }
+
+        /// <summary>
         /// "reportversionuser" (ReportVersionUserArgs): versionui, the window's version.
         /// </summary>
         public long ReportVersionUser(string a_strVersionUi)
@@ -388,6 +500,19 @@ namespace Velneto.LorsaTix.UI.DriverForms
         #endregion
 
         #region Private Methods
+
+        /// <summary>
+        /// An "id" argument, or none for a null id.
+        /// </summary>
+        private static List<OsXmlTask.Argument> IdArgs(string a_strId)
+        {
+            List<OsXmlTask.Argument> listArgs = new List<OsXmlTask.Argument>();
+            if (a_strId != null)
+            {
+                listArgs.Add(new OsXmlTask.Argument("id", a_strId));
+            }
+            return listArgs;
+        }
 
         private long SendCommand(string a_strCommand)
         {

@@ -24,6 +24,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
     {
         #region Private Fields
 
+        /// <summary>
+        /// How long a new connection waits for the driver core's reportsocket.
+        /// </summary>
+        private const int HANDSHAKE_TIMEOUT_MS = 10000;
+
         private DriverConnection m_driverconnectionRequired = DriverConnection.TaskOut | DriverConnection.TaskIn | DriverConnection.DataIn;
         private bool m_blConnectOnLoad;
         private bool m_blRunning;
@@ -184,6 +189,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             tcpclient.NoDelay = true;
             tcpclient.Connect(OsCfg.DriverAddress, OsCfg.DriverPort);
             NetworkStream networkstream = tcpclient.GetStream();
+            networkstream.ReadTimeout = HANDSHAKE_TIMEOUT_MS;
             WriteTask(networkstream, new OsXmlTask(0, 0, new List<OsXmlTask.Argument>
             {
                 new OsXmlTask.Argument("getsocket", new List<OsXmlTask.Argument>
@@ -196,6 +202,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             {
                 throw new IOException("No reportsocket for " + a_strSocketType);
             }
+            networkstream.ReadTimeout = Timeout.Infinite;
             ReportSocketArgs reportsocketargs = new ReportSocketArgs(taskReply.Commands[0].Arguments);
             OsLog.WriteDebugMessage("Socket " + a_strSocketType + ": " + reportsocketargs.SocketType + " " + reportsocketargs.IPAddress + ":" + reportsocketargs.IPPort);
             return networkstream;

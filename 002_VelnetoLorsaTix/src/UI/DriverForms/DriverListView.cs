@@ -187,6 +187,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             ListViewItem listviewitem = Items[a_iIndexSrc];
             bool blSelected = listviewitem.Selected;
+            m_blUpdating = true;
             BeginUpdate();
             try
             {
@@ -200,6 +201,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             finally
             {
                 EndUpdate();
+                m_blUpdating = false;
             }
             return true;
         }

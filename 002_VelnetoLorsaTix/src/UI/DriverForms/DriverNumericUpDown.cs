@@ -97,7 +97,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
         /// </summary>
         public long ConvertDisplayToDriver()
         {
-            return (long)Math.Round(Value / Factor, MidpointRounding.AwayFromZero);
+            return (long)Math.Round((double)Value / m_dDisplayFactor, MidpointRounding.AwayFromZero);
         }
 
         #endregion
@@ -210,9 +210,22 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #region Private Methods
 
-        private decimal Factor
+        /// <summary>
+        /// A driver value as shown (computed in double, whose conversion to decimal keeps 15
+        /// digits, so 2400 * 1/1200 shows as 2).
+        /// </summary>
+        private decimal ToDisplay(decimal a_decimalDriver)
         {
-            get { return (decimal)m_dDisplayFactor; }
+            double dDisplay = (double)a_decimalDriver * m_dDisplayFactor;
+            if (dDisplay >= (double)decimal.MaxValue)
+            {
+                return decimal.MaxValue;
+            }
+            if (dDisplay <= (double)decimal.MinValue)
+            {
+                return decimal.MinValue;
+            }
+            return (decimal)dDisplay;
         }
 
         /// <summary>
@@ -245,20 +258,20 @@ namespace Velneto.LorsaTix.UI.DriverForms
         {
             m_blDriverValue = true;
             m_decimalDriverValue = a_decimalDriverValue;
-            decimal decimalDisplay = a_decimalDriverValue * Factor;
+            decimal decimalDisplay = ToDisplay(a_decimalDriverValue);
             Value = Math.Min(Math.Max(decimalDisplay, Minimum), Maximum);
         }
 
         private void ShowRange()
         {
-            decimal decimalMin = m_decimalDriverMin * Factor;
-            decimal decimalMax = m_decimalDriverMax * Factor;
+            decimal decimalMin = ToDisplay(m_decimalDriverMin);
+            decimal decimalMax = ToDisplay(m_decimalDriverMax);
             // Minimum first: a new minimum above the old maximum raises the maximum with it.
             Minimum = Math.Min(decimalMin, decimalMax);
             Maximum = Math.Max(decimalMin, decimalMax);
             if (UseDriverIncrement && (m_decimalDriverStep > 0))
             {
-                Increment = m_decimalDriverStep * Factor;
+                Increment = ToDisplay(m_decimalDriverStep);
             }
         }
 

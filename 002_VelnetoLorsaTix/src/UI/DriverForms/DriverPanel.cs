@@ -3,7 +3,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using Velneto.LorsaTix.OS.Logging;
     using Velneto.LorsaTix.UI.XmlTaskInterface;
 
     /// <summary>

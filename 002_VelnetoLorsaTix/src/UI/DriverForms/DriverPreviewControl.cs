@@ -1000,7 +1000,8 @@ namespace Velneto.LorsaTix.UI.DriverForms
         {
             int iRuler = RulerSize;
             double dScale = PixelScale;
-            Size size = new Size(iRuler + 2 + (int)(PageWidth * dScale), iRuler + 2 + (int)(PageHeight * dScale));
+            // At zoom 1 the page fits the view exactly: no scroll bars.
+            Size size = new Size(iRuler + 1 + (int)(PageWidth * dScale), iRuler + 1 + (int)(PageHeight * dScale));
             if (AutoScrollMinSize != size)
             {
                 AutoScrollMinSize = size;

@@ -28,6 +28,16 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #endregion
 
+        #region Public Methods
+
+        public DriverTrackBar()
+        {
+            // A handler rather than an override: Mono raises ValueChanged without OnValueChanged.
+            ValueChanged += DriverTrackBar_ValueChanged;
+        }
+
+        #endregion
+
         #region Public Properties
 
         /// <summary>
@@ -164,14 +174,13 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #endregion
 
-        #region Protected Methods
+        #region Private Methods
 
         /// <summary>
         /// A move that is not a driver value shows in the up-down / text box and is reported.
         /// </summary>
-        protected override void OnValueChanged(EventArgs a_eventargs)
+        private void DriverTrackBar_ValueChanged(object a_objectSender, EventArgs a_eventargs)
         {
-            base.OnValueChanged(a_eventargs);
             if (m_blUpdating)
             {
                 return;
@@ -182,10 +191,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 SettingChanged(this, new SettingChangedEventArgs(SettingName, Value.ToString(CultureInfo.InvariantCulture), SettingChangedEventArgs.ChangeType.Settings));
             }
         }
-
-        #endregion
-
-        #region Private Methods
 
         private static int ToInt(long a_lValue)
         {

@@ -6,11 +6,12 @@ namespace Velneto.LorsaTix.UI.DriverForms
     // =====================================================================================
     // Contract between DriverFormBase (the framework) and every Driver* control.
     //
-    // Registration: DriverFormBase walks its Controls (recursively, plus the items of
-    // ToolStrip/ContextMenuStrip/ToolStripDropDown owners) when the form is loaded and
-    // registers every IDriverControl whose SettingName is not empty, keyed by SettingName
-    // (an IDriverControlMultiple is registered under each of its SettingNames as well).
-    // It subscribes to SettingChanged of each registered control.
+    // Registration: DriverFormBase walks its Controls (recursively, plus the items of tool
+    // strips, drop downs and context menus) and finds every IDriverControl by SettingName
+    // (an IDriverControlMultiple under each of its SettingNames as well) whenever the driver
+    // core reports something. The framework does not subscribe to SettingChanged itself: the
+    // designer code wires it to the form's handler, which calls DriverFormBase.SettingChanged
+    // (that one sends setvalue unless DriverFormBase.UpdatingFromDriver is set).
     //
     // Members, and what each must do:
     //  SettingName        plain stored property: the driver setting id (e.g. "resolution") the
