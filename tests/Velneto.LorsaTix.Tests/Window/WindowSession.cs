@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Velneto.LorsaTix.OS;
+using Velneto.LorsaTix.RentaVo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Velneto.LorsaTix.Tests
+{
+    /// <summary>
+    /// The settings window as the program starts it, against the driver core's stand-in: the
+    /// stand-in runs as its own process on a free loopback port, the settings file (LORSATIX_INI)
+    /// points the window at it, and MainForm runs on one shared UI thread.
+    /// </summary>
+    internal sealed class WindowSession : IDisposable
+    {
+        public const int TIMEOUT_MS = 20000;
+
+        private readonly Process m_processStandIn;
+        private readonly List<string> m_listStandInLog = new List<string>();
+        private readonly string m_strIni;
+        private readonly string m_strIniBefore;
+
+        public WindowSession()
+        {
+            TcpListener tcplistener = new TcpListener(IPAddress.Loopback, 0);
+            tcplistener.Start();
+            int iPort = ((IPEndPoint)tcplistener.LocalEndpoint).Port;
+            tcplistener.Stop();
+
+            m_strIni = Path.GetTempFileName();
+            File.WriteAllLines(m_strIni, new[] { "DriverAddress=localhost", "DriverPort=" + iPort });
+            m_strIniBefore = Environment.GetEnvironmentVariable("LORSATIX_INI");
+            Environment.SetEnvironmentVariable("LORSATIX_INI", m_strIni);
+            OsCfg.ReloadIni();
+
+            string strStandIn = Path.Combine(RepoRoot(), "stubs", "DriverCoreStandIn", "bin", "Debug", "net48", "DriverCoreStandIn.exe");
+            ProcessStartInfo processstartinfo = new ProcessStartInfo("mono", "\"" + strStandIn + "\"");
+            processstartinfo.UseShellExecute = false;
+            processstartinfo.RedirectStandardOutput = true;
+            processstartinfo.EnvironmentVariables["LORSATIX_INI"] = m_strIni;
+            m_processStandIn = Process.Start(processstartinfo);
+            m_processStandIn.OutputDataReceived += (a_object, a_eventargs) =>
+            {
+                if (a_eventargs.Data != null)
+                {
+                    lock (m_listStandInLog)
+                    {
+                        m_listStandInLog.Add(a_eventargs.Data);
+                    }
+                }
+            };
+            m_processStandIn.BeginOutputReadLine();
+            WaitFor(() => StandInLogged("listening"));
+
+            OnUi(() =>
+            {
+                Form = new MainForm(false, false);
+                Form.Run();
+            });
+            // The session is up when the window has answered the stand-in's showbegin.
+            WaitFor(() => StandInLogged("uiready"));
+        }
+
+        public MainForm Form { get; private set; }
+
+        /// <summary>
+        /// A private member of MainForm (a control, a field), as its handlers see it.
+        /// </summary>
+        public T Get<T>(string a_strName)
+        {
+            FieldInfo fieldinfo = typeof(MainForm).GetField(a_strName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.NotNull(fieldinfo);
+            return (T)fieldinfo.GetValue(Form);
+        }
+
+        /// <summary>
+        /// Calls a private method of MainForm (a handler) on the UI thread.
+        /// </summary>
+        public object Call(string a_strMethod, params object[] a_aobjectArgs)
+        {
+            object objectResult = null;
+            OnUi(() =>
+            {
+                MethodInfo methodinfo = null;
+                foreach (MethodInfo methodinfoCandidate in typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                {
+                    if ((methodinfoCandidate.Name == a_strMethod) && (methodinfoCandidate.GetParameters().Length == a_aobjectArgs.Length))
+                    {
+                        methodinfo = methodinfoCandidate;
+                    }
+                }
+                Assert.NotNull(methodinfo);
+                objectResult = methodinfo.Invoke(Form, a_aobjectArgs);
+            });
+            return objectResult;
+        }
+
+        /// <summary>
+        /// True when a line of the stand-in's log holds all the given parts.
+        /// </summary>
+        public bool StandInLogged(params string[] a_astrParts)
+        {
+            lock (m_listStandInLog)
+            {
+                foreach (string strLine in m_listStandInLog)
+                {
+                    if (Array.TrueForAll(a_astrParts, a_str => strLine.Contains(a_str)))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Forgets the stand-in's log so far, so a check sees only what follows.
+        /// </summary>
+        public void ClearStandInLog()
+        {
+            lock (m_listStandInLog)
+            {
+                m_listStandInLog.Clear();
+            }
+        }
+
+        public void OnUi(Action a_action)
+        {
+            Exception exception = null;
+            UiThread.Pump.Invoke(new MethodInvoker(() =>
+            {
+                try
+                {
+                    a_action();
+                }
+                catch (Exception e)
+                {
+                    exception = e;
+                }
+            }));
+            if (exception != null)
+            {
+                throw new TargetInvocationException(exception);
+            }
+        }
+
+        public void WaitFor(Func<bool> a_funcCondition)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (stopwatch.ElapsedMilliseconds < TIMEOUT_MS)
+            {
+                bool bl = false;
+                OnUi(() => bl = a_funcCondition());
+                if (bl)
+                {
+                    return;
+                }
+                Thread.Sleep(50);
+            }
+            Assert.Fail("timed out waiting");
+        }
+
+        public void Dispose()
+        {
+            if (Form != null)
+            {
+                OnUi(() => Form.Dispose());
+            }
+            if (!m_processStandIn.HasExited)
+            {
+                m_processStandIn.Kill();
+            }
+            m_processStandIn.WaitForExit(TIMEOUT_MS);
+            Environment.SetEnvironmentVariable("LORSATIX_INI", m_strIniBefore);
+            OsCfg.ReloadIni();
+            File.Delete(m_strIni);
+        }
+
+        private static string RepoRoot()
+        {
+            string strDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(strDirectory, "LorsaTix.sln")))
+            {
+                strDirectory = Path.GetDirectoryName(strDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strDirectory;
+        }
+    }
+}
