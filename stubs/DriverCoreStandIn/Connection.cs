@@ -54,7 +54,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 return null;
             }
             string strXml = strHeader + Encoding.UTF8.GetString(abRest);
-            OsXmlTask task = OsXmlTask.Parse(strXml);
+            OsXmlTask task = SortManager.Reread(OsXmlTask.Parse(strXml), strXml);
             if (task == null)
             {
                 Console.WriteLine("<- " + Role + " not a task: " + strXml);

@@ -15,15 +15,28 @@ using Velneto.LorsaTix.OS.Xml;
 
 namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
 {
-    internal class Core
+    internal partial class Core
     {
         #region Fields
+        /// <summary>
+        /// The settings each camera keeps for itself (reportallcamerawindowvalues).
+        /// </summary>
+        private static readonly List<string> ms_listCameraSettings = new List<string> { "autocolorcontent", "background" };
+        /// <summary>
+        /// The predefined sizes (windowsize) as width and height in 1/1200 inch.
+        /// </summary>
+        private static readonly Dictionary<string, long[]> ms_dictWindowSizes = new Dictionary<string, long[]>
+        {
+            { "letter", new long[] { 10200, 13200 } }, { "legal", new long[] { 10200, 16800 } }, { "a4", new long[] { 9921, 14031 } },
+            { "a5", new long[] { 6992, 9921 } }, { "businesscard", new long[] { 4200, 2400 } }
+        };
         private readonly SettingsData m_settingsdata;
         private readonly string m_strUiMode;
         private readonly object m_objectLock = new object();
         private readonly Dictionary<long, ManualResetEvent> m_dictWaits = new Dictionary<long, ManualResetEvent>();
         private readonly Dictionary<string, string> m_dictValues = new Dictionary<string, string>();
         private readonly Dictionary<string, StringBuilder> m_dictLogs = new Dictionary<string, StringBuilder>();
+        private readonly Dictionary<string, string> m_dictSimulation = new Dictionary<string, string>();
         private readonly string m_strDataDirectory;
         private List<Window> m_listWindows;
         private List<ProfileData> m_listProfiles;
@@ -37,16 +50,19 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         private volatile bool m_blScanCancel;
         private Connection m_connectionTaskIn;
         private Connection m_connectionDataIn;
+        private readonly SortManager m_sortmanager;
         #endregion
 
         public Core(SettingsData a_settingsdata, string a_strUiMode)
         {
             m_settingsdata = a_settingsdata;
+            m_sortmanager = new SortManager(a_settingsdata);
             m_strUiMode = a_strUiMode;
             m_strDataDirectory = Path.Combine(Path.GetTempPath(), "DriverCoreStandIn");
             Directory.CreateDirectory(Path.Combine(m_strDataDirectory, "logs"));
             Directory.CreateDirectory(Path.Combine(m_strDataDirectory, "profiles"));
             Directory.CreateDirectory(Path.Combine(m_strDataDirectory, "graphics"));
+            Directory.CreateDirectory(Path.Combine(m_strDataDirectory, "stamps"));
             foreach (Setting setting in m_settingsdata.Settings)
             {
                 m_dictValues[setting.Id] = setting.Default;
@@ -185,8 +201,9 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     Arg("directory", Path.Combine(m_strDataDirectory, "profiles")),
                     Arg("directoryinstalledgraphics", Path.Combine(m_strDataDirectory, "graphics")),
                     Arg("directoryusergraphics", Path.Combine(m_strDataDirectory, "graphics")),
-                    Arg("directoryuserstamps", Path.Combine(m_strDataDirectory, "graphics")))));
-                Send(NewTask(0, Command("reportlogdirectory", Arg("directory", Path.Combine(m_strDataDirectory, "logs")))));
+                    Arg("directoryuserstamps", Path.Combine(m_strDataDirectory, "stamps")))));
+                Send(NewTask(0, Command("reportlogdirectory", Arg("directory", LogDirectory))));
+                StampGraphics();
                 foreach (Setting setting in m_settingsdata.Settings)
                 {
                     OsXmlTask.Argument argReport = Kind(setting);
@@ -198,8 +215,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 Send(NewTask(0, Accesses()));
                 Send(NewTask(0, WindowList()));
                 Send(NewTask(0, Values(m_settingsdata.Settings.Select(s => s.Id).Concat(new[] { "windowenabled", "imageformat" }).Distinct())));
+                Send(NewTask(0, CameraValues()));
                 Send(NewTask(0, ProfileList()));
                 Send(NewTask(0, ProfileItem()));
+                SessionDiagnostics();
                 Send(NewTask(0, Command("inquirycomplete")));
                 m_dictShowBegin = Snapshot();
                 m_strProfileShowBegin = m_strProfileCurrent;
@@ -228,11 +247,17 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     }
                     argInquiry.Add(Command("stamp", argEnum));
                 }
+                else if (kvp.Key == "language")
+                {
+                    // The window's language: languageinfo/language (e.g. ja_jpn).
+                    argInquiry.Add(Command("languageinfo", Arg("language", kvp.Value)));
+                }
                 else
                 {
                     argInquiry.Add(Arg(kvp.Key, kvp.Value));
                 }
             }
+            InquiryDiagnostics(argInquiry);
             return argInquiry;
         }
         #endregion
@@ -268,6 +293,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 {
                     Send(NewTask(0, argReport));
                 }
+                if (blWindows || listChanged.Any(ms_listCameraSettings.Contains))
+                {
+                    Send(NewTask(0, CameraValues()));
+                }
                 if (blWindows)
                 {
                     Send(NewTask(0, WindowList()));
@@ -278,6 +307,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 {
                     Send(NewTask(0, Values(listChanged.Distinct())));
                 }
+                UpdatePreview(listChanged);
                 if (blProfiles)
                 {
                     Send(NewTask(0, ProfileList()));
@@ -296,15 +326,26 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         private string Apply(OsXmlTask a_task, OsXmlTask.Argument a_argCommand, List<string> a_listChanged, List<OsXmlTask.Argument> a_listReports, ref bool a_blWindows, ref bool a_blProfiles)
         {
             string strId = ArgValue(a_argCommand, "id");
+            string strEcdoStatus;
+            if (ApplyEcdo(a_argCommand, a_listChanged, a_listReports, out strEcdoStatus))
+            {
+                return strEcdoStatus;
+            }
+            if (ApplyDiagnostics(a_argCommand, a_listChanged, a_listReports, out strEcdoStatus))
+            {
+                return strEcdoStatus;
+            }
             switch (a_argCommand.Name)
             {
                 case "setvalue":
                 case "setvalues":
                 {
                     string strStatus = "success";
+                    a_blWindows |= WindowOrder(a_argCommand);
                     foreach (KeyValuePair<string, string> kvp in Pairs(a_argCommand))
                     {
                         string strResult = SetValue(kvp.Key, kvp.Value, a_listChanged, a_listReports, ref a_blWindows, ref a_blProfiles);
+                        Console.WriteLine("-- set " + kvp.Key + "=" + kvp.Value + ": " + strResult + (strResult == "success" ? "" : ", stays " + Value(kvp.Key)));
                         if (strResult != "success")
                         {
                             strStatus = strResult;
@@ -344,6 +385,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     if (profile == null || strText == null)
                     {
                         return "failure";
+                    }
+                    if (ReadOnly(profile) || ReadOnlyName(strText))
+                    {
+                        return "badvalue";
                     }
                     profile.Text = strText;
                     profile.GraphicFilename = NestedValue(a_argCommand, "graphicfilename") ?? profile.GraphicFilename;
@@ -390,11 +435,8 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
 
                 case "preview":
                 case "requestpreview":
-                {
-                    Window window = m_listWindows.FirstOrDefault(w => w.Tag == Value("windowtag")) ?? m_listWindows.FirstOrDefault(w => w.Enabled);
-                    SendImage(window, 1, Math.Min(100, Resolution()));
+                    Preview();
                     return "success";
-                }
 
                 case "scan":
                 case "requestscan":
@@ -426,41 +468,21 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     a_listReports.Add(ReportLog(ArgValue(a_argCommand, "logtype") ?? Value("logtype")));
                     return "success";
 
+                case "querysimulation":
+                    Simulation(a_listReports, true);
+                    return "success";
+
+                case "setsimulation":
+                    foreach (KeyValuePair<string, string> kvp in Pairs(a_argCommand))
+                    {
+                        m_dictSimulation[kvp.Key] = kvp.Value;
+                    }
+                    Simulation(a_listReports, false);
+                    return "success";
+
                 case "getlogdirectory":
-                    a_listReports.Add(Command("reportlogdirectory", Arg("directory", Path.Combine(m_strDataDirectory, "logs"))));
+                    a_listReports.Add(Command("reportlogdirectory", Arg("directory", LogDirectory)));
                     return "success";
-
-                case "ecdocustomnew":
-                {
-                    // A new custom colour dropout item: a new choice of the ecdo setting.
-                    m_iCustomCount++;
-                    string strEcdo = "custom" + m_iCustomCount.ToString("D2");
-                    AddChoice("ecdo", strEcdo, "Custom " + m_iCustomCount, a_listReports);
-                    a_listReports.Add(Command("reportecdocustomnew", Arg("ecdo", strEcdo)));
-                    return "success";
-                }
-
-                case "ecdocustomrename":
-                {
-                    Setting setting;
-                    string strEcdo = ArgValue(a_argCommand, "ecdo") ?? strId;
-                    string strText = ArgValue(a_argCommand, "text");
-                    if (strEcdo == null || strText == null || !m_settingsdata.ById.TryGetValue("ecdo", out setting))
-                    {
-                        return "failure";
-                    }
-                    int iIndex = setting.Choices.FindIndex(c => c.Key == strEcdo);
-                    if (iIndex < 0)
-                    {
-                        return "badvalue";
-                    }
-                    setting.Choices[iIndex] = new KeyValuePair<string, string>(strEcdo, strText);
-                    a_listReports.Add(Kind(setting));
-                    return "success";
-                }
-
-                case "ecdocustomdelete":
-                    return RemoveChoice("ecdo", ArgValue(a_argCommand, "ecdo") ?? strId, a_listChanged, a_listReports);
 
                 case "ok":
                 case "cancel":
@@ -483,23 +505,34 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     return "success";
                 }
 
+                case "autocolorlearn":
+                {
+                    // Learning feeds a sample page: its share of coloured pixels becomes the custom colour amount.
+                    Window window = m_listWindows.FirstOrDefault(w => w.Tag == Value("windowtag"));
+                    string strAmount = LearnColorAmount(window == null ? "front" : window.CameraType).ToString();
+                    string strStatus = SetValue("autocolorcontent", "custom", a_listChanged, a_listReports, ref a_blWindows, ref a_blProfiles);
+                    Console.WriteLine("-- learned autocoloramount=" + strAmount);
+                    return strStatus == "success" ? SetValue("autocoloramount", strAmount, a_listChanged, a_listReports, ref a_blWindows, ref a_blProfiles) : strStatus;
+                }
+
                 case "uiready":
+                    // The window is up: the core makes this task the one whose completion shows it.
+                    a_listReports.Add(Command("uivisibletask", Arg("taskid", a_task.TaskId.ToString())));
+                    return "success";
+
+                case "sortmgrsend":
+                    return m_sortmanager.Send(a_argCommand, a_listReports);
+
                 case "calibratebegin":
                 case "diagnosticend":
                 case "downloadrun":
                 case "downloadend":
                 case "setdebug":
                 case "register":
-                case "sortmgrsend":
-                case "ecdocustombegin":
-                case "ecdocustomend":
-                case "ecdocustomreset":
-                case "getecdocustom":
                 case "diagnosticbegin":
                 case "diagnosticrun":
                 case "downloadbegin":
                 case "resetscanner":
-                case "querysimulation":
                 case "reportversionuser":
                 case "reportstatus":
                 case "taskcomplete":
@@ -519,6 +552,11 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             a_strValue = a_strValue ?? "";
             a_listChanged.Add(a_strId);
             Window window = m_listWindows.FirstOrDefault(w => w.Tag == Value("windowtag"));
+            if (a_strId == "stampgraphicfilename")
+            {
+                // The window adds and deletes the graphic files itself; the choices follow the directory.
+                a_listReports.Add(Kind(StampGraphics()));
+            }
             switch (a_strId)
             {
                 case "windowtag":
@@ -529,6 +567,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     m_dictValues[a_strId] = a_strValue;
                     a_listChanged.Add("windowenabled");
                     a_listChanged.Add("imageformat");
+                    a_listChanged.AddRange(ms_listCameraSettings);
                     return "success";
 
                 case "windowenabled":
@@ -537,6 +576,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                         return "failure";
                     }
                     window.Enabled = a_strValue == "true";
+                    foreach (Window windowRear in RearOf(window))
+                    {
+                        windowRear.Enabled = window.Enabled;
+                    }
                     a_blWindows = true;
                     MarkModified(ref a_blProfiles);
                     return "success";
@@ -547,6 +590,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                         return "badvalue";
                     }
                     window.ImageFormat = a_strValue;
+                    foreach (Window windowRear in RearOf(window).Where(w => w.Formats.Any(f => f.Key == a_strValue)))
+                    {
+                        windowRear.ImageFormat = a_strValue;
+                    }
                     a_blWindows = true;
                     MarkModified(ref a_blProfiles);
                     return "success";
@@ -572,16 +619,83 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             {
                 return "badvalue";
             }
+            // The frame stays on the page: its offset and size together within the size's range.
+            string strSize = (a_strId == "imageoffsetx") ? "imagewidth" : (a_strId == "imageoffsety") ? "imageheight" : a_strId;
+            string strOffset = (strSize == "imagewidth") ? "imageoffsetx" : (strSize == "imageheight") ? "imageoffsety" : null;
+            if (strOffset != null && m_settingsdata.ById.TryGetValue(strSize, out setting)
+                && new OsXmlTask.Argument("", a_strValue).FromLong() + new OsXmlTask.Argument("", Value(a_strId == strSize ? strOffset : strSize)).FromLong() > setting.Max)
+            {
+                return "badvalue";
+            }
             if (Value(a_strId) != a_strValue && a_strId != "logtype" && a_strId != "units" && !a_strId.StartsWith("meter"))
             {
                 MarkModified(ref a_blProfiles);
             }
+            // The input document chooses the cameras: the window list changes with it.
+            a_blWindows |= a_strId == "inputdocument";
             m_dictValues[a_strId] = a_strValue;
+            if (ms_listCameraSettings.Contains(a_strId))
+            {
+                // A camera's own setting: the current window's camera, and the rear with it while the sides are the same.
+                string strCamera = window == null ? "front" : window.CameraType;
+                m_dictValues[a_strId + "@" + strCamera] = a_strValue;
+                if (strCamera == "front" && Value("sidesdifferent") != "true")
+                {
+                    m_dictValues[a_strId + "@rear"] = a_strValue;
+                }
+            }
+            // A predefined size sets the frame (on the page's corner); a frame size of its own makes it custom.
+            long[] alSize;
+            if (a_strId == "windowsize" && ms_dictWindowSizes.TryGetValue(a_strValue, out alSize))
+            {
+                m_dictValues["imageoffsetx"] = m_dictValues["imageoffsety"] = "0";
+                m_dictValues["imagewidth"] = alSize[0].ToString();
+                m_dictValues["imageheight"] = alSize[1].ToString();
+                a_listChanged.AddRange(new[] { "imageoffsetx", "imageoffsety", "imagewidth", "imageheight" });
+            }
+            else if ((a_strId == "imagewidth" || a_strId == "imageheight") && ms_dictWindowSizes.TryGetValue(Value("windowsize"), out alSize)
+                && (Value("imagewidth") != alSize[0].ToString() || Value("imageheight") != alSize[1].ToString()))
+            {
+                m_dictValues["windowsize"] = "custom";
+                a_listChanged.Add("windowsize");
+            }
             if (a_strId == "logtype")
             {
                 a_listReports.Add(ReportLog(a_strValue));
             }
             return "success";
+        }
+
+        /// <summary>
+        /// A windowtag with an enum of the window tags puts the windows in that order (the images' order on a side).
+        /// </summary>
+        private bool WindowOrder(OsXmlTask.Argument a_argCommand)
+        {
+            string strId = null;
+            bool blOrdered = false;
+            foreach (OsXmlTask.Argument arg in a_argCommand.Arguments ?? new List<OsXmlTask.Argument>())
+            {
+                if (arg.Name == "id")
+                {
+                    strId = arg.Value;
+                }
+                else if (arg.Name == "enum" && arg.Arguments != null && strId == "windowtag")
+                {
+                    List<string> listOrder = arg.Arguments.Select(a => a.Value).ToList();
+                    m_listWindows = m_listWindows.OrderBy(w => listOrder.Contains(w.Tag) ? listOrder.IndexOf(w.Tag) : listOrder.Count).ToList();
+                    Console.WriteLine("-- window order " + string.Join(",", m_listWindows.Select(w => w.Tag)));
+                    blOrdered = true;
+                }
+            }
+            return blOrdered;
+        }
+
+        /// <summary>
+        /// The rear window that follows a front window while the sides have the same settings (sidesdifferent off).
+        /// </summary>
+        private IEnumerable<Window> RearOf(Window a_window)
+        {
+            return m_listWindows.Where(w => Value("sidesdifferent") != "true" && a_window.CameraType == "front" && w.Tag == a_window.Tag.Replace("front", "rear"));
         }
 
         /// <summary>
@@ -596,7 +710,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             }
         }
 
-        private static bool Valid(Setting a_setting, string a_strValue)
+        internal static bool Valid(Setting a_setting, string a_strValue)
         {
             switch (a_setting.Kind)
             {
@@ -632,6 +746,11 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 return SetValue(a_strId, strText, a_listChanged, a_listReports, ref a_blWindows, ref a_blProfiles);
             }
             ProfileData profile = Current();
+            // A read-only (supplied) profile may not be overwritten, nor its name taken.
+            if ((strText == "" && profile != null && ReadOnly(profile)) || ReadOnlyName(strText))
+            {
+                return "badvalue";
+            }
             if (strText == "" && profile != null)
             {
                 profile.Values = Snapshot();
@@ -674,6 +793,18 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             }
             a_blProfiles = true;
             return "success";
+        }
+
+        /// <summary>
+        /// The stamp graphic choices: the files in the user stamps directory (a deleted one ends in _deleted).
+        /// </summary>
+        private Setting StampGraphics()
+        {
+            Setting setting = m_settingsdata.ById["stampgraphicfilename"];
+            setting.Choices = Directory.GetFiles(Path.Combine(m_strDataDirectory, "stamps"))
+                .Where(s => !s.EndsWith("_deleted")).OrderBy(s => s)
+                .Select(s => new KeyValuePair<string, string>(s, Path.GetFileName(s))).ToList();
+            return setting;
         }
 
         private void AddChoice(string a_strId, string a_strValue, string a_strText, List<OsXmlTask.Argument> a_listReports)
@@ -760,7 +891,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             }
             if (listProfiles.Count == 0)
             {
-                return "badvalue";
+                return "fileinvalid";
             }
             m_listProfiles = listProfiles;
             m_strProfileCurrent = listProfiles[0].Id;
@@ -770,6 +901,29 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         #endregion
 
         #region Scanning
+        /// <summary>
+        /// The percentage of coloured pixels on a colour page of the camera (at 50 dpi).
+        /// </summary>
+        private int LearnColorAmount(string a_strCamera)
+        {
+            long lWidth = new OsXmlTask.Argument("", Value("imagewidth")).FromLong(10200);
+            long lHeight = new OsXmlTask.Argument("", Value("imageheight")).FromLong(13200);
+            using (MemoryStream memorystream = new MemoryStream(PageImage.Make(lWidth, lHeight, 50, "rgb_24", a_strCamera, 1)))
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(memorystream))
+            {
+                long lColored = 0;
+                for (int iY = 0; iY < bitmap.Height; iY++)
+                {
+                    for (int iX = 0; iX < bitmap.Width; iX++)
+                    {
+                        System.Drawing.Color color = bitmap.GetPixel(iX, iY);
+                        lColored += (Math.Max(color.R, Math.Max(color.G, color.B)) - Math.Min(color.R, Math.Min(color.G, color.B)) > 32) ? 1 : 0;
+                    }
+                }
+                return (int)Math.Round(100.0 * lColored / ((long)bitmap.Width * bitmap.Height));
+            }
+        }
+
         private int Resolution()
         {
             return new OsXmlTask.Argument("imageresolutionx", Value("imageresolutionx")).FromResolution(200);
@@ -778,7 +932,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         /// <summary>
         /// Sends one page image of a window on datain: a reportimage task followed by the PNG bytes.
         /// </summary>
-        private void SendImage(Window a_window, int a_iPage, int a_iDpi)
+        private void SendImage(Window a_window, int a_iPage, int a_iDpi, bool a_blPreview = false)
         {
             Connection connection = m_connectionDataIn;
             if (a_window == null || connection == null || connection.Closed)
@@ -788,7 +942,12 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             }
             long lWidth = new OsXmlTask.Argument("", Value("imagewidth")).FromLong(10200);
             long lHeight = new OsXmlTask.Argument("", Value("imageheight")).FromLong(13200);
-            byte[] abPng = PageImage.Make(lWidth, lHeight, a_iDpi, a_window.ImageFormat, a_window.CameraType, a_iPage);
+            byte[] abPng = EcdoImage(PageImage.Make(lWidth, lHeight, a_iDpi, a_window.ImageFormat, a_window.CameraType, a_iPage), a_iDpi);
+            if (a_blPreview)
+            {
+                long[] alArea = PreviewArea();
+                abPng = PageImage.OnArea(abPng, new OsXmlTask.Argument("", Value("imageoffsetx")).FromLong(0), new OsXmlTask.Argument("", Value("imageoffsety")).FromLong(0), alArea[0], alArea[1], a_iDpi);
+            }
             connection.Write(NewTask(0, Command("reportimage",
                 Arg("cameraid", a_window.CameraType),
                 Arg("windowtag", a_window.Tag),
@@ -809,12 +968,18 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         private void Scan(OsXmlTask a_task)
         {
             int iSheets = 0;
+            // The window shows its scanning form (with Cancel) until the dialog is cleared.
+            SendAndWait(NewTask(0, Command("dialogshow", Arg("dialogtype", "scanning"), Arg("messagetype", "none"))));
             for (int iSheet = 1; iSheet <= 3 && !m_blScanCancel; iSheet++)
             {
                 Thread.Sleep(400);
+                if (m_blScanCancel)
+                {
+                    break;
+                }
                 lock (m_objectLock)
                 {
-                    foreach (Window window in m_listWindows.Where(w => w.Enabled))
+                    foreach (Window window in m_listWindows.Where(InUse))
                     {
                         SendImage(window, iSheet, Resolution());
                     }
@@ -838,6 +1003,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     Send(NewTask(0, Values(listMeters)));
                 }
             }
+            SendAndWait(NewTask(0, Command("dialogclear", Arg("dialogtype", "scanning"))));
             Send(NewTask(a_task.TaskId, TaskComplete(m_blScanCancel ? "cancel" : "success", a_task)));
         }
         #endregion
@@ -869,7 +1035,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         private OsXmlTask.Argument Values(IEnumerable<string> a_enumerableIds)
         {
             OsXmlTask.Argument argValues = Command("reportvalues");
-            foreach (string strId in a_enumerableIds)
+            foreach (string strId in a_enumerableIds.Where(s => !s.Contains("@")))
             {
                 Setting setting;
                 argValues.Add(Arg("id", strId));
@@ -878,6 +1044,28 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 if (strText != null)
                 {
                     argValues.Add(Arg("text", strText));
+                }
+            }
+            return argValues;
+        }
+
+        /// <summary>
+        /// reportallcamerawindowvalues: each camera setting's id, then value, text, cameratype and windowtype a camera.
+        /// </summary>
+        private OsXmlTask.Argument CameraValues()
+        {
+            OsXmlTask.Argument argValues = Command("reportallcamerawindowvalues");
+            foreach (string strId in ms_listCameraSettings.Where(m_settingsdata.ById.ContainsKey))
+            {
+                argValues.Add(Arg("id", strId));
+                foreach (string strCamera in new[] { "front", "rear" })
+                {
+                    string strValue;
+                    strValue = m_dictValues.TryGetValue(strId + "@" + strCamera, out strValue) ? strValue : Value(strId);
+                    argValues.Add(Arg("value", strValue));
+                    argValues.Add(Arg("text", m_settingsdata.ById[strId].TextOf(strValue) ?? strValue));
+                    argValues.Add(Arg("cameratype", strCamera));
+                    argValues.Add(Arg("windowtype", "color"));
                 }
             }
             return argValues;
@@ -917,6 +1105,15 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             return argAccesses;
         }
 
+        /// <summary>
+        /// An enabled window whose camera the input document uses (a one-sided document leaves the other camera's off).
+        /// </summary>
+        private bool InUse(Window a_window)
+        {
+            string strInput = Value("inputdocument");
+            return a_window.Enabled && (strInput == "onesidedfront" ? a_window.CameraType == "front" : strInput == "onesidedrear" ? a_window.CameraType == "rear" : true);
+        }
+
         private OsXmlTask.Argument WindowList()
         {
             OsXmlTask.Argument argWindowList = Command("reportwindowlist");
@@ -932,7 +1129,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     Arg("windowtag", window.Tag),
                     Arg("cameratype", window.CameraType),
                     Arg("imageformat", window.ImageFormat),
-                    Arg("windowenabled", OsXmlTask.Argument.ToTrueFalse(window.Enabled)),
+                    Arg("windowenabled", OsXmlTask.Argument.ToTrueFalse(InUse(window))),
                     argEnum));
             }
             return argWindowList;
@@ -944,7 +1141,9 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         /// </summary>
         private OsXmlTask.Argument ProfileList()
         {
-            OsXmlTask.Argument argList = Command("reportprofilelist", Arg("suppliedmodified", OsXmlTask.Argument.ToTrueFalse(false)));
+            // suppliedmodified: a supplied profile is missing or renamed (after an import).
+            bool blSuppliedModified = m_settingsdata.Profiles.Any(s => !m_listProfiles.Any(p => p.Id == s.Id && p.Text == s.Text));
+            OsXmlTask.Argument argList = Command("reportprofilelist", Arg("suppliedmodified", OsXmlTask.Argument.ToTrueFalse(blSuppliedModified)));
             foreach (ProfileData profile in m_listProfiles)
             {
                 argList.Add(ProfileArgument(profile));
@@ -958,6 +1157,19 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             return profile == null ? Command("reportprofileitem") : Command("reportprofileitem", ProfileArgument(profile));
         }
 
+        private static bool ReadOnly(ProfileData a_profile)
+        {
+            return a_profile.Id.StartsWith("20");
+        }
+
+        /// <summary>
+        /// True when a read-only profile has this name (spaces trimmed, any case).
+        /// </summary>
+        private bool ReadOnlyName(string a_strText)
+        {
+            return a_strText.Trim() != "" && m_listProfiles.Any(p => ReadOnly(p) && string.Equals(p.Text.Trim(), a_strText.Trim(), StringComparison.OrdinalIgnoreCase));
+        }
+
         private OsXmlTask.Argument ProfileArgument(ProfileData a_profile)
         {
             string strState = a_profile.Id != m_strProfileCurrent ? "normal" : m_blProfileModified ? "modified" : "selected";
@@ -967,7 +1179,55 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 Arg("text", a_profile.Text),
                 Arg("graphicfilename", a_profile.GraphicFilename ?? ""),
                 Arg("profilestate", strState),
-                Arg("readonly", OsXmlTask.Argument.ToTrueFalse(a_profile.Id.StartsWith("20"))));
+                Arg("readonly", OsXmlTask.Argument.ToTrueFalse(ReadOnly(a_profile))));
+        }
+
+        /// <summary>
+        /// The core's simulation options (simulation entries of the data file): with a_blInquiry
+        /// the options (id, value, text: the flags' text), the models and the flatbeds, then the
+        /// current state as id=value arguments.
+        /// </summary>
+        private void Simulation(List<OsXmlTask.Argument> a_listReports, bool a_blInquiry)
+        {
+            OsXmlTask.Argument argInquiry = Command("reportsimulationinquiry");
+            OsXmlTask.Argument argModels = Command("reportsimulationmodels");
+            OsXmlTask.Argument argFlatbed = Command("reportsimulationflatbed");
+            OsXmlTask.Argument argState = Command("reportsimulation");
+            foreach (Setting setting in m_settingsdata.Simulation)
+            {
+                string strValue;
+                if (!m_dictSimulation.TryGetValue(setting.Id, out strValue))
+                {
+                    strValue = setting.Default;
+                }
+                if ((setting.Id == "simflatbed") && (strValue == ""))
+                {
+                    // No flatbed: the window sends "" for its first entry.
+                    strValue = setting.Choices.Select(kvp => kvp.Value).FirstOrDefault();
+                }
+                argState.Add(Arg(setting.Id, strValue));
+                if (setting.Id == "simflatbed")
+                {
+                    setting.Choices.ForEach(kvp => argFlatbed.Add(Arg("id", kvp.Value)));
+                }
+                else
+                {
+                    if (setting.Id == "simmodel")
+                    {
+                        setting.Choices.ForEach(kvp => argModels.Add(Arg("id", kvp.Value)));
+                    }
+                    argInquiry.Add(Arg("id", setting.Id));
+                    argInquiry.Add(Arg("value", setting.Default));
+                    argInquiry.Add(Arg("text", setting.Choices.Select(kvp => kvp.Value).FirstOrDefault() ?? setting.Id));
+                }
+            }
+            if (a_blInquiry)
+            {
+                a_listReports.Add(argInquiry);
+                a_listReports.Add(argModels);
+                a_listReports.Add(argFlatbed);
+            }
+            a_listReports.Add(argState);
         }
 
         /// <summary>
@@ -990,7 +1250,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                     strText = m_dictLogs.TryGetValue(a_strLogType, out stringbuilder) ? stringbuilder.ToString() : "";
                     break;
             }
-            string strFile = Path.Combine(Path.Combine(m_strDataDirectory, "logs"), a_strLogType + ".log");
+            string strFile = Path.Combine(LogDirectory, a_strLogType + ".log");
             File.WriteAllText(strFile, strText);
             return Command("reportlog", Arg("logtype", a_strLogType), Arg("totalbytes", Encoding.UTF8.GetByteCount(strText).ToString()), Arg("logfilename", strFile));
         }
@@ -1018,6 +1278,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 return m_strProfileCurrent ?? "";
             }
             string strValue;
+            if (ms_listCameraSettings.Contains(a_strId) && window != null && m_dictValues.TryGetValue(a_strId + "@" + window.CameraType, out strValue))
+            {
+                return strValue;
+            }
             return m_dictValues.TryGetValue(a_strId, out strValue) ? strValue : "";
         }
 
@@ -1071,7 +1335,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                         blWindows = true;
                     }
                 }
-                else if (Value(kvp.Key) != kvp.Value && !kvp.Key.StartsWith("meter"))
+                else if (Value(kvp.Key) != kvp.Value && !ScannerValue(kvp.Key))
                 {
                     m_dictValues[kvp.Key] = kvp.Value;
                     a_listChanged.Add(kvp.Key);
@@ -1116,6 +1380,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             if (m_dictLogs.TryGetValue(a_strLogType, out stringbuilder))
             {
                 stringbuilder.Append(Stamp() + " " + a_strText + "\r\n");
+                LogWritten(a_strLogType, a_strText);
             }
         }
 

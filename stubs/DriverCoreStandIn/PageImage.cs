@@ -51,5 +51,25 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                 }
             }
         }
+
+        /// <summary>
+        /// A preview: the scanner's whole physical area (a_lAreaWidth1200 x a_lAreaHeight1200) with
+        /// the page a_abPng on it at a_lOffsetX1200, a_lOffsetY1200; all in 1/1200 inch.
+        /// </summary>
+        public static byte[] OnArea(byte[] a_abPng, long a_lOffsetX1200, long a_lOffsetY1200, long a_lAreaWidth1200, long a_lAreaHeight1200, int a_iDpi)
+        {
+            using (Bitmap bitmapPage = new Bitmap(new MemoryStream(a_abPng)))
+            using (Bitmap bitmap = new Bitmap((int)Math.Max(16, a_lAreaWidth1200 * a_iDpi / 1200), (int)Math.Max(16, a_lAreaHeight1200 * a_iDpi / 1200), PixelFormat.Format24bppRgb))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.Gainsboro);
+                graphics.DrawImageUnscaled(bitmapPage, (int)(a_lOffsetX1200 * a_iDpi / 1200), (int)(a_lOffsetY1200 * a_iDpi / 1200));
+                using (MemoryStream memorystream = new MemoryStream())
+                {
+                    bitmap.Save(memorystream, ImageFormat.Png);
+                    return memorystream.ToArray();
+                }
+            }
+        }
     }
 }

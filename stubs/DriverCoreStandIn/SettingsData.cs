@@ -8,6 +8,7 @@
 //   profile|id|text|graphicfile|id=value;id=value...    a supplied profile: the defaults plus these values
 //   label|name|text                                     a label text
 //   inquiry|name|value                                  an argument of reportinquiry
+//   simulation|id|default|value;value...               a simulation option of the core (querysimulation)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,6 +66,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         public List<Window> Windows = new List<Window>();
         public List<ProfileData> Profiles = new List<ProfileData>();
         public List<KeyValuePair<string, string>> Inquiry = new List<KeyValuePair<string, string>>();
+        public List<Setting> Simulation = new List<Setting>();
 
         public static SettingsData Load(string a_strPath)
         {
@@ -124,6 +126,9 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                             break;
                         case "label":
                             data.Labels.Add(new KeyValuePair<string, string>(astr[1], astr[2]));
+                            break;
+                        case "simulation":
+                            data.Simulation.Add(new Setting { Kind = astr[0], Id = astr[1], Default = astr.Length > 2 ? astr[2] : "", Choices = Pairs(strField3) });
                             break;
                         case "inquiry":
                             data.Inquiry.Add(new KeyValuePair<string, string>(astr[1], astr.Length > 2 ? astr[2] : ""));

@@ -76,14 +76,13 @@ namespace Velneto.LorsaTix.RentaVo
         /// <param name="a_canceleventarg"></param>
         protected override void OnClosing(CancelEventArgs a_canceleventarg)
         {
-            // Preview has DialogResult.OK, so clicking it starts a close even when the click
-            // handler found a duplicate. The flag set there cancels that one close.
+            // m_blCancelClose stays false: Preview has no DialogResult of its own (on Mono a
+            // button's DialogResult closes the form before its Click runs); its click sets OK
+            // only for a name not in use, so a duplicate starts no close.
             if (a_canceleventarg != null)
             {
                 a_canceleventarg.Cancel = m_blCancelClose;
             }
-            // The flag is cleared after one use, so a later Cancel, Esc or a valid Preview closes
-            // normally.
             m_blCancelClose = false;
             base.OnClosing(a_canceleventarg);
         }
@@ -191,7 +190,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -207,7 +205,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -225,7 +222,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -365,7 +361,6 @@ namespace Velneto.LorsaTix.RentaVo
             //
             this.m_driverbuttonEcdoCustomMultipleAddPreview.Access = null;
             this.m_driverbuttonEcdoCustomMultipleAddPreview.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right));
-            this.m_driverbuttonEcdoCustomMultipleAddPreview.DialogResult = DialogResult.OK;
             this.m_driverbuttonEcdoCustomMultipleAddPreview.LabelName = "button_preview";
             this.m_driverbuttonEcdoCustomMultipleAddPreview.Location = new System.Drawing.Point(122, 170);
             this.m_driverbuttonEcdoCustomMultipleAddPreview.Name = "m_driverbuttonEcdoCustomMultipleAddPreview";

@@ -72,13 +72,13 @@ namespace Velneto.LorsaTix.RentaVo
         /// <param name="a_canceleventarg"></param>
         protected override void OnClosing(CancelEventArgs a_canceleventarg)
         {
-            // OK has DialogResult.OK, so clicking it starts a close even after a duplicate
-            // warning. The flag set in the click handler cancels exactly that close.
+            // m_blCancelClose stays false: OK has no DialogResult of its own (on Mono a
+            // button's DialogResult closes the form before its Click runs); its click sets OK
+            // only for a name not in use, so a duplicate starts no close.
             if (a_canceleventarg != null)
             {
                 a_canceleventarg.Cancel = m_blCancelClose;
             }
-            // The flag is reset so the next close attempt is not blocked.
             m_blCancelClose = false;
             base.OnClosing(a_canceleventarg);
         }
@@ -195,7 +195,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -211,7 +210,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -229,7 +227,6 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning,
                         MessageBoxDefaultButton.Button1);
-                    m_blCancelClose = true;
                     return;
                 }
             }
@@ -331,7 +328,6 @@ namespace Velneto.LorsaTix.RentaVo
             // m_driverbuttonEcdoCustomMultipleRenameOk
             //
             this.m_driverbuttonEcdoCustomMultipleRenameOk.Access = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.DialogResult = DialogResult.OK;
             this.m_driverbuttonEcdoCustomMultipleRenameOk.LabelName = "button_ok";
             this.m_driverbuttonEcdoCustomMultipleRenameOk.Location = new System.Drawing.Point(60, 52);
             this.m_driverbuttonEcdoCustomMultipleRenameOk.Name = "m_driverbuttonEcdoCustomMultipleRenameOk";

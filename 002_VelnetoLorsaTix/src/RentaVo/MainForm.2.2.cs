@@ -338,10 +338,12 @@ namespace Velneto.LorsaTix.RentaVo
             
             // Create Modeless Form For Scanning
             m_scanningformNotInTaskbar = new ScanningForm(false);
+            m_scanningformNotInTaskbar.CancelEvent += m_scanningform_CancelEvent;
             ChildForms.Add(m_scanningformNotInTaskbar);
 
             // Create Modeless Form For Scanning
             m_scanningformInTaskbar = new ScanningForm(true);
+            m_scanningformInTaskbar.CancelEvent += m_scanningform_CancelEvent;
             ChildForms.Add(m_scanningformInTaskbar);
 
             // Set current form

@@ -222,7 +222,7 @@ namespace Velneto.LorsaTix.RentaVo
             }
 
             // In the Ecdo stage the frame edits on the preview drive the custom outline instead of
-            // the driver. A windowtag value is an index into the outline tree nodes, so it must be
+            // the driver. A windowtagecdo value is an index into the outline tree nodes, so it must be
             // within the node count.
             if (m_stageCurrent == Stage.Ecdo)
             {
@@ -235,7 +235,7 @@ namespace Velneto.LorsaTix.RentaVo
                         UpdateEcdoCustomSingleOutlineFromPreviewFrame(a_settingchangedeventargs);
                         break;
 
-                    case "windowtag":
+                    case "windowtagecdo":
                         m_drivertreeviewEcdoCustomSingleOutline.SelectedNode = m_drivertreeviewEcdoCustomSingleOutline.Nodes[Convert.ToInt32(a_settingchangedeventargs.NewValue)];
                         break;
 

@@ -272,6 +272,9 @@ namespace Velneto.LorsaTix.RentaVo
                 base.ReportValues(new ReportValuesArgs(valueReply));
             }
 
+            // The sort dialogs' controls (child forms) take the same reports.
+            ReportChildForms(accessReply, enumReply, rangeReply, stringReply, valueReply);
+
             // Acknowledge that we are done updating from the driver
             DriverFormBase.UpdatingFromDriver = false;
         }	// SortMgrReply

@@ -172,9 +172,10 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         private void UpdateImageGeneral()
         {
-            m_pictureboxDocumentType.Visible = m_driverdroplistDocumentType.Visible;
-            m_pictureboxColorTable.Visible = m_driverdroplistColorTable.Visible;
-            m_pictureboxMediaType.Visible = m_driverdroplistMediaType.Visible;
+            // From the lists' access: their Visible is false while the form is not shown yet.
+            m_pictureboxDocumentType.Visible = DriverControlManager.GetVisible(m_driverdroplistDocumentType.Access, m_driverdroplistDocumentType.HideIfDisabled, m_driverdroplistDocumentType.HideIfProtectedMode);
+            m_pictureboxColorTable.Visible = DriverControlManager.GetVisible(m_driverdroplistColorTable.Access, m_driverdroplistColorTable.HideIfDisabled, m_driverdroplistColorTable.HideIfProtectedMode);
+            m_pictureboxMediaType.Visible = DriverControlManager.GetVisible(m_driverdroplistMediaType.Access, m_driverdroplistMediaType.HideIfDisabled, m_driverdroplistMediaType.HideIfProtectedMode);
             UpdatePictureBoxDocumentType();
             UpdatePictureBoxColorTable();
             UpdatePictureBoxMediaType();
@@ -729,6 +730,16 @@ namespace Velneto.LorsaTix.RentaVo
                 }
             }
 
+            // The preview gets a frame an outline (its id, then its values), the selected one active.
+            m_driverpreviewcontrolEcdo.ClearSelections();
+            foreach (Window window in m_listEcdoCustomSingleOutlinePreviewFrame)
+            {
+                m_driverpreviewcontrolEcdo.SetValue(new ValueItem("windowtagecdo", window.Id, null, (List<string>)null));
+                m_driverpreviewcontrolEcdo.SetValue(new ValueItem("imageoffsetx", window.OffsetX.ToString(), null, (List<string>)null));
+                m_driverpreviewcontrolEcdo.SetValue(new ValueItem("imageoffsety", window.OffsetY.ToString(), null, (List<string>)null));
+                m_driverpreviewcontrolEcdo.SetValue(new ValueItem("imagewidth", window.Width.ToString(), null, (List<string>)null));
+                m_driverpreviewcontrolEcdo.SetValue(new ValueItem("imageheight", window.Height.ToString(), null, (List<string>)null));
+            }
             if (m_drivertreeviewEcdoCustomSingleOutline.SelectedNode == null)
             {
                 m_driverpreviewcontrolEcdo.ClearSelections();
@@ -869,7 +880,7 @@ namespace Velneto.LorsaTix.RentaVo
             bool blHaveColor = (m_drivertreeviewEcdoCustomSingleColor.SelectedNode != null);
             // The message lies over the empty list and tells how to add a color.
             m_textboxEcdoCustomSingleColorMessage.Visible = (m_drivertreeviewEcdoCustomSingleColor.Nodes.Count == 0);
-            m_drivertoolstripbuttonEcdoCustomSingleAdd.Enabled = !m_blEcdoCustomNotSave && m_blEcdoCustomHasPreviewed;
+            m_drivertoolstripbuttonEcdoCustomSingleAdd.Enabled = !m_blEcdoCustomNotSave && m_blEcdoCustomHasPreviewed && ((m_listEcdoCustomSingle.Count + m_listEcdoCustomMultiple.Count) < m_iEcdoColorMaxCount);
             m_drivertoolstripbuttonEcdoCustomSingleRename.Enabled = blHaveColor && !m_blEcdoCustomNotSave;
             m_drivertoolstripbuttonEcdoCustomSingleDelete.Enabled = blHaveColor && !m_blEcdoCustomNotSave;
             m_drivertoolstripbuttonEcdoCustomSingleReset.Enabled = blHaveColor;
@@ -887,7 +898,7 @@ namespace Velneto.LorsaTix.RentaVo
             bool blHaveOutline = blHaveColor && (m_drivertreeviewEcdoCustomSingleOutline.SelectedNode != null);
             m_textboxEcdoCustomSingleOutlineMessage.Visible = (m_drivertreeviewEcdoCustomSingleOutline.Nodes.Count == 0);
             m_drivergroupboxEcdoCustomSingleOutline.Enabled = blHaveColor;
-            m_drivertoolstripdropdownbuttonEcdoCustomSingleOutlineAdd.Enabled = blHaveColor && m_blEcdoCustomHasPreviewed;
+            m_drivertoolstripdropdownbuttonEcdoCustomSingleOutlineAdd.Enabled = blHaveColor && m_blEcdoCustomHasPreviewed && (m_ecdocustomsingleCurrent.Outlines != null) && (m_ecdocustomsingleCurrent.Outlines.Count < m_iEcdoOutlineMaxCount);
             m_drivertoolstripbuttonEcdoCustomSingleOutlineDelete.Enabled = blHaveOutline && (m_ecdocustomsingleCurrent.Outlines != null) && (m_ecdocustomsingleCurrent.Outlines.Count > 1);
             m_drivercheckboxEcdoCustomSingleOutlineBackground.Enabled = blHaveOutline;
             m_drivernumericupdownEcdoCustomSingleOutlineOffsetX.Enabled = blHaveOutline;
@@ -1168,7 +1179,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             bool blHaveColor = (m_drivertreeviewEcdoCustomMultipleColor.SelectedNode != null);
             m_textboxEcdoCustomMultipleColorMessage.Visible = (m_drivertreeviewEcdoCustomMultipleColor.Nodes.Count == 0);
-            m_drivertoolstripbuttonEcdoCustomMultipleAdd.Enabled = !m_blEcdoCustomNotSave;
+            m_drivertoolstripbuttonEcdoCustomMultipleAdd.Enabled = !m_blEcdoCustomNotSave && ((m_listEcdoCustomSingle.Count + m_listEcdoCustomMultiple.Count) < m_iEcdoColorMaxCount);
             m_drivertoolstripbuttonEcdoCustomMultipleRename.Enabled = blHaveColor && !m_blEcdoCustomNotSave;
             m_drivertoolstripbuttonEcdoCustomMultipleDelete.Enabled = blHaveColor && !m_blEcdoCustomNotSave;
             m_drivertoolstripbuttonEcdoCustomMultipleReset.Enabled = blHaveColor && m_blEcdoCustomNotSave;
@@ -1185,7 +1196,7 @@ namespace Velneto.LorsaTix.RentaVo
             bool blHaveColor = (m_drivertreeviewEcdoCustomMultipleColor.SelectedNode != null);
             m_textboxEcdoCustomMultipleSingleColorMessage.Visible = (m_drivertreeviewEcdoCustomMultipleSingleColor.Nodes.Count == 0);
             m_drivergroupboxEcdoCustomMultipleSingleColor.Enabled = blHaveColor;
-            m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd.Enabled = blHaveColor && (m_arraylistEcdoCustomMultipleSingleColorAdd.Count > 0);
+            m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd.Enabled = blHaveColor && (m_arraylistEcdoCustomMultipleSingleColorAdd.Count > 0) && (m_ecdocustommultipleCurrent.EcdoSingles.Count < m_iEcdoCustomSingleMaxCount);
             m_drivertoolstripbuttonEcdoCustomMultipleSingleColorDelete.Enabled = blHaveColor && (m_drivertreeviewEcdoCustomMultipleSingleColor.SelectedNode != null);
         }
 
@@ -1400,6 +1411,7 @@ namespace Velneto.LorsaTix.RentaVo
             using (OpenFileDialog openfiledialog = new OpenFileDialog())
             {
                 openfiledialog.CheckFileExists = true;
+                openfiledialog.Filter = m_strFileDialogFilter;
                 openfiledialog.RestoreDirectory = true;
                 if (openfiledialog.ShowDialog(this) != DialogResult.OK)
                 {
@@ -1417,6 +1429,7 @@ namespace Velneto.LorsaTix.RentaVo
             using (SaveFileDialog savefiledialog = new SaveFileDialog())
             {
                 savefiledialog.OverwritePrompt = true;
+                savefiledialog.Filter = m_strFileDialogFilter;
                 savefiledialog.RestoreDirectory = true;
                 if (savefiledialog.ShowDialog(this) != DialogResult.OK)
                 {

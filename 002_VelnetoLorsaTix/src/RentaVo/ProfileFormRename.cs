@@ -23,9 +23,8 @@ namespace Velneto.LorsaTix.RentaVo
         
         private ArrayList       m_arraylistProfiles = null;
         /// <summary>
-        /// Set by the Rename click when a name is refused. OnClosing reads it to cancel the close
-        /// that the OK DialogResult would otherwise cause, then clears it so the next close goes
-        /// through.
+        /// Stays false: Rename has no DialogResult of its own (on Mono a button's DialogResult
+        /// closes the form before its Click runs), its click sets one only for an accepted name.
         /// </summary>
         private bool            m_blCancelClose = false;
         private string          m_strProfileOverwriteConfirm = "";
@@ -118,8 +117,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (a_canceleventarg != null)
             {
-                // While a refused name is pending, the close is cancelled and the loaded images
-                // stay alive for the dialog that remains open.
+                // m_blCancelClose stays false (see the field): a refused name starts no close.
                 a_canceleventarg.Cancel = m_blCancelClose;
             }
             if (m_blCancelClose == false)
@@ -261,7 +259,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_textboxProfileName.Text = m_textboxProfileName.Text.Trim(' ');
 
             // Unchanged name: Yes reports that only the picture changed, and Cancel reports that
-            // nothing changed. This overrides the OK result set on the button.
+            // nothing changed; a new name not in use gives OK.
             if (m_strSaveProfileText == m_textboxProfileName.Text)
             {
                 if(m_strSaveImageFile != m_strSelectedImageFile)
@@ -303,10 +301,10 @@ namespace Velneto.LorsaTix.RentaVo
                                                       MessageBoxIcon.Warning, 
                                                       MessageBoxDefaultButton.Button1);
                         // Keeps the dialog open so the user can type another name.
-                        m_blCancelClose = true;
-                        break;
+                        return;
                     }
                 }
+                this.DialogResult = DialogResult.OK;
             }
         }
         
@@ -561,7 +559,6 @@ namespace Velneto.LorsaTix.RentaVo
             // m_driverbuttonRename
             // 
             this.m_driverbuttonRename.Access = null;
-            this.m_driverbuttonRename.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.m_driverbuttonRename.HideIfDisabled = false;
             this.m_driverbuttonRename.HideIfProtectedMode = false;
             this.m_driverbuttonRename.LabelName = "ok";

@@ -113,8 +113,9 @@ namespace Velneto.LorsaTix.RentaVo
 
         protected override void OnClosing(CancelEventArgs a_canceleventarg)
         {
-            // m_blCancelClose is set by the Save click when the name is already in use. Because
-            // Save has DialogResult.OK, the form would close unless this cancels it.
+            // Save has no DialogResult of its own (on Mono a button's DialogResult closes the form
+            // before its Click runs): the Save click sets OK only for a name not in use, so
+            // m_blCancelClose stays false.
             if (a_canceleventarg != null)
             {
                 a_canceleventarg.Cancel = m_blCancelClose;
@@ -336,10 +337,10 @@ namespace Velneto.LorsaTix.RentaVo
                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation, 
                         MessageBoxDefaultButton.Button1);
 
-                    m_blCancelClose = true;
                     return;
                 }
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -518,7 +519,6 @@ namespace Velneto.LorsaTix.RentaVo
             // m_driverbuttonSave
             // 
             this.m_driverbuttonSave.Access = null;
-            this.m_driverbuttonSave.DialogResult = DialogResult.OK;
             this.m_driverbuttonSave.HideIfDisabled = false;
             this.m_driverbuttonSave.HideIfProtectedMode = false;
             this.m_driverbuttonSave.LabelName = "shortcutsave";

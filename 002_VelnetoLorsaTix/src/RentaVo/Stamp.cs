@@ -47,6 +47,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case "stamptexttime": m_strSpecificTime = a_strValue; break;
                 case "stamptexttimeformat": m_strTimeFormat = a_strValue; break;
                 case "stamptextindexformat": m_strIndexFormat = a_strValue; break;
+                case "stamptextindex": m_strIndex = a_strValue; break;
                 case "stamptextindexdigits": m_strIndexDigits = a_strValue; break;
                 case "stamptextmessage1": m_strMessage1 = a_strValue; break;
                 case "stamptextmessage2": m_strMessage2 = a_strValue; break;
@@ -80,6 +81,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case "stamptextdate":
                 case "stamptexttime":
                 case "stamptextindexformat":
+                case "stamptextindex":
                 case "stamptextindexdigits":
                     return true;
                 default: return false;
@@ -147,9 +149,9 @@ namespace Velneto.LorsaTix.RentaVo
                     OsLog.WriteMessage("Unexpected stamp text index format: " + m_strIndexFormat);
                     return "";
             }
-            // Pads the digit-count setting itself to the width it names. For example "5" with
-            // displayleadingzeros gives "00005". A non-numeric value makes int.Parse throw.
-            string strIndexDigits = m_strIndexDigits.PadLeft(String.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cTemp);
+            // Pads the counter's starting value to the digit count. For example "42" with 5 digits
+            // and displayleadingzeros gives "00042". A non-numeric digit count makes int.Parse throw.
+            string strIndexDigits = m_strIndex.PadLeft(String.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cTemp);
 
             string strDateDelimiter;
             switch (m_strDateDelimiter)
@@ -573,6 +575,7 @@ namespace Velneto.LorsaTix.RentaVo
 
         private string m_strDateDelimiter = "";
         private string m_strDateFormat = "";
+        private string m_strIndex = "";
         private string m_strIndexDigits = "";
         private string m_strIndexFormat = "";
         private string m_strSpecificDate = "";

@@ -29,7 +29,9 @@ namespace Velneto.LorsaTix.Tests
         private readonly string m_strIni;
         private readonly string m_strIniBefore;
 
-        public WindowSession()
+        /// <param name="a_strStandInData">The stand-in's settings data file; null for its own settings.txt.</param>
+        /// <param name="a_astrIniLines">More lines of the settings file (e.g. the stand-in's UiMode=...).</param>
+        public WindowSession(string a_strStandInData = null, params string[] a_astrIniLines)
         {
             TcpListener tcplistener = new TcpListener(IPAddress.Loopback, 0);
             tcplistener.Start();
@@ -37,13 +39,15 @@ namespace Velneto.LorsaTix.Tests
             tcplistener.Stop();
 
             m_strIni = Path.GetTempFileName();
-            File.WriteAllLines(m_strIni, new[] { "DriverAddress=localhost", "DriverPort=" + iPort });
+            List<string> listIni = new List<string> { "DriverAddress=localhost", "DriverPort=" + iPort };
+            listIni.AddRange(a_astrIniLines);
+            File.WriteAllLines(m_strIni, listIni);
             m_strIniBefore = Environment.GetEnvironmentVariable("LORSATIX_INI");
             Environment.SetEnvironmentVariable("LORSATIX_INI", m_strIni);
             OsCfg.ReloadIni();
 
             string strStandIn = Path.Combine(RepoRoot(), "stubs", "DriverCoreStandIn", "bin", "Debug", "net48", "DriverCoreStandIn.exe");
-            ProcessStartInfo processstartinfo = new ProcessStartInfo("mono", "\"" + strStandIn + "\"");
+            ProcessStartInfo processstartinfo = new ProcessStartInfo("mono", "\"" + strStandIn + "\"" + (a_strStandInData == null ? "" : " \"" + a_strStandInData + "\""));
             processstartinfo.UseShellExecute = false;
             processstartinfo.RedirectStandardOutput = true;
             processstartinfo.EnvironmentVariables["LORSATIX_INI"] = m_strIni;
@@ -71,6 +75,22 @@ namespace Velneto.LorsaTix.Tests
         }
 
         public MainForm Form { get; private set; }
+
+        /// <summary>
+        /// Closes the window and starts it again against the same stand-in (a new session, the
+        /// stand-in keeping its state).
+        /// </summary>
+        public void Restart()
+        {
+            OnUi(() => Form.Dispose());
+            ClearStandInLog();
+            OnUi(() =>
+            {
+                Form = new MainForm(false, false);
+                Form.Run();
+            });
+            WaitFor(() => StandInLogged("uiready"));
+        }
 
         /// <summary>
         /// A private member of MainForm (a control, a field), as its handlers see it.

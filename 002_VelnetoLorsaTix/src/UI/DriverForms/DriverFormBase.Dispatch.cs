@@ -56,6 +56,9 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             if (blClose)
             {
+                // The driver core ended the window: it closes straight through (see OnClosing),
+                // without asking the core again.
+                ClearConnection(ms_streamTaskOut, ms_streamTaskIn);
                 BeginInvoke(new MethodInvoker(Close));
             }
         }
@@ -116,6 +119,42 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 }
             }
             return lSize;
+        }
+
+        /// <summary>
+        /// Reports a form builds itself from a driver reply (MainForm from the sort manager's):
+        /// run on its child forms (and theirs), as DispatchTask runs the driver core's reports.
+        /// </summary>
+        internal void ReportChildForms(List<AccessItem> a_listAccessItem, List<ReportEnumArgs> a_listReportEnum, List<ReportRangeArgs> a_listReportRange, List<ReportStringArgs> a_listReportString, List<ValueItem> a_listValueItem)
+        {
+            List<DriverFormBase> listForms = new List<DriverFormBase>();
+            CollectForms(listForms);
+            listForms.Remove(this);
+            foreach (DriverFormBase driverformbase in listForms)
+            {
+                if ((a_listAccessItem != null) && (a_listAccessItem.Count > 0))
+                {
+                    ReportAccessesArgs reportaccessesargs = new ReportAccessesArgs(new List<OsXmlTask.Argument>());
+                    reportaccessesargs.AccessItems = a_listAccessItem;
+                    driverformbase.ReportAccesses(reportaccessesargs);
+                }
+                foreach (ReportEnumArgs reportenumargs in a_listReportEnum ?? new List<ReportEnumArgs>())
+                {
+                    driverformbase.ReportEnum(reportenumargs);
+                }
+                foreach (ReportRangeArgs reportrangeargs in a_listReportRange ?? new List<ReportRangeArgs>())
+                {
+                    driverformbase.ReportRange(reportrangeargs);
+                }
+                foreach (ReportStringArgs reportstringargs in a_listReportString ?? new List<ReportStringArgs>())
+                {
+                    driverformbase.ReportString(reportstringargs);
+                }
+                if ((a_listValueItem != null) && (a_listValueItem.Count > 0))
+                {
+                    driverformbase.ReportValues(new ReportValuesArgs(a_listValueItem));
+                }
+            }
         }
 
         #endregion

@@ -305,10 +305,17 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
-        /// The display units changed ("units" was reported).
+        /// The display units changed ("units" was reported); the child forms are told too.
         /// </summary>
         protected virtual void UnitsChanged()
         {
+            foreach (Form form in ChildForms)
+            {
+                if (form is DriverFormBase)
+                {
+                    ((DriverFormBase)form).UnitsChanged();
+                }
+            }
         }
 
         #endregion

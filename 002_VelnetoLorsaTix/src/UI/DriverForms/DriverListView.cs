@@ -261,6 +261,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 EndUpdate();
                 m_blUpdating = false;
             }
+            // A form follows the rows the driver sets (the barcode group dialog's OK needs a rule).
+            if ((uilistdata.Type == UiListData.ListType.Complete) && (SettingChanged != null) && !string.IsNullOrEmpty(SettingName))
+            {
+                SettingChanged(this, new SettingChangedEventArgs(SettingName, a_valueitem.Value, SettingChangedEventArgs.ChangeType.Settings));
+            }
         }
 
         public void SetEnum(EnumItem a_enumitem)

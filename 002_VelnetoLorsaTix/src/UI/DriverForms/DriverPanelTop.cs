@@ -8,7 +8,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
     /// <summary>
     /// One of the window's top panels (Main, Image, Device, ...): the form shows one at a time.
     /// The About and Help buttons lie beside the panels in the same parent; the panel that shows
-    /// keeps them on top of itself.
+    /// shows them on top of itself.
     /// </summary>
     [ComVisible(true)]
     public class DriverPanelTop : Panel
@@ -83,10 +83,12 @@ namespace Velneto.LorsaTix.UI.DriverForms
         {
             if (m_driverimagebuttonAbout != null)
             {
+                m_driverimagebuttonAbout.Visible = true;
                 m_driverimagebuttonAbout.BringToFront();
             }
             if (m_driverimagebuttonHelp != null)
             {
+                m_driverimagebuttonHelp.Visible = true;
                 m_driverimagebuttonHelp.BringToFront();
             }
         }

@@ -33,6 +33,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
         /// </summary>
         private bool m_blPrepForUpdate;
 
+        /// <summary>
+        /// TabShowEnd is putting the pages back: the selections it passes through are not reported.
+        /// </summary>
+        private bool m_blRebuilding;
+
         #endregion
 
         #region Public Properties
@@ -137,6 +142,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
             TabPage tabpageSelected = SelectedTab;
             SuspendLayout();
+            m_blRebuilding = true;
             try
             {
                 TabPages.Clear();
@@ -148,7 +154,25 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             finally
             {
+                m_blRebuilding = false;
                 ResumeLayout();
+            }
+            // Only a selected page that went away is a change of selection.
+            if (SelectedTab != tabpageSelected)
+            {
+                OnSelectedIndexChanged(System.EventArgs.Empty);
+            }
+        }
+
+        #endregion
+
+        #region Protected Methods
+
+        protected override void OnSelectedIndexChanged(System.EventArgs a_eventargs)
+        {
+            if (!m_blRebuilding)
+            {
+                base.OnSelectedIndexChanged(a_eventargs);
             }
         }
 

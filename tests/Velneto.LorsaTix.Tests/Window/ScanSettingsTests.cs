@@ -1,0 +1,380 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Velneto.LorsaTix.RentaVo;
+using Velneto.LorsaTix.UI.DriverForms;
+using Velneto.LorsaTix.UI.XmlTaskInterface;
+using Xunit;
+
+namespace Velneto.LorsaTix.Tests
+{
+    public class ScanSettingsTests
+    {
+        [Fact]
+        public void MainPanelInputDocument()
+        {
+            using (WindowSession session = new WindowSession())
+            {
+                DriverDropList driverdroplistMain = session.Get<DriverDropList>("m_driverdroplistInputDocumentMain");
+                DriverDropList driverdroplistAdvanced = session.Get<DriverDropList>("m_driverdroplistInputDocument");
+                DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
+                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_both");
+
+                session.OnUi(() => driverdroplistMain.SelectedValue = "onesidedfront");
+                session.WaitFor(() => session.StandInLogged("-- set inputdocument=onesidedfront: success"));
+                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_front");
+                session.OnUi(() => Assert.Equal("onesidedfront", driverdroplistAdvanced.SelectedValue));
+                Dump(session, "/tmp/j2/probe.txt");
+            }
+        }
+
+        [Fact]
+        public void ImagePanelSettings()
+        {
+            using (WindowSession session = new WindowSession())
+            try
+            {
+                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+                session.WaitFor(() => session.Get<Control>("m_driverpaneltopImage").Visible);
+
+                // Units: the frame fields show the driver's 1/1200 inch in the chosen unit.
+                DriverNumericUpDown drivernumericupdownWidth = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameWidth");
+                DriverNumericUpDown drivernumericupdownOffsetX = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameOffsetX");
+                session.WaitFor(() => drivernumericupdownWidth.Value == 8.5m);
+                session.OnUi(() =>
+                {
+                    foreach (ToolStripItem toolstripitem in session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonPreviewUnits").DropDownItems)
+                    {
+                        if (((ValueItem)toolstripitem.Tag).Value == "centimeters")
+                        {
+                            toolstripitem.PerformClick();
+                        }
+                    }
+                });
+                session.WaitFor(() => session.StandInLogged("-- set units=centimeters: success"));
+                session.WaitFor(() => drivernumericupdownWidth.Value == 21.59m);
+
+                // A frame field goes to the driver in 1/1200 inch; one the driver refuses shows its value again.
+                session.OnUi(() => drivernumericupdownWidth.Value = 20m);
+                session.WaitFor(() => session.StandInLogged("-- set imagewidth=9449: success"));
+                session.OnUi(() => drivernumericupdownOffsetX.Value = 5m);
+                session.WaitFor(() => session.StandInLogged("-- set imageoffsetx=2362: badvalue"));
+                session.WaitFor(() => drivernumericupdownOffsetX.Value == 0m);
+                session.OnUi(() => Assert.Equal(20m, decimal.Round(drivernumericupdownWidth.Value, 2)));
+
+                // A size of the user's own makes the predefined size custom; a predefined size sets the frame.
+                DriverDropList driverdroplistPreset = session.Get<DriverDropList>("m_driverdroplistImagePreset");
+                session.WaitFor(() => (string)driverdroplistPreset.SelectedValue == "custom");
+                Choose(session, "m_driverdroplistImagePreset", "a4");
+                session.WaitFor(() => session.StandInLogged("-- set windowsize=a4: success"));
+                session.WaitFor(() => decimal.Round(drivernumericupdownWidth.Value, 2) == 21m);
+                session.OnUi(() => Assert.Equal(29.7m, decimal.Round(session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameHeight").Value, 2)));
+
+                // Resolution.
+                Choose(session, "m_driverdroplistResolution", "300");
+                session.WaitFor(() => session.StandInLogged("-- set imageresolutionx=300: success"));
+
+                // Scan as black and white: the bitonal window takes over from the colour one.
+                Choose(session, "m_driverdroplistImageGeneralFormat", "bw");
+                session.WaitFor(() => session.StandInLogged("-- set imageformat=bw: success"));
+                session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "frontbitonal_00");
+                session.WaitFor(() => (string)session.Get<DriverDropList>("m_driverdroplistImageGeneralFormat").SelectedValue == "bw");
+                // With the same settings on both sides the core gives the back the same image.
+                session.OnUi(() => Assert.Equal(2, session.Get<TreeView>("m_drivertreeviewImageBack").Nodes[0].ImageIndex));
+
+                // Blank image detection shows the controls of its mode.
+                session.OnUi(() => session.Get<TabControl>("m_drivertabcontrolImage").SelectedTab = session.Get<TabPage>("m_drivertabpageImageDetect"));
+                Choose(session, "m_driverdroplistBlankImageMode", "content");
+                session.WaitFor(() => session.StandInLogged("-- set blankimagemode=content: success"));
+                session.WaitFor(() => session.Get<Control>("m_driverpanelBlankImageContent").Visible);
+                Dump(session, "/tmp/j2/probe.txt");
+            }
+            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
+        }
+
+        [Fact]
+        public void ImagePanelSidesAndCropping()
+        {
+            using (WindowSession session = new WindowSession())
+            try
+            {
+                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+                DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
+                DriverDropList driverdroplistDocument = session.Get<DriverDropList>("m_driverdroplistCroppingDocument");
+                DriverDropList driverdroplistImage = session.Get<DriverDropList>("m_driverdroplistCroppingImage");
+                DriverDropList driverdroplistBorder = session.Get<DriverDropList>("m_driverdroplistCroppingBorder");
+                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_both" && !driverdroplistSide.Enabled);
+
+                // Different settings per side: the side to configure chooses the window the settings go to.
+                session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxSidesDifferent").Checked = true);
+                session.WaitFor(() => session.StandInLogged("-- set sidesdifferent=true: success"));
+                session.WaitFor(() => driverdroplistSide.Items.Count == 2 && driverdroplistSide.Enabled);
+                Choose(session, "m_driverdroplistSideToConfigure", "images_back");
+                session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "rearcolor_00");
+                Choose(session, "m_driverdroplistSideToConfigure", "images_front");
+                session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "frontcolor_00");
+
+                // Continuous document forces a partial image and no border: long paper with deskew.
+                session.WaitFor(() => (string)driverdroplistDocument.SelectedValue == "enum_croppingdocument_automaticstraighten");
+                session.ClearStandInLog();
+                Choose(session, "m_driverdroplistCroppingDocument", "enum_croppingdocument_continuous");
+                session.WaitFor(() => session.StandInLogged("-- set imagecroppingmode=longpaper: success"));
+                session.WaitFor(() => (string)driverdroplistImage.SelectedValue == "enum_croppingimage_partialdocument");
+                Assert.True(session.StandInLogged("-- set imagedeskew=true: success"));
+                session.OnUi(() => Assert.Equal("enum_croppingdocument_continuous", driverdroplistDocument.SelectedValue));
+
+                // Leaving continuous for automatic: the entire document, and deskew off on the other side too.
+                session.ClearStandInLog();
+                Choose(session, "m_driverdroplistCroppingDocument", "enum_croppingdocument_automatic");
+                session.WaitFor(() => session.StandInLogged("-- set imagecroppingmode=automatic: success"));
+                session.WaitFor(() => session.StandInLogged("-- set windowtag=rearcolor_00: success"));
+                session.WaitFor(() => (string)driverdroplistImage.SelectedValue == "enum_croppingimage_entiredocument");
+                session.OnUi(() => Assert.Equal("enum_croppingdocument_automatic", driverdroplistDocument.SelectedValue));
+                Assert.True(session.StandInLogged("-- set imagedeskew=false: success"));
+                Assert.Equal("frontcolor_00", session.Get<string>("m_strCurrentWindowTag"));
+
+                // Manually selecting a partial image is the driver's relative cropping.
+                Choose(session, "m_driverdroplistCroppingDocument", "enum_croppingdocument_manuallyselect");
+                session.WaitFor(() => session.StandInLogged("-- set imagecroppingmode=fixed: success"));
+                Choose(session, "m_driverdroplistCroppingImage", "enum_croppingimage_partialdocument");
+                session.WaitFor(() => session.StandInLogged("-- set imagecroppingmode=relative: success"));
+                session.WaitFor(() => (string)driverdroplistDocument.SelectedValue == "enum_croppingdocument_manuallyselect" && (string)driverdroplistImage.SelectedValue == "enum_croppingimage_partialdocument");
+
+                // Automatic straighten with the border removed is aggressive cropping; an added border is addborder.
+                session.ClearStandInLog();
+                Choose(session, "m_driverdroplistCroppingDocument", "enum_croppingdocument_automaticstraighten");
+                session.WaitFor(() => session.StandInLogged("-- set imagedeskew=true: success"));
+                session.WaitFor(() => (string)driverdroplistImage.SelectedValue == "enum_croppingimage_entiredocument");
+                Choose(session, "m_driverdroplistCroppingBorder", "enum_croppingborder_remove");
+                session.WaitFor(() => session.StandInLogged("-- set imagecroppingmode=aggressive: success"));
+                session.WaitFor(() => (string)driverdroplistBorder.SelectedValue == "enum_croppingborder_remove");
+                Choose(session, "m_driverdroplistCroppingBorder", "enum_croppingborder_add");
+                session.WaitFor(() => session.StandInLogged("-- set addborder=true: success"));
+                session.WaitFor(() => (string)driverdroplistBorder.SelectedValue == "enum_croppingborder_add");
+                session.OnUi(() => Assert.Equal("enum_croppingdocument_automaticstraighten", driverdroplistDocument.SelectedValue));
+                Dump(session, "/tmp/j2/probe.txt");
+            }
+            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
+        }
+
+        [Fact]
+        public void AdvancedPanelSettings()
+        {
+            using (WindowSession session = new WindowSession())
+            try
+            {
+                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+                session.OnUi(() => session.Get<Button>("m_driverbuttonAdvanced").PerformClick());
+                session.WaitFor(() => session.Get<Control>("m_driverpaneltopAdvanced").Visible);
+                TreeView treeviewFront = session.Get<TreeView>("m_drivertreeviewImageFront");
+                TreeView treeviewBack = session.Get<TreeView>("m_drivertreeviewImageBack");
+                DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
+                session.WaitFor(() => treeviewFront.Nodes.Count == 1);
+
+                // Multiple images per side: each side's colour and bitonal windows, colour first.
+                Choose(session, "m_driverdroplistImagesPerSide", "enum_images_multiple");
+                session.WaitFor(() => session.StandInLogged("-- window order frontcolor_00,frontbitonal_00,rearcolor_00,rearbitonal_00"));
+                session.WaitFor(() => treeviewFront.Nodes.Count == 2 && treeviewBack.Nodes.Count == 2);
+                session.OnUi(() => Assert.Equal(new[] { 0, 2 }, new[] { treeviewFront.Nodes[0].ImageIndex, treeviewFront.Nodes[1].ImageIndex }));
+                session.WaitFor(() => driverdroplistSide.Items.Count == 2 && driverdroplistSide.Enabled);
+
+                // Move the colour image down: bitonal first.
+                session.OnUi(() => treeviewFront.SelectedNode = treeviewFront.Nodes[0]);
+                session.OnUi(() => session.Get<ToolStripItem>("m_drivertoolstripbuttonMoveDownFront").PerformClick());
+                session.WaitFor(() => session.StandInLogged("-- window order frontbitonal_00,frontcolor_00"));
+                session.WaitFor(() => treeviewFront.Nodes[0].ImageIndex == 2);
+
+                // Delete the bitonal image, then add it back.
+                session.OnUi(() => treeviewFront.SelectedNode = treeviewFront.Nodes[0]);
+                session.OnUi(() => session.Get<ToolStripItem>("m_drivertoolstripbuttonDeleteFront").PerformClick());
+                session.WaitFor(() => session.StandInLogged("-- set windowenabled=false: success"));
+                session.WaitFor(() => treeviewFront.Nodes.Count == 1 && treeviewFront.Nodes[0].ImageIndex == 0);
+                session.OnUi(() =>
+                {
+                    foreach (ToolStripItem toolstripitem in session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonAddFront").DropDownItems)
+                    {
+                        if (toolstripitem.Text == "Black and white")
+                        {
+                            toolstripitem.PerformClick();
+                        }
+                    }
+                });
+                session.WaitFor(() => treeviewFront.Nodes.Count == 2);
+
+                // Image merge, split document and its length, sleeve document.
+                Choose(session, "m_driverdroplistImageMerge", "fronttop");
+                session.WaitFor(() => session.StandInLogged("-- set imagemerge=fronttop: success"));
+                Choose(session, "m_driverdroplistAdvancedSplitDocument", "2");
+                session.WaitFor(() => session.StandInLogged("-- set splitdocumentcount=2: success"));
+                Choose(session, "m_driverdroplistAdvancedSplitDocumentLengthMode", "between");
+                session.WaitFor(() => session.StandInLogged("-- set splitdocumentlengthmode=between: success"));
+                session.OnUi(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownAdvancedSplitDocumentLength1").Value = 4m);
+                session.WaitFor(() => session.StandInLogged("-- set splitdocumentlength1=4800: success"));
+                Choose(session, "m_driverdroplistSleeveDocument", "multiple");
+                session.WaitFor(() => session.StandInLogged("-- set sleevedocument=multiple: success"));
+
+                // One image with auto colour: the content tab, its custom level and the learn.
+                Choose(session, "m_driverdroplistImagesPerSide", "enum_images_oneautocolor");
+                session.WaitFor(() => session.StandInLogged("-- set autocolorcontent=low: success"));
+                TabControl tabcontrolAdvanced = session.Get<TabControl>("m_drivertabcontrolAdvanced");
+                session.WaitFor(() => tabcontrolAdvanced.TabPages.Contains(session.Get<TabPage>("m_drivertabpageAdvancedContent")));
+                session.OnUi(() => tabcontrolAdvanced.SelectedTab = session.Get<TabPage>("m_drivertabpageAdvancedContent"));
+                Choose(session, "m_driverdroplistAutoColorContent", "custom");
+                session.WaitFor(() => session.StandInLogged("-- set autocolorcontent=custom: success"));
+                session.WaitFor(() => session.Get<Control>("m_drivergroupboxAutoColorLearn").Visible);
+                session.OnUi(() => session.Get<Button>("m_driverbuttonACDLearn").PerformClick());
+                DriverNumericUpDown drivernumericupdownAmount = session.Get<DriverNumericUpDown>("m_drivernumericupdownAutoColorAmount");
+                session.WaitFor(() => session.StandInLogged("-- learned autocoloramount=" + drivernumericupdownAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                Dump(session, "/tmp/j2/probe.txt");
+            }
+            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
+        }
+
+        [Fact]
+        public void DevicePanelSettings()
+        {
+            using (WindowSession session = new WindowSession())
+            try
+            {
+                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+                session.OnUi(() => session.Get<Button>("m_driverbuttonDevice").PerformClick());
+                session.WaitFor(() => session.Get<Control>("m_driverpaneltopDevice").Visible);
+
+                // Power: power saver and turning off after a time.
+                session.OnUi(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownLowPowerModeTimeout").Value = 5m);
+                session.WaitFor(() => session.StandInLogged("-- set lowpowermodetimeout=5: success"));
+                session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxPowerOffTimeoutEnabled").Checked = true);
+                session.WaitFor(() => session.StandInLogged("-- set powerofftimeoutenabled=true: success"));
+                session.OnUi(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownPowerOffTimeout").Value = 30m);
+                session.WaitFor(() => session.StandInLogged("-- set powerofftimeout=30: success"));
+
+                // The document feeder's timeout slider: its number shows what the driver took.
+                session.OnUi(() => session.Get<TrackBar>("m_drivertrackbarAdfTimeout").Value = 20);
+                session.WaitFor(() => session.StandInLogged("-- set adftimeout=20: success"));
+                session.WaitFor(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownAdfTimeout").Value == 20m);
+
+                // Multifeed: ultrasonic sensitivity and sensors, length detection, the response and its sound.
+                session.OnUi(() => session.Get<TabControl>("m_drivertabcontrolDevice").SelectedTab = session.Get<TabPage>("m_drivertabpageDeviceMultifeed"));
+                Choose(session, "m_driverdroplistMultifeedUddsSensitivity", "high");
+                session.WaitFor(() => session.StandInLogged("-- set multifeeduddssensitivity=high: success"));
+                session.OnUi(() => session.Get<RadioButton>("m_driverradiobuttonMultifeedUddsSensorLeftOff").Checked = true);
+                session.WaitFor(() => session.StandInLogged("-- set multifeeduddssensorleft=false: success"));
+                session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxMultifeedLength").Checked = true);
+                session.WaitFor(() => session.StandInLogged("-- set multifeedlengthenabled=true: success"));
+                session.OnUi(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownMultifeedLength").Value = 12m);
+                session.WaitFor(() => session.StandInLogged("-- set multifeedlength=14400: success"));
+                Choose(session, "m_driverdroplistMultifeedResponse", "continue");
+                session.WaitFor(() => session.StandInLogged("-- set multifeedresponse=continue: success"));
+                session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxMultifeedSound").Checked = true);
+                session.WaitFor(() => session.StandInLogged("-- set multifeedsoundenabled=true: success"));
+
+                // The sound file: the window shows its name; a path longer than the driver takes is refused.
+                TextBox textboxSound = session.Get<TextBox>("m_drivertextboxMultifeedSound");
+                session.OnUi(() => textboxSound.Text = "/tmp/sounds/ding.wav");
+                session.WaitFor(() => session.StandInLogged("-- set multifeedsound=/tmp/sounds/ding.wav: success"));
+                session.WaitFor(() => textboxSound.Text == "ding.wav");
+                string strLong = "/tmp/" + new string('s', 64) + "/ding.wav";
+                session.OnUi(() => textboxSound.Text = strLong);
+                session.WaitFor(() => session.StandInLogged("-- set multifeedsound=" + strLong + ": badvalue"));
+                session.WaitFor(() => textboxSound.Text == "ding.wav");
+                Dump(session, "/tmp/j2/probe.txt");
+            }
+            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
+        }
+
+        private static void Choose(WindowSession a_session, string a_strDropList, string a_strValue)
+        {
+            DriverDropList driverdroplist = a_session.Get<DriverDropList>(a_strDropList);
+            a_session.OnUi(() => driverdroplist.SelectedValue = a_strValue);
+        }
+
+        private static void Dump(WindowSession session, string a_strFile)
+        {
+                List<string> listLog = (List<string>)typeof(WindowSession).GetField("m_listStandInLog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(session);
+                lock (listLog) File.WriteAllLines(a_strFile + ".log", listLog.ToArray());
+                List<string> list = new List<string>();
+                session.OnUi(() =>
+                {
+                    foreach (string str in new[] { "m_driverdroplistImagesPerSide", "m_driverdroplistSideToConfigure", "m_driverdroplistInputDocument", "m_driverdroplistInputDocumentMain", "m_driverdroplistCroppingDocument", "m_driverdroplistCroppingImage", "m_driverdroplistCroppingBorder", "m_driverdroplistImageGeneralFormat", "m_driverdroplistUnits" })
+                    {
+                        FieldInfo fi = typeof(MainForm).GetField(str, BindingFlags.Instance | BindingFlags.NonPublic);
+                        ComboBox cb = fi == null ? null : (ComboBox)fi.GetValue(session.Form);
+                        if (cb == null) { list.Add(str + " missing"); continue; }
+                        list.Add(str + " sel=" + cb.SelectedValue + " idx=" + cb.SelectedIndex + " items=" + cb.Items.Count + " en=" + cb.Enabled + " text=" + cb.Text);
+                    }
+                    foreach (string str in new[] { "m_drivertreeviewImageFront", "m_drivertreeviewImageBack" })
+                    {
+                        TreeView tv = session.Get<TreeView>(str);
+                        list.Add(str + " nodes=" + tv.Nodes.Count + " sel=" + (tv.SelectedNode == null ? "null" : tv.SelectedNode.Text + "/" + tv.SelectedNode.ImageIndex));
+                    }
+                    list.Add("windowtag=" + session.Get<string>("m_strCurrentWindowTag"));
+                    IList wl = session.Get<IList>("m_listWindowList");
+                    list.Add("windowlist=" + (wl == null ? "null" : wl.Count.ToString()));
+                    if (wl != null) foreach (WindowList w in wl) list.Add("  " + w.WindowTag + " " + w.CameraType + " " + w.ImageFormat + " " + w.WindowEnabled);
+                });
+                File.WriteAllLines(a_strFile, list);
+        }
+
+        public void Probe2()
+        {
+            using (WindowSession session = new WindowSession())
+            {
+                List<string> list = new List<string>();
+                session.OnUi(() =>
+                {
+                    foreach (string str in new[] { "m_driverdroplistBlankImageMode", "m_driverdroplistImageMerge", "m_driverdroplistAutoColorContent", "m_driverdroplistAdvancedSplitDocument", "m_driverdroplistSleeveDocument", "m_drivertreeviewImageFront", "m_drivergroupboxAutoColorLearn", "m_driverdroplistMultifeedResponse", "m_drivernumericupdownPowerOffTimeout", "m_drivercheckboxMultifeedSound", "m_driverdroplistResolution", "m_driverdroplistImagesPerSide", "m_drivercheckboxSidesDifferent" })
+                    {
+                        Control c = session.Get<Control>(str);
+                        string strChain = str;
+                        for (Control p = c.Parent; p != null; p = p.Parent) strChain += " < " + p.Name;
+                        list.Add(strChain);
+                    }
+                    foreach (FieldInfo fi in typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    {
+                        IDriverControl dc = fi.GetValue(session.Form) as IDriverControl;
+                        if (dc == null || string.IsNullOrEmpty(dc.SettingName)) continue;
+                        Control c = dc as Control;
+                        string strTop = "";
+                        for (Control p = c == null ? null : c.Parent; p != null; p = p.Parent) if (p.Name.StartsWith("m_driverpaneltop")) { strTop = p.Name; break; }
+                        list.Add("C " + strTop + " " + fi.Name + " " + dc.SettingName + " " + (c == null ? "" : c.GetType().Name) + " ev=" + dc.HasSettingChangedEvent);
+                    }
+                });
+                File.WriteAllLines("/tmp/j2/probe2.txt", list);
+            }
+        }
+
+        public void Probe()
+        {
+            using (WindowSession session = new WindowSession())
+            {
+                List<string> list = new List<string>();
+                for (int pass = 0; pass < 2; pass++)
+                {
+                if (pass == 1) { list.Add("skip=" + session.Get<bool>("m_blSkipUpdateImages")); session.Call("UpdateImages"); }
+                session.OnUi(() =>
+                {
+                    foreach (string str in new[] { "m_driverdroplistImagesPerSide", "m_driverdroplistSideToConfigure", "m_driverdroplistInputDocument", "m_driverdroplistInputDocumentMain", "m_driverdroplistCroppingDocument", "m_driverdroplistCroppingImage", "m_driverdroplistCroppingBorder", "m_driverdroplistImageGeneralFormat", "m_driverdroplistUnits" })
+                    {
+                        FieldInfo fi = typeof(MainForm).GetField(str, BindingFlags.Instance | BindingFlags.NonPublic);
+                        ComboBox cb = fi == null ? null : (ComboBox)fi.GetValue(session.Form);
+                        if (cb == null) { list.Add(str + " missing"); continue; }
+                        list.Add(str + " sel=" + cb.SelectedValue + " idx=" + cb.SelectedIndex + " items=" + cb.Items.Count + " en=" + cb.Enabled + " text=" + cb.Text);
+                    }
+                    foreach (string str in new[] { "m_drivertreeviewImageFront", "m_drivertreeviewImageBack" })
+                    {
+                        TreeView tv = session.Get<TreeView>(str);
+                        list.Add(str + " nodes=" + tv.Nodes.Count + " sel=" + (tv.SelectedNode == null ? "null" : tv.SelectedNode.Text + "/" + tv.SelectedNode.ImageIndex));
+                    }
+                    list.Add("windowtag=" + session.Get<string>("m_strCurrentWindowTag"));
+                    IList wl = session.Get<IList>("m_listWindowList");
+                    list.Add("windowlist=" + (wl == null ? "null" : wl.Count.ToString()));
+                    if (wl != null) foreach (WindowList w in wl) list.Add("  " + w.WindowTag + " " + w.CameraType + " " + w.ImageFormat + " " + w.WindowEnabled);
+                });
+                }
+                File.WriteAllLines("/tmp/j2/probe.txt", list);
+            }
+        }
+    }
+}
