@@ -67,13 +67,12 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         #endregion
 
         /// <summary>
-        /// Reads sorting.txt; its inquiry entries (the configs supported) and labels join a_settingsdata's.
+        /// Reads sorting.txt; its inquiry entries (the configs supported) join a_settingsdata's.
         /// </summary>
         public SortManager(SettingsData a_settingsdata)
         {
             m_settingsdata = SettingsData.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sorting.txt"));
             a_settingsdata.Inquiry.AddRange(m_settingsdata.Inquiry);
-            a_settingsdata.Labels.AddRange(m_settingsdata.Labels);
             Config[] aconfig =
             {
                 new Config { Name = "size", Fields = new[] { "sortsizeenable" }, RuleElement = "sortsizerule",

@@ -31,6 +31,8 @@ namespace Velneto.LorsaTix.Tests
                     DriverDropList driverdroplistLog = session.Get<DriverDropList>("m_driverdroplistLog");
                     ToolStripItem toolstripitemClear = session.Get<DriverToolStripButton>("m_drivertoolstripbuttonLogsClear");
 
+                    session.OnUi(() => session.Get<DriverTabControl>("m_drivertabcontrolDiagnostics").SelectedTab = session.Get<DriverTabPage>("m_drivertabpageDiagnosticsLog"));
+
                     // The session brings the activity log; Refresh brings it again, now with uiready.
                     session.WaitFor(() => drivertextboxLogs.Text.Contains("getlabels"));
                     session.Call("m_drivertoolstripbuttonLogsRefresh_Click", null, EventArgs.Empty);
@@ -38,7 +40,9 @@ namespace Velneto.LorsaTix.Tests
 
                     // Clear: shown (there are debug logs); the scanner logs need level3, so at level0
                     // it stays disabled for them, and info/meter logs are never cleared.
-                    foreach (string strLogType in new[] { "activity", "trace", "service", "operator", "meter" })
+                    session.OnUi(() => Assert.Equal("activity", driverdroplistLog.SelectedValue));
+                    session.OnUi(() => Assert.False(toolstripitemClear.Enabled));
+                    foreach (string strLogType in new[] { "trace", "service", "operator", "meter" })
                     {
                         SelectLog(session, strLogType);
                         session.OnUi(() => Assert.False(toolstripitemClear.Enabled, strLogType));
@@ -65,8 +69,11 @@ namespace Velneto.LorsaTix.Tests
                     Assert.Contains("uiready", File.ReadAllText(Path.Combine(strFolder, "activity.log")));
                     Assert.Contains("log cleared", File.ReadAllText(Path.Combine(strFolder, "driverdebug.log")));
 
-                    // Meters: refresh, set one, set all, clear; the meter log shows the stand-in's.
+                    // Meters (the General tab's, only those shown count): refresh, set one, set all,
+                    // clear; the meter log shows the stand-in's.
+                    session.OnUi(() => session.Get<DriverTabControl>("m_drivertabcontrolDiagnostics").SelectedTab = session.Get<DriverTabPage>("m_drivertabpageDiagnosticsGeneral"));
                     DriverNumericUpDown drivernumericupdownPower = session.Get<DriverNumericUpDown>("m_drivernumericupdownMeterPower");
+                    session.WaitFor(() => drivernumericupdownPower.Visible);
                     session.ClearStandInLog();
                     session.Call("m_drivertoolstripbuttonMeterRefresh_Click", null, EventArgs.Empty);
                     session.WaitFor(() => session.StandInLogged("getvalues(id=meterpower"));

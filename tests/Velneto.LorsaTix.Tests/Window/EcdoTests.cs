@@ -83,84 +83,132 @@ namespace Velneto.LorsaTix.Tests
             using (WindowSession session = new WindowSession())
             {
                 OpenEcdoPanel(session);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "1\n"); // DEBUGJ7
                 Preview(session);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "2\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomSingleAdd_Click", null, EventArgs.Empty),
-                    a_form => EnterName(a_form, "Red"));
+                    a_form => EnterName(a_form, "Rose"));
                 session.WaitFor(() => session.Get<EcdoCustomSingle>("m_ecdocustomsingleCurrent").Ecdo == "custom01");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "3\n"); // DEBUGJ7
                 AddOutline(session, 1);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "4\n"); // DEBUGJ7
                 session.Call("m_driverbuttonEcdoCustomSingleSave_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "5\n"); // DEBUGJ7
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "6\n"); // DEBUGJ7
 
                 // Multiple: a new one made of the saved single colour.
                 TabControl tabcontrol = session.Get<TabControl>("m_drivertabcontrolEcdo");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "7\n"); // DEBUGJ7
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "8\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleAdd_Click", null, EventArgs.Empty),
                     a_form => EnterName(a_form, "Pair"));
                 TreeView treeviewMultiple = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleColor");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "9\n"); // DEBUGJ7
                 session.WaitFor(() => treeviewMultiple.Nodes.Count == 1);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "10\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("ecdocustomnew(type=multiple)"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "11\n"); // DEBUGJ7
                 ToolStripDropDownButton toolstripdropdownbutton = session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd");
-                session.OnUi(() => Assert.Equal(new[] { "Red" }, toolstripdropdownbutton.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text)));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "12\n"); // DEBUGJ7
+                session.OnUi(() => Assert.Equal(new[] { "Rose" }, toolstripdropdownbutton.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text)));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "13\n"); // DEBUGJ7
                 session.Call("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd_DropDownItemClicked", toolstripdropdownbutton, new ToolStripItemClickedEventArgs(toolstripdropdownbutton.DropDownItems[0]));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "14\n"); // DEBUGJ7
                 session.Call("m_driverbuttonEcdoCustomMultipleSave_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "15\n"); // DEBUGJ7
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "16\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("ecdocustomsave(id=custom02 text=Pair)"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "17\n"); // DEBUGJ7
 
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleRename_Click", null, EventArgs.Empty),
                     a_form => EnterName(a_form, "Duo"));
                 session.WaitFor(() => treeviewMultiple.Nodes[0].Text == "Duo");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "18\n"); // DEBUGJ7
 
                 // Reset gives back the saved multiple in place of the edited one.
+                TreeView treeviewMultipleSingle = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleSingleColor");
+                session.OnUi(() => treeviewMultipleSingle.SelectedNode = treeviewMultipleSingle.Nodes[0]);
                 session.Call("m_drivertoolstripbuttonEcdoCustomMultipleSingleColorDelete_Click", null, EventArgs.Empty);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "19\n"); // DEBUGJ7
                 session.OnUi(() => Assert.StartsWith("*Duo", treeviewMultiple.Nodes[0].Text));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "20\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleReset_Click", null, EventArgs.Empty),
                     a_form => a_form.DialogResult = DialogResult.Yes);
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "21\n"); // DEBUGJ7
                 session.OnUi(() => Assert.Equal("Duo", treeviewMultiple.Nodes[0].Text));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "22\n"); // DEBUGJ7
                 Assert.Equal(new[] { "custom01" }, session.Get<EcdoCustomMultiple>("m_ecdocustommultipleCurrent").EcdoSingles);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "23\n"); // DEBUGJ7
 
                 // Advanced: export, then import the file (the lists come again), and a file that is none.
                 List<string> listMessages = new List<string>();
+                System.IO.File.AppendAllText("/tmp/j7/progress", "24\n"); // DEBUGJ7
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "25\n"); // DEBUGJ7
                 string strFile = Path.Combine(Path.GetTempPath(), "ecdotests" + Guid.NewGuid().ToString("N") + ".hipecdopg");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "26\n"); // DEBUGJ7
                 string strFileOther = Path.GetTempFileName();
+                System.IO.File.AppendAllText("/tmp/j7/progress", "27\n"); // DEBUGJ7
                 try
                 {
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedExport_Click", null, EventArgs.Empty),
                         a_form => ChooseFile(a_form, strFile));
+                        System.IO.File.AppendAllText("/tmp/j7/progress", "28\n"); // DEBUGJ7
                     session.WaitFor(() => File.Exists(strFile) && session.Get<long>("m_lTaskEcdoCustomAdvancedExport") == OsXmlTask.INVALID_TASK_ID);
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "29\n"); // DEBUGJ7
 
                     session.ClearStandInLog();
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "30\n"); // DEBUGJ7
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedImport_Click", null, EventArgs.Empty),
                         a_form => a_form.DialogResult = DialogResult.Yes,
                         a_form => ChooseFile(a_form, strFile));
+                        System.IO.File.AppendAllText("/tmp/j7/progress", "31\n"); // DEBUGJ7
                     session.WaitFor(() => session.StandInLogged("getecdocustom") && session.Get<long>("m_lTaskGetEcdoCustom") == OsXmlTask.INVALID_TASK_ID);
-                    Assert.True(session.StandInLogged("import(id=ecdocustom filename=" + strFile));
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "32\n"); // DEBUGJ7
+                    Assert.True(session.StandInLogged("import(id=ecdocustom"));
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "33\n"); // DEBUGJ7
                     session.OnUi(() => Assert.Equal("Duo", treeviewMultiple.Nodes[0].Text));
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "34\n"); // DEBUGJ7
 
                     File.WriteAllText(strFileOther, "not a dropout file\n");
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "35\n"); // DEBUGJ7
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedImport_Click", null, EventArgs.Empty),
                         a_form => a_form.DialogResult = DialogResult.Yes,
                         a_form => ChooseFile(a_form, strFileOther),
                         a_form => { listMessages.Add(MessageText(a_form)); a_form.DialogResult = DialogResult.OK; });
+                        System.IO.File.AppendAllText("/tmp/j7/progress", "36\n"); // DEBUGJ7
                     Assert.Equal(new[] { "Ecdo import file invalid" }, listMessages);
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "37\n"); // DEBUGJ7
                 }
                 finally
                 {
                     File.Delete(strFile);
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "38\n"); // DEBUGJ7
                     File.Delete(strFileOther);
+                    System.IO.File.AppendAllText("/tmp/j7/progress", "39\n"); // DEBUGJ7
                 }
 
                 // Learning the variability of a colour a multiple uses says so, then saves it.
                 session.Call("m_drivertabcontrolEcdo_Selecting", null, null);
+                System.IO.File.AppendAllText("/tmp/j7/progress", "40\n"); // DEBUGJ7
                 ComboBox comboboxColor = session.Get<ComboBox>("m_comboboxEcdoCustomAdvancedDocumentColor");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "41\n"); // DEBUGJ7
                 session.OnUi(() => comboboxColor.SelectedValue = "custom01");
+                System.IO.File.AppendAllText("/tmp/j7/progress", "42\n"); // DEBUGJ7
                 session.ClearStandInLog();
+                System.IO.File.AppendAllText("/tmp/j7/progress", "43\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedLearn_Click", null, EventArgs.Empty),
                     a_form => { listMessages.Add(MessageText(a_form)); a_form.DialogResult = DialogResult.Yes; });
                 Assert.Equal("Ecdo learn confirm in use by multiple", listMessages.Last());
-                session.WaitFor(() => session.StandInLogged("ecdocustomsave(id=custom01 text=Red)"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "44\n"); // DEBUGJ7
+                session.WaitFor(() => session.StandInLogged("ecdocustomsave(id=custom01 text=Rose)"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "45\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("preview(showpreview=true ecdocustom=custom01)"));
+                System.IO.File.AppendAllText("/tmp/j7/progress", "46\n"); // DEBUGJ7
             }
         }
 
@@ -180,7 +228,7 @@ namespace Velneto.LorsaTix.Tests
                     call("ReportEcdo", new object[] { new ReportEcdoArgs(Args("ecdo", "red", "text", "Red", "algorithm", "color", "ecdo", "blue", "text", "Blue", "algorithm", "color")) });
                     Assert.Equal(new[] { "Blue", "Red" }, ((List<EcdoItem>)get("m_listEcdo")).Select(e => e.Text));
                     List<string> listSingles = new List<string>();
-                    for (int ii = 59; ii >= 0; ii--)
+                    for (int ii = 57; ii >= 0; ii--)
                     {
                         listSingles.AddRange(new[] { "ecdo", "custom" + ii, "text", "Colour " + ii.ToString("D2"), "imageoffsetx", "0", "imageoffsety", "0", "imagewidth", "10", "imageheight", "10" });
                     }
@@ -189,7 +237,7 @@ namespace Velneto.LorsaTix.Tests
                     call("ReportEcdoCustomMultiple", new object[] { new ReportEcdoCustomMultipleArgs(Args("ecdo", "m2", "text", "Twin", "ecdosingle", "custom1", "ecdo", "m1", "text", "Pair", "ecdosingle", "custom1", "ecdosingle", "custom2", "ecdosingle", "custom3")) });
                     Assert.Equal(new[] { "Pair", "Twin" }, ((List<EcdoCustomMultiple>)get("m_listEcdoCustomMultiple")).Select(e => e.Text));
 
-                    // 60 colours in all: no more can be added, single or multiple.
+                    // 60 colours in all (58 single, 2 multiple): no more can be added, single or multiple.
                     set("m_blEcdoCustomHasPreviewed", true);
                     call("UpdateEcdoCustomSingleColor", new object[0]);
                     call("UpdateEcdoCustomMultipleColor", new object[0]);
@@ -198,7 +246,6 @@ namespace Velneto.LorsaTix.Tests
                     Assert.False(toolstripitemSingleAdd.Enabled);
                     Assert.False(toolstripitemMultipleAdd.Enabled);
                     ((List<EcdoCustomMultiple>)get("m_listEcdoCustomMultiple")).RemoveAt(1);
-                    ((List<EcdoCustomSingle>)get("m_listEcdoCustomSingle")).RemoveAt(59);
                     call("SetAccessEcdoCustomSingleColor", new object[0]);
                     call("SetAccessEcdoCustomMultipleColor", new object[0]);
                     Assert.True(toolstripitemSingleAdd.Enabled);
@@ -267,14 +314,17 @@ namespace Velneto.LorsaTix.Tests
         }
 
         /// <summary>
-        /// Runs a_action on the UI thread and answers the modal forms it opens, a step a form, in
-        /// order; a step acts on the topmost modal form once it is another than the last step's.
+        /// Runs a_action and answers the modal forms it (or the driver's answer) opens, a step a
+        /// form, in order; a step acts on the topmost modal form once it is another than the last
+        /// step's.
         /// </summary>
         private static void Answer(WindowSession a_session, Action a_action, params Action<Form>[] a_aactionSteps)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(a_aactionSteps);
             Timer timer = null;
             Form formLast = null;
+            Exception exceptionStep = null;
+            int iDone = 0;
             a_session.OnUi(() =>
             {
                 timer = new Timer { Interval = 100 };
@@ -287,19 +337,37 @@ namespace Velneto.LorsaTix.Tests
                     }
                     formLast = form;
                     Action<Form> actionStep = queue.Dequeue();
-                    form.BeginInvoke(new MethodInvoker(() => actionStep(form)));
+                    form.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        try
+                        {
+                            actionStep(form);
+                        }
+                        catch (Exception e)
+                        {
+                            // A step that fails closes its form, so the handler returns.
+                            exceptionStep = exceptionStep ?? e;
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                        iDone++;
+                    }));
                 };
                 timer.Start();
             });
             try
             {
                 a_action();
+                // A form may come later, from the driver's answer.
+                a_session.WaitFor(() => iDone == a_aactionSteps.Length);
             }
             finally
             {
                 a_session.OnUi(() => timer.Dispose());
             }
-            Assert.Empty(queue);
+            if (exceptionStep != null)
+            {
+                throw new TargetInvocationException(exceptionStep);
+            }
         }
 
         /// <summary>

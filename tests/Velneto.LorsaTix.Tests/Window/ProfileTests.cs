@@ -359,8 +359,9 @@ namespace Velneto.LorsaTix.Tests
 
         /// <summary>
         /// Runs a handler on the UI thread and answers the modal dialogs it opens (and those the
-        /// core's answers open afterwards), each with the next step, from a timer that ticks in
-        /// the dialog's own modal loop. A dialog no step is left for is cancelled and fails the test.
+        /// core's answers open afterwards), each with the next step, posted from a timer that
+        /// ticks in the dialog's own modal loop. A dialog no step is left for is cancelled and
+        /// fails the test.
         /// </summary>
         private static void WithDialogs(WindowSession a_session, Action a_action, params Action<Form>[] a_aactionSteps)
         {
@@ -371,30 +372,37 @@ namespace Velneto.LorsaTix.Tests
                 using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
                 {
                     timer.Interval = 100;
+                    bool blPosted = false;
                     timer.Tick += (a_object, a_eventargs) =>
                     {
                         Form form = Application.OpenForms.Cast<Form>().LastOrDefault(a_form => a_form.Modal && a_form.Visible);
-                        if (form == null)
+                        if (blPosted || (form == null))
                         {
                             return;
                         }
-                        if (queueSteps.Count == 0)
+                        // The step runs after this tick has returned (a tick does not come again
+                        // while one runs), so a dialog its click opens gets ticks of its own.
+                        blPosted = true;
+                        form.BeginInvoke(new MethodInvoker(() =>
                         {
-                            listErrors.Add("unexpected dialog " + form.GetType().Name + ": " + MessageText(form));
-                            form.DialogResult = DialogResult.Cancel;
-                            return;
-                        }
-                        // Taken before it runs: its click may open a dialog the next step answers.
-                        Action<Form> actionStep = queueSteps.Dequeue();
-                        try
-                        {
-                            actionStep(form);
-                        }
-                        catch (Exception exception)
-                        {
-                            listErrors.Add(form.GetType().Name + ": " + exception.Message);
-                            form.DialogResult = DialogResult.Cancel;
-                        }
+                            blPosted = false;
+                            if (queueSteps.Count == 0)
+                            {
+                                listErrors.Add("unexpected dialog " + form.GetType().Name + ": " + MessageText(form));
+                                form.DialogResult = DialogResult.Cancel;
+                                return;
+                            }
+                            Action<Form> actionStep = queueSteps.Dequeue();
+                            try
+                            {
+                                actionStep(form);
+                            }
+                            catch (Exception exception)
+                            {
+                                listErrors.Add(form.GetType().Name + ": " + exception.Message);
+                                form.DialogResult = DialogResult.Cancel;
+                            }
+                        }));
                     };
                     timer.Start();
                     a_action();

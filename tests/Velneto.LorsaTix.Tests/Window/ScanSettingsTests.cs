@@ -1,111 +1,42 @@
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
+using System.Globalization;
 using System.Windows.Forms;
-using Velneto.LorsaTix.RentaVo;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
 using Xunit;
 
 namespace Velneto.LorsaTix.Tests
 {
+    /// <summary>
+    /// The scan settings of the Main, Image, Settings (advanced) and Device panels: a change made as
+    /// the user makes it reaches the driver core (the stand-in logs "-- set id=value: status"), and
+    /// the control then shows what the core reports back.
+    /// </summary>
     public class ScanSettingsTests
     {
+        /// <summary>
+        /// Main panel's input document, then the rules that couple the side to configure and the
+        /// cropping choices.
+        /// </summary>
         [Fact]
-        public void MainPanelInputDocument()
+        public void InputDocumentSidesAndCropping()
         {
             using (WindowSession session = new WindowSession())
             {
-                DriverDropList driverdroplistMain = session.Get<DriverDropList>("m_driverdroplistInputDocumentMain");
-                DriverDropList driverdroplistAdvanced = session.Get<DriverDropList>("m_driverdroplistInputDocument");
-                DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
-                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_both");
-
-                session.OnUi(() => driverdroplistMain.SelectedValue = "onesidedfront");
-                session.WaitFor(() => session.StandInLogged("-- set inputdocument=onesidedfront: success"));
-                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_front");
-                session.OnUi(() => Assert.Equal("onesidedfront", driverdroplistAdvanced.SelectedValue));
-                Dump(session, "/tmp/j2/probe.txt");
-            }
-        }
-
-        [Fact]
-        public void ImagePanelSettings()
-        {
-            using (WindowSession session = new WindowSession())
-            try
-            {
-                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
-                session.WaitFor(() => session.Get<Control>("m_driverpaneltopImage").Visible);
-
-                // Units: the frame fields show the driver's 1/1200 inch in the chosen unit.
-                DriverNumericUpDown drivernumericupdownWidth = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameWidth");
-                DriverNumericUpDown drivernumericupdownOffsetX = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameOffsetX");
-                session.WaitFor(() => drivernumericupdownWidth.Value == 8.5m);
-                session.OnUi(() =>
-                {
-                    foreach (ToolStripItem toolstripitem in session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonPreviewUnits").DropDownItems)
-                    {
-                        if (((ValueItem)toolstripitem.Tag).Value == "centimeters")
-                        {
-                            toolstripitem.PerformClick();
-                        }
-                    }
-                });
-                session.WaitFor(() => session.StandInLogged("-- set units=centimeters: success"));
-                session.WaitFor(() => drivernumericupdownWidth.Value == 21.59m);
-
-                // A frame field goes to the driver in 1/1200 inch; one the driver refuses shows its value again.
-                session.OnUi(() => drivernumericupdownWidth.Value = 20m);
-                session.WaitFor(() => session.StandInLogged("-- set imagewidth=9449: success"));
-                session.OnUi(() => drivernumericupdownOffsetX.Value = 5m);
-                session.WaitFor(() => session.StandInLogged("-- set imageoffsetx=2362: badvalue"));
-                session.WaitFor(() => drivernumericupdownOffsetX.Value == 0m);
-                session.OnUi(() => Assert.Equal(20m, decimal.Round(drivernumericupdownWidth.Value, 2)));
-
-                // A size of the user's own makes the predefined size custom; a predefined size sets the frame.
-                DriverDropList driverdroplistPreset = session.Get<DriverDropList>("m_driverdroplistImagePreset");
-                session.WaitFor(() => (string)driverdroplistPreset.SelectedValue == "custom");
-                Choose(session, "m_driverdroplistImagePreset", "a4");
-                session.WaitFor(() => session.StandInLogged("-- set windowsize=a4: success"));
-                session.WaitFor(() => decimal.Round(drivernumericupdownWidth.Value, 2) == 21m);
-                session.OnUi(() => Assert.Equal(29.7m, decimal.Round(session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameHeight").Value, 2)));
-
-                // Resolution.
-                Choose(session, "m_driverdroplistResolution", "300");
-                session.WaitFor(() => session.StandInLogged("-- set imageresolutionx=300: success"));
-
-                // Scan as black and white: the bitonal window takes over from the colour one.
-                Choose(session, "m_driverdroplistImageGeneralFormat", "bw");
-                session.WaitFor(() => session.StandInLogged("-- set imageformat=bw: success"));
-                session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "frontbitonal_00");
-                session.WaitFor(() => (string)session.Get<DriverDropList>("m_driverdroplistImageGeneralFormat").SelectedValue == "bw");
-                // With the same settings on both sides the core gives the back the same image.
-                session.OnUi(() => Assert.Equal(2, session.Get<TreeView>("m_drivertreeviewImageBack").Nodes[0].ImageIndex));
-
-                // Blank image detection shows the controls of its mode.
-                session.OnUi(() => session.Get<TabControl>("m_drivertabcontrolImage").SelectedTab = session.Get<TabPage>("m_drivertabpageImageDetect"));
-                Choose(session, "m_driverdroplistBlankImageMode", "content");
-                session.WaitFor(() => session.StandInLogged("-- set blankimagemode=content: success"));
-                session.WaitFor(() => session.Get<Control>("m_driverpanelBlankImageContent").Visible);
-                Dump(session, "/tmp/j2/probe.txt");
-            }
-            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
-        }
-
-        [Fact]
-        public void ImagePanelSidesAndCropping()
-        {
-            using (WindowSession session = new WindowSession())
-            try
-            {
-                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
                 DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
                 DriverDropList driverdroplistDocument = session.Get<DriverDropList>("m_driverdroplistCroppingDocument");
                 DriverDropList driverdroplistImage = session.Get<DriverDropList>("m_driverdroplistCroppingImage");
                 DriverDropList driverdroplistBorder = session.Get<DriverDropList>("m_driverdroplistCroppingBorder");
+                TreeView treeviewFront = session.Get<TreeView>("m_drivertreeviewImageFront");
                 session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_both" && !driverdroplistSide.Enabled);
+
+                // One sided front: the core leaves the rear camera out; only the front is configured.
+                Choose(session, "m_driverdroplistInputDocumentMain", "onesidedfront");
+                session.WaitFor(() => session.StandInLogged("-- set inputdocument=onesidedfront: success"));
+                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_front");
+                session.OnUi(() => Assert.Equal("onesidedfront", session.Get<DriverDropList>("m_driverdroplistInputDocument").SelectedValue));
+                session.OnUi(() => Assert.Single(treeviewFront.Nodes));
+                Choose(session, "m_driverdroplistInputDocumentMain", "twosided");
+                session.WaitFor(() => (string)driverdroplistSide.SelectedValue == "images_both");
 
                 // Different settings per side: the side to configure chooses the window the settings go to.
                 session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxSidesDifferent").Checked = true);
@@ -154,16 +85,89 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.StandInLogged("-- set addborder=true: success"));
                 session.WaitFor(() => (string)driverdroplistBorder.SelectedValue == "enum_croppingborder_add");
                 session.OnUi(() => Assert.Equal("enum_croppingdocument_automaticstraighten", driverdroplistDocument.SelectedValue));
-                Dump(session, "/tmp/j2/probe.txt");
             }
-            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
+        }
+
+        [Fact]
+        public void ImagePanelSettings()
+        {
+            using (WindowSession session = new WindowSession())
+            {
+                session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+                session.WaitFor(() => session.Get<Control>("m_driverpaneltopImage").Visible);
+                TabControl tabcontrolImage = session.Get<TabControl>("m_drivertabcontrolImage");
+
+                // Units: the frame fields show the driver's 1/1200 inch in the chosen unit.
+                DriverNumericUpDown drivernumericupdownWidth = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameWidth");
+                DriverNumericUpDown drivernumericupdownOffsetX = session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameOffsetX");
+                session.WaitFor(() => drivernumericupdownWidth.Value == 8.5m);
+                session.OnUi(() =>
+                {
+                    foreach (ToolStripItem toolstripitem in session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonPreviewUnits").DropDownItems)
+                    {
+                        if (((ValueItem)toolstripitem.Tag).Value == "centimeters")
+                        {
+                            toolstripitem.PerformClick();
+                        }
+                    }
+                });
+                session.WaitFor(() => session.StandInLogged("-- set units=centimeters: success"));
+                session.WaitFor(() => drivernumericupdownWidth.Value == 21.59m);
+
+                // A frame field goes to the driver in 1/1200 inch; one the driver refuses shows its value again.
+                session.OnUi(() => drivernumericupdownWidth.Value = 20m);
+                session.WaitFor(() => session.StandInLogged("-- set imagewidth=9449: success"));
+                session.OnUi(() => drivernumericupdownOffsetX.Value = 5m);
+                session.WaitFor(() => session.StandInLogged("-- set imageoffsetx=2362: badvalue"));
+                session.WaitFor(() => drivernumericupdownOffsetX.Value == 0m);
+                session.OnUi(() => Assert.Equal(20m, decimal.Round(drivernumericupdownWidth.Value, 2)));
+
+                // A size of the user's own makes the predefined size custom; a predefined size sets the frame.
+                DriverDropList driverdroplistPreset = session.Get<DriverDropList>("m_driverdroplistImagePreset");
+                session.WaitFor(() => (string)driverdroplistPreset.SelectedValue == "custom");
+                Choose(session, "m_driverdroplistImagePreset", "a4");
+                session.WaitFor(() => session.StandInLogged("-- set windowsize=a4: success"));
+                session.WaitFor(() => decimal.Round(drivernumericupdownWidth.Value, 2) == 21m);
+                session.OnUi(() => Assert.Equal(29.7m, decimal.Round(session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameHeight").Value, 2)));
+
+                // Resolution.
+                Choose(session, "m_driverdroplistResolution", "300");
+                session.WaitFor(() => session.StandInLogged("-- set imageresolutionx=300: success"));
+
+                // Adjustments: manual brightness shows its slider, whose value the number beside it shows.
+                session.OnUi(() => tabcontrolImage.SelectedTab = session.Get<TabPage>("m_drivertabpageImageAdjustments"));
+                Choose(session, "m_driverdroplistBrightness", "manual");
+                session.WaitFor(() => session.StandInLogged("-- set colorbrightnessmode=manual: success"));
+                session.WaitFor(() => session.Get<Control>("m_driverpanelBrightnessManual").Visible);
+                session.OnUi(() => session.Get<TrackBar>("m_drivertrackbarColorBrightness").Value = 10);
+                session.WaitFor(() => session.StandInLogged("-- set colorbrightness=10: success"));
+                session.WaitFor(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownColorBrightness").Value == 10m);
+
+                // Scan as black and white: the bitonal window takes over from the colour one, on both sides.
+                Choose(session, "m_driverdroplistImageGeneralFormat", "bw");
+                session.WaitFor(() => session.StandInLogged("-- set imageformat=bw: success"));
+                session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "frontbitonal_00");
+                session.WaitFor(() => (string)session.Get<DriverDropList>("m_driverdroplistImageGeneralFormat").SelectedValue == "bw");
+                session.OnUi(() => Assert.Equal(2, session.Get<TreeView>("m_drivertreeviewImageBack").Nodes[0].ImageIndex));
+
+                // Blank image detection shows the controls of its mode.
+                session.OnUi(() => tabcontrolImage.SelectedTab = session.Get<TabPage>("m_drivertabpageImageDetect"));
+                Control controlContent = session.Get<Control>("m_driverpanelBlankImageContent");
+                Control controlSize = session.Get<Control>("m_driverpanelBlankImageCompSize");
+                Choose(session, "m_driverdroplistBlankImageMode", "content");
+                session.WaitFor(() => session.StandInLogged("-- set blankimagemode=content: success"));
+                session.WaitFor(() => controlContent.Visible && !controlSize.Visible);
+                Choose(session, "m_driverdroplistBlankImageMode", "size");
+                session.WaitFor(() => !controlContent.Visible && controlSize.Visible);
+                Choose(session, "m_driverdroplistBlankImageMode", "none");
+                session.WaitFor(() => !session.Get<Control>("m_driverpanelBlankImage").Visible);
+            }
         }
 
         [Fact]
         public void AdvancedPanelSettings()
         {
             using (WindowSession session = new WindowSession())
-            try
             {
                 session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
                 session.OnUi(() => session.Get<Button>("m_driverbuttonAdvanced").PerformClick());
@@ -226,17 +230,14 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.Get<Control>("m_drivergroupboxAutoColorLearn").Visible);
                 session.OnUi(() => session.Get<Button>("m_driverbuttonACDLearn").PerformClick());
                 DriverNumericUpDown drivernumericupdownAmount = session.Get<DriverNumericUpDown>("m_drivernumericupdownAutoColorAmount");
-                session.WaitFor(() => session.StandInLogged("-- learned autocoloramount=" + drivernumericupdownAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
-                Dump(session, "/tmp/j2/probe.txt");
+                session.WaitFor(() => session.StandInLogged("-- learned autocoloramount=" + drivernumericupdownAmount.Value.ToString(CultureInfo.InvariantCulture)));
             }
-            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
         }
 
         [Fact]
         public void DevicePanelSettings()
         {
             using (WindowSession session = new WindowSession())
-            try
             {
                 session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
                 session.OnUi(() => session.Get<Button>("m_driverbuttonDevice").PerformClick());
@@ -279,102 +280,16 @@ namespace Velneto.LorsaTix.Tests
                 session.OnUi(() => textboxSound.Text = strLong);
                 session.WaitFor(() => session.StandInLogged("-- set multifeedsound=" + strLong + ": badvalue"));
                 session.WaitFor(() => textboxSound.Text == "ding.wav");
-                Dump(session, "/tmp/j2/probe.txt");
             }
-            catch (System.Exception e) { Dump(session, "/tmp/j2/probe.txt"); File.WriteAllText("/tmp/j2/exc.txt", e.ToString()); throw; }
         }
 
+        /// <summary>
+        /// Picks a value in a drop list as the user does (its selection-changed handlers run).
+        /// </summary>
         private static void Choose(WindowSession a_session, string a_strDropList, string a_strValue)
         {
             DriverDropList driverdroplist = a_session.Get<DriverDropList>(a_strDropList);
             a_session.OnUi(() => driverdroplist.SelectedValue = a_strValue);
-        }
-
-        private static void Dump(WindowSession session, string a_strFile)
-        {
-                List<string> listLog = (List<string>)typeof(WindowSession).GetField("m_listStandInLog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(session);
-                lock (listLog) File.WriteAllLines(a_strFile + ".log", listLog.ToArray());
-                List<string> list = new List<string>();
-                session.OnUi(() =>
-                {
-                    foreach (string str in new[] { "m_driverdroplistImagesPerSide", "m_driverdroplistSideToConfigure", "m_driverdroplistInputDocument", "m_driverdroplistInputDocumentMain", "m_driverdroplistCroppingDocument", "m_driverdroplistCroppingImage", "m_driverdroplistCroppingBorder", "m_driverdroplistImageGeneralFormat", "m_driverdroplistUnits" })
-                    {
-                        FieldInfo fi = typeof(MainForm).GetField(str, BindingFlags.Instance | BindingFlags.NonPublic);
-                        ComboBox cb = fi == null ? null : (ComboBox)fi.GetValue(session.Form);
-                        if (cb == null) { list.Add(str + " missing"); continue; }
-                        list.Add(str + " sel=" + cb.SelectedValue + " idx=" + cb.SelectedIndex + " items=" + cb.Items.Count + " en=" + cb.Enabled + " text=" + cb.Text);
-                    }
-                    foreach (string str in new[] { "m_drivertreeviewImageFront", "m_drivertreeviewImageBack" })
-                    {
-                        TreeView tv = session.Get<TreeView>(str);
-                        list.Add(str + " nodes=" + tv.Nodes.Count + " sel=" + (tv.SelectedNode == null ? "null" : tv.SelectedNode.Text + "/" + tv.SelectedNode.ImageIndex));
-                    }
-                    list.Add("windowtag=" + session.Get<string>("m_strCurrentWindowTag"));
-                    IList wl = session.Get<IList>("m_listWindowList");
-                    list.Add("windowlist=" + (wl == null ? "null" : wl.Count.ToString()));
-                    if (wl != null) foreach (WindowList w in wl) list.Add("  " + w.WindowTag + " " + w.CameraType + " " + w.ImageFormat + " " + w.WindowEnabled);
-                });
-                File.WriteAllLines(a_strFile, list);
-        }
-
-        public void Probe2()
-        {
-            using (WindowSession session = new WindowSession())
-            {
-                List<string> list = new List<string>();
-                session.OnUi(() =>
-                {
-                    foreach (string str in new[] { "m_driverdroplistBlankImageMode", "m_driverdroplistImageMerge", "m_driverdroplistAutoColorContent", "m_driverdroplistAdvancedSplitDocument", "m_driverdroplistSleeveDocument", "m_drivertreeviewImageFront", "m_drivergroupboxAutoColorLearn", "m_driverdroplistMultifeedResponse", "m_drivernumericupdownPowerOffTimeout", "m_drivercheckboxMultifeedSound", "m_driverdroplistResolution", "m_driverdroplistImagesPerSide", "m_drivercheckboxSidesDifferent" })
-                    {
-                        Control c = session.Get<Control>(str);
-                        string strChain = str;
-                        for (Control p = c.Parent; p != null; p = p.Parent) strChain += " < " + p.Name;
-                        list.Add(strChain);
-                    }
-                    foreach (FieldInfo fi in typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-                    {
-                        IDriverControl dc = fi.GetValue(session.Form) as IDriverControl;
-                        if (dc == null || string.IsNullOrEmpty(dc.SettingName)) continue;
-                        Control c = dc as Control;
-                        string strTop = "";
-                        for (Control p = c == null ? null : c.Parent; p != null; p = p.Parent) if (p.Name.StartsWith("m_driverpaneltop")) { strTop = p.Name; break; }
-                        list.Add("C " + strTop + " " + fi.Name + " " + dc.SettingName + " " + (c == null ? "" : c.GetType().Name) + " ev=" + dc.HasSettingChangedEvent);
-                    }
-                });
-                File.WriteAllLines("/tmp/j2/probe2.txt", list);
-            }
-        }
-
-        public void Probe()
-        {
-            using (WindowSession session = new WindowSession())
-            {
-                List<string> list = new List<string>();
-                for (int pass = 0; pass < 2; pass++)
-                {
-                if (pass == 1) { list.Add("skip=" + session.Get<bool>("m_blSkipUpdateImages")); session.Call("UpdateImages"); }
-                session.OnUi(() =>
-                {
-                    foreach (string str in new[] { "m_driverdroplistImagesPerSide", "m_driverdroplistSideToConfigure", "m_driverdroplistInputDocument", "m_driverdroplistInputDocumentMain", "m_driverdroplistCroppingDocument", "m_driverdroplistCroppingImage", "m_driverdroplistCroppingBorder", "m_driverdroplistImageGeneralFormat", "m_driverdroplistUnits" })
-                    {
-                        FieldInfo fi = typeof(MainForm).GetField(str, BindingFlags.Instance | BindingFlags.NonPublic);
-                        ComboBox cb = fi == null ? null : (ComboBox)fi.GetValue(session.Form);
-                        if (cb == null) { list.Add(str + " missing"); continue; }
-                        list.Add(str + " sel=" + cb.SelectedValue + " idx=" + cb.SelectedIndex + " items=" + cb.Items.Count + " en=" + cb.Enabled + " text=" + cb.Text);
-                    }
-                    foreach (string str in new[] { "m_drivertreeviewImageFront", "m_drivertreeviewImageBack" })
-                    {
-                        TreeView tv = session.Get<TreeView>(str);
-                        list.Add(str + " nodes=" + tv.Nodes.Count + " sel=" + (tv.SelectedNode == null ? "null" : tv.SelectedNode.Text + "/" + tv.SelectedNode.ImageIndex));
-                    }
-                    list.Add("windowtag=" + session.Get<string>("m_strCurrentWindowTag"));
-                    IList wl = session.Get<IList>("m_listWindowList");
-                    list.Add("windowlist=" + (wl == null ? "null" : wl.Count.ToString()));
-                    if (wl != null) foreach (WindowList w in wl) list.Add("  " + w.WindowTag + " " + w.CameraType + " " + w.ImageFormat + " " + w.WindowEnabled);
-                });
-                }
-                File.WriteAllLines("/tmp/j2/probe.txt", list);
-            }
         }
     }
 }

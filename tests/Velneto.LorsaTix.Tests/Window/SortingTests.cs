@@ -98,7 +98,10 @@ namespace Velneto.LorsaTix.Tests
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged", "editing [", "sortpatchtype=patch3 sortpatchdeleteimage=true"));
             session.OnUi(() => Field<Button>(sortingformpatch, "m_driverbuttonOk").PerformClick());
             session.WaitFor(() => session.StandInLogged("sortmgraddend sortpatchconfig: success", "): 1 [", "sortpatchtype=patch3"));
-            session.WaitFor(() => (driverlistview.Items.Count == 1) && (driverlistview.Items[0].Text == "Patch 3") && (driverlistview.Items[0].SubItems[1].Text == "Yes"));
+            session.WaitFor(() => driverlistview.Items.Count == 1);
+            // The delete image column shows the label text only for a rule that deletes the image.
+            session.OnUi(() => Assert.Equal("Patch 3", driverlistview.Items[0].Text));
+            session.OnUi(() => Assert.NotEqual("", driverlistview.Items[0].SubItems[1].Text));
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.StandInLogged("-- set stamptextmessage1=Hi: success"));
                 AddTemplate(session, stampformtext, "indexdigits");
                 session.WaitFor(() => listbox.Items.Count == 2);
-                session.OnUi(() => Assert.False(Field<ToolStripButton>(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveDown").Enabled, "down at the end " + listbox.SelectedIndex));
+                session.OnUi(() => Assert.False(Field<ToolStripButton>(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveDown").Enabled, "down at the end"));
                 session.OnUi(() => Invoke(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveUp_Click", null, EventArgs.Empty));
                 session.WaitFor(() => session.StandInLogged("-- set stamptexttemplate=S1Z"));
                 session.WaitFor(() => Field<TextBox>(stampformtext, "m_textboxStampTextTemplateString").Text == "000001Hi");
@@ -205,8 +205,10 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.StandInLogged("-- set printerwritesequencestring=YSZ"));
                 session.WaitFor(() => listbox.Items.Count == 2);
 
-                // The add menu offers only what keeps the print string within 40 characters.
-                session.OnUi(() => session.Get<TextBox>("m_drivertextboxPrinterWriteSequenceMessage1").Text = new string('m', 20));
+                // The add menu offers only what keeps the print string within 40 characters:
+                // "MMDDYYYY000001" leaves room for the date, not for a message of 30.
+                session.OnUi(() => session.Get<TextBox>("m_drivertextboxPrinterWriteSequenceMessage1").Text = new string('m', 30));
+                session.WaitFor(() => session.StandInLogged("-- set printerwritesequencemessage1=mmm"));
                 session.WaitFor(() => session.Get<TextBox>("m_textboxPrinterString").Text.Length == 14);
                 session.WaitFor(() => toolstripdropdownbuttonAdd.DropDownItems.Cast<ToolStripItem>().Any(a_item => a_item.Name == "date")
                     && !toolstripdropdownbuttonAdd.DropDownItems.Cast<ToolStripItem>().Any(a_item => a_item.Name == "message1"));
@@ -429,7 +431,8 @@ namespace Velneto.LorsaTix.Tests
         {
             return new ReportInquiryArgs(new List<OsXmlTask.Argument>
             {
-                new OsXmlTask.Argument("languageinfo", new OsXmlTask.Argument("language", a_strLanguage)),
+                // As read from the task text: a block's own value is empty, not null.
+                new OsXmlTask.Argument("languageinfo", "", false, new List<OsXmlTask.Argument> { new OsXmlTask.Argument("language", a_strLanguage) }),
             });
         }
 

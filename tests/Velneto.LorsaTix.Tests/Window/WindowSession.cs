@@ -27,6 +27,7 @@ namespace Velneto.LorsaTix.Tests
         private readonly Process m_processStandIn;
         private readonly List<string> m_listStandInLog = new List<string>();
         private readonly string m_strIni;
+        private readonly string m_strStandInTemp;
         private readonly string m_strIniBefore;
 
         /// <param name="a_strStandInData">The stand-in's settings data file; null for its own settings.txt.</param>
@@ -51,6 +52,10 @@ namespace Velneto.LorsaTix.Tests
             processstartinfo.UseShellExecute = false;
             processstartinfo.RedirectStandardOutput = true;
             processstartinfo.EnvironmentVariables["LORSATIX_INI"] = m_strIni;
+            // Each session's stand-in keeps its logs, profiles and graphics in a folder of its own.
+            m_strStandInTemp = Path.Combine(Path.GetTempPath(), "lorsatix-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(m_strStandInTemp);
+            processstartinfo.EnvironmentVariables["TMPDIR"] = m_strStandInTemp;
             m_processStandIn = Process.Start(processstartinfo);
             m_processStandIn.OutputDataReceived += (a_object, a_eventargs) =>
             {
@@ -203,6 +208,7 @@ namespace Velneto.LorsaTix.Tests
             Environment.SetEnvironmentVariable("LORSATIX_INI", m_strIniBefore);
             OsCfg.ReloadIni();
             File.Delete(m_strIni);
+            Directory.Delete(m_strStandInTemp, true);
         }
 
         private static string RepoRoot()

@@ -29,7 +29,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
         private List<TabPage> m_listtabpageShow;
 
         /// <summary>
-        /// TabShowBegin(true): the update is only being prepared, every page is shown.
+        /// TabShowBegin(true): the update is only being prepared; the round that follows applies it.
         /// </summary>
         private bool m_blPrepForUpdate;
 
@@ -67,7 +67,8 @@ namespace Velneto.LorsaTix.UI.DriverForms
         #region Public Methods
 
         /// <summary>
-        /// Starts a round of TabShowRun calls. With a_blPrepForUpdate every page run is shown.
+        /// Starts a round of TabShowRun calls. With a_blPrepForUpdate the round only learns the
+        /// pages and leaves the shown ones as they are.
         /// </summary>
         public void TabShowBegin(bool a_blPrepForUpdate)
         {
@@ -104,7 +105,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             {
                 m_listtabpageAll.Add(a_tabpage);
             }
-            if ((a_blVisible || m_blPrepForUpdate) && !m_listtabpageShow.Contains(a_tabpage))
+            if (a_blVisible && !m_listtabpageShow.Contains(a_tabpage))
             {
                 m_listtabpageShow.Add(a_tabpage);
             }
@@ -116,8 +117,9 @@ namespace Velneto.LorsaTix.UI.DriverForms
         /// </summary>
         public void TabShowEnd()
         {
-            if (m_listtabpageShow == null)
+            if ((m_listtabpageShow == null) || m_blPrepForUpdate)
             {
+                m_listtabpageShow = null;
                 return;
             }
             List<TabPage> listtabpageNew = new List<TabPage>();
