@@ -888,9 +888,10 @@ namespace Velneto.LorsaTix.RentaVo
         return;
       }
       // The index is remembered so a later blocked change can revert to it. m_blUpdateEcdo marks
-      // that ECDO data needs refreshing.
+      // that ECDO data needs refreshing when the driver reports the firmware it was sent.
       m_iFirmwareLastSelectedIndex = m_driverdroplistEcdoFirmware.SelectedIndex;
       m_blUpdateEcdo = true;
+      SetValue(m_driverdroplistEcdoFirmware.SettingName, m_driverdroplistEcdoFirmware.SelectedValue.ToString());
     }
 
     #endregion

@@ -1197,7 +1197,9 @@ namespace Velneto.LorsaTix.RentaVo
             m_textboxEcdoCustomMultipleSingleColorMessage.Visible = (m_drivertreeviewEcdoCustomMultipleSingleColor.Nodes.Count == 0);
             m_drivergroupboxEcdoCustomMultipleSingleColor.Enabled = blHaveColor;
             m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd.Enabled = blHaveColor && (m_arraylistEcdoCustomMultipleSingleColorAdd.Count > 0) && (m_ecdocustommultipleCurrent.EcdoSingles.Count < m_iEcdoCustomSingleMaxCount);
-            m_drivertoolstripbuttonEcdoCustomMultipleSingleColorDelete.Enabled = blHaveColor && (m_drivertreeviewEcdoCustomMultipleSingleColor.SelectedNode != null);
+            // Nothing reports a selection in the single colour tree: Delete is there while it holds
+            // colours and takes the selected one.
+            m_drivertoolstripbuttonEcdoCustomMultipleSingleColorDelete.Enabled = blHaveColor && (m_drivertreeviewEcdoCustomMultipleSingleColor.Nodes.Count > 0);
         }
 
         private void m_drivertreeviewEcdoCustomMultipleColor_BeforeSelect(object a_objectSender, TreeViewCancelEventArgs a_treeviewcanceleventargs)

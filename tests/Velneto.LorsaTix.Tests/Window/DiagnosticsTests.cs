@@ -76,7 +76,8 @@ namespace Velneto.LorsaTix.Tests
                     session.WaitFor(() => drivernumericupdownPower.Visible);
                     session.ClearStandInLog();
                     session.Call("m_drivertoolstripbuttonMeterRefresh_Click", null, EventArgs.Empty);
-                    session.WaitFor(() => session.StandInLogged("getvalues(id=meterpower"));
+                    // Refresh asks twice: both answers are in before the user's value is typed.
+                    session.WaitFor(() => session.StandInLoggedCount("taskcomplete", "task=getvalues") >= 2);
                     session.OnUi(() => Assert.Equal(342.0m, drivernumericupdownPower.Value));
                     session.OnUi(() => drivernumericupdownPower.Value = 400.5m);
                     session.Call("m_driverbuttonMeterPower_Click", null, EventArgs.Empty);

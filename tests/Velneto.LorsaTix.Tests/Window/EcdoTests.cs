@@ -74,6 +74,12 @@ namespace Velneto.LorsaTix.Tests
                     a_form => a_form.DialogResult = DialogResult.Yes);
                 session.WaitFor(() => treeviewColor.Nodes.Count == 0);
                 Assert.True(session.StandInLogged("ecdocustomdelete(id=custom01)"));
+
+                // Another device firmware: the driver is told, and its dropout lists come again.
+                session.ClearStandInLog();
+                DriverDropList driverdroplistFirmware = session.Get<DriverDropList>("m_driverdroplistEcdoFirmware");
+                session.OnUi(() => driverdroplistFirmware.SelectedIndex = 1);
+                session.WaitFor(() => session.StandInLogged("ecdocustomreset(id=(none))") && session.StandInLogged("taskcomplete(status=success task=getecdocustom)"));
             }
         }
 
@@ -83,132 +89,86 @@ namespace Velneto.LorsaTix.Tests
             using (WindowSession session = new WindowSession())
             {
                 OpenEcdoPanel(session);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "1\n"); // DEBUGJ7
                 Preview(session);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "2\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomSingleAdd_Click", null, EventArgs.Empty),
                     a_form => EnterName(a_form, "Rose"));
                 session.WaitFor(() => session.Get<EcdoCustomSingle>("m_ecdocustomsingleCurrent").Ecdo == "custom01");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "3\n"); // DEBUGJ7
                 AddOutline(session, 1);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "4\n"); // DEBUGJ7
                 session.Call("m_driverbuttonEcdoCustomSingleSave_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "5\n"); // DEBUGJ7
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "6\n"); // DEBUGJ7
 
                 // Multiple: a new one made of the saved single colour.
                 TabControl tabcontrol = session.Get<TabControl>("m_drivertabcontrolEcdo");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "7\n"); // DEBUGJ7
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "8\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleAdd_Click", null, EventArgs.Empty),
                     a_form => EnterName(a_form, "Pair"));
                 TreeView treeviewMultiple = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleColor");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "9\n"); // DEBUGJ7
                 session.WaitFor(() => treeviewMultiple.Nodes.Count == 1);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "10\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("ecdocustomnew(type=multiple)"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "11\n"); // DEBUGJ7
                 ToolStripDropDownButton toolstripdropdownbutton = session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "12\n"); // DEBUGJ7
                 session.OnUi(() => Assert.Equal(new[] { "Rose" }, toolstripdropdownbutton.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text)));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "13\n"); // DEBUGJ7
                 session.Call("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd_DropDownItemClicked", toolstripdropdownbutton, new ToolStripItemClickedEventArgs(toolstripdropdownbutton.DropDownItems[0]));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "14\n"); // DEBUGJ7
                 session.Call("m_driverbuttonEcdoCustomMultipleSave_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "15\n"); // DEBUGJ7
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "16\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("ecdocustomsave(id=custom02 text=Pair)"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "17\n"); // DEBUGJ7
 
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleRename_Click", null, EventArgs.Empty),
                     a_form => EnterName(a_form, "Duo"));
                 session.WaitFor(() => treeviewMultiple.Nodes[0].Text == "Duo");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "18\n"); // DEBUGJ7
 
                 // Reset gives back the saved multiple in place of the edited one.
                 TreeView treeviewMultipleSingle = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleSingleColor");
                 session.OnUi(() => treeviewMultipleSingle.SelectedNode = treeviewMultipleSingle.Nodes[0]);
                 session.Call("m_drivertoolstripbuttonEcdoCustomMultipleSingleColorDelete_Click", null, EventArgs.Empty);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "19\n"); // DEBUGJ7
                 session.OnUi(() => Assert.StartsWith("*Duo", treeviewMultiple.Nodes[0].Text));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "20\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleReset_Click", null, EventArgs.Empty),
                     a_form => a_form.DialogResult = DialogResult.Yes);
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "21\n"); // DEBUGJ7
                 session.OnUi(() => Assert.Equal("Duo", treeviewMultiple.Nodes[0].Text));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "22\n"); // DEBUGJ7
                 Assert.Equal(new[] { "custom01" }, session.Get<EcdoCustomMultiple>("m_ecdocustommultipleCurrent").EcdoSingles);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "23\n"); // DEBUGJ7
 
                 // Advanced: export, then import the file (the lists come again), and a file that is none.
                 List<string> listMessages = new List<string>();
-                System.IO.File.AppendAllText("/tmp/j7/progress", "24\n"); // DEBUGJ7
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "25\n"); // DEBUGJ7
                 string strFile = Path.Combine(Path.GetTempPath(), "ecdotests" + Guid.NewGuid().ToString("N") + ".hipecdopg");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "26\n"); // DEBUGJ7
                 string strFileOther = Path.GetTempFileName();
-                System.IO.File.AppendAllText("/tmp/j7/progress", "27\n"); // DEBUGJ7
                 try
                 {
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedExport_Click", null, EventArgs.Empty),
                         a_form => ChooseFile(a_form, strFile));
-                        System.IO.File.AppendAllText("/tmp/j7/progress", "28\n"); // DEBUGJ7
                     session.WaitFor(() => File.Exists(strFile) && session.Get<long>("m_lTaskEcdoCustomAdvancedExport") == OsXmlTask.INVALID_TASK_ID);
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "29\n"); // DEBUGJ7
 
                     session.ClearStandInLog();
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "30\n"); // DEBUGJ7
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedImport_Click", null, EventArgs.Empty),
                         a_form => a_form.DialogResult = DialogResult.Yes,
                         a_form => ChooseFile(a_form, strFile));
-                        System.IO.File.AppendAllText("/tmp/j7/progress", "31\n"); // DEBUGJ7
                     session.WaitFor(() => session.StandInLogged("getecdocustom") && session.Get<long>("m_lTaskGetEcdoCustom") == OsXmlTask.INVALID_TASK_ID);
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "32\n"); // DEBUGJ7
                     Assert.True(session.StandInLogged("import(id=ecdocustom"));
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "33\n"); // DEBUGJ7
                     session.OnUi(() => Assert.Equal("Duo", treeviewMultiple.Nodes[0].Text));
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "34\n"); // DEBUGJ7
 
                     File.WriteAllText(strFileOther, "not a dropout file\n");
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "35\n"); // DEBUGJ7
                     Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedImport_Click", null, EventArgs.Empty),
                         a_form => a_form.DialogResult = DialogResult.Yes,
                         a_form => ChooseFile(a_form, strFileOther),
                         a_form => { listMessages.Add(MessageText(a_form)); a_form.DialogResult = DialogResult.OK; });
-                        System.IO.File.AppendAllText("/tmp/j7/progress", "36\n"); // DEBUGJ7
                     Assert.Equal(new[] { "Ecdo import file invalid" }, listMessages);
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "37\n"); // DEBUGJ7
                 }
                 finally
                 {
                     File.Delete(strFile);
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "38\n"); // DEBUGJ7
                     File.Delete(strFileOther);
-                    System.IO.File.AppendAllText("/tmp/j7/progress", "39\n"); // DEBUGJ7
                 }
 
                 // Learning the variability of a colour a multiple uses says so, then saves it.
                 session.Call("m_drivertabcontrolEcdo_Selecting", null, null);
-                System.IO.File.AppendAllText("/tmp/j7/progress", "40\n"); // DEBUGJ7
                 ComboBox comboboxColor = session.Get<ComboBox>("m_comboboxEcdoCustomAdvancedDocumentColor");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "41\n"); // DEBUGJ7
                 session.OnUi(() => comboboxColor.SelectedValue = "custom01");
-                System.IO.File.AppendAllText("/tmp/j7/progress", "42\n"); // DEBUGJ7
                 session.ClearStandInLog();
-                System.IO.File.AppendAllText("/tmp/j7/progress", "43\n"); // DEBUGJ7
                 Answer(session, () => session.Call("m_driverbuttonEcdoCustomAdvancedLearn_Click", null, EventArgs.Empty),
                     a_form => { listMessages.Add(MessageText(a_form)); a_form.DialogResult = DialogResult.Yes; });
                 Assert.Equal("Ecdo learn confirm in use by multiple", listMessages.Last());
-                System.IO.File.AppendAllText("/tmp/j7/progress", "44\n"); // DEBUGJ7
                 session.WaitFor(() => session.StandInLogged("ecdocustomsave(id=custom01 text=Rose)"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "45\n"); // DEBUGJ7
                 Assert.True(session.StandInLogged("preview(showpreview=true ecdocustom=custom01)"));
-                System.IO.File.AppendAllText("/tmp/j7/progress", "46\n"); // DEBUGJ7
             }
         }
 

@@ -148,6 +148,17 @@ namespace Velneto.LorsaTix.Tests
         }
 
         /// <summary>
+        /// How many lines of the stand-in's log hold all the given parts.
+        /// </summary>
+        public int StandInLoggedCount(params string[] a_astrParts)
+        {
+            lock (m_listStandInLog)
+            {
+                return m_listStandInLog.FindAll(a_strLine => Array.TrueForAll(a_astrParts, a_str => a_strLine.Contains(a_str))).Count;
+            }
+        }
+
+        /// <summary>
         /// Forgets the stand-in's log so far, so a check sees only what follows.
         /// </summary>
         public void ClearStandInLog()

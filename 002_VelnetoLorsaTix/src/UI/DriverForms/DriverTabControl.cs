@@ -143,6 +143,12 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
 
             TabPage tabpageSelected = SelectedTab;
+            // A focused control on a page taken out would move the focus to this control while its
+            // selected index still counts the pages being cleared: the focus is moved here first.
+            if (ContainsFocus)
+            {
+                Focus();
+            }
             SuspendLayout();
             m_blRebuilding = true;
             try
