@@ -832,7 +832,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_blEcdoCustomPreviewImageRestore = false;
             if (!string.IsNullOrEmpty(m_ecdocustomsingleCurrent.Ecdo))
             {
-                m_lTaskEcdoCustomSingleUpdatePreviewImage = SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { EcdoCustomSingleCommand(m_ecdocustomsingleCurrent) }));
+                m_lTaskEcdoCustomSingleUpdatePreviewImage = SendTaskToDriver(new OsXmlTask(EcdoCustomSingleCommand(m_ecdocustomsingleCurrent)));
             }
             if (!m_blEcdoCustomHasPreviewed)
             {
@@ -977,7 +977,7 @@ namespace Velneto.LorsaTix.RentaVo
             {
                 return;
             }
-            SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { EcdoCustomSingleCommand(m_ecdocustomsingleCurrent) }));
+            SendTaskToDriver(new OsXmlTask(EcdoCustomSingleCommand(m_ecdocustomsingleCurrent)));
             m_lTaskEcdoCustomSingleSave = EcdoCustomSave(m_ecdocustomsingleCurrent.Ecdo, m_ecdocustomsingleCurrent.Text);
         }
 
@@ -1144,7 +1144,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_blEcdoCustomPreviewImageRestore = false;
             if (!string.IsNullOrEmpty(m_ecdocustommultipleCurrent.Ecdo))
             {
-                SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { EcdoCustomMultipleCommand(m_ecdocustommultipleCurrent) }));
+                SendTaskToDriver(new OsXmlTask(EcdoCustomMultipleCommand(m_ecdocustommultipleCurrent)));
             }
             if (!m_blEcdoCustomHasPreviewed)
             {
@@ -1318,7 +1318,7 @@ namespace Velneto.LorsaTix.RentaVo
             {
                 return;
             }
-            SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { EcdoCustomMultipleCommand(m_ecdocustommultipleCurrent) }));
+            SendTaskToDriver(new OsXmlTask(EcdoCustomMultipleCommand(m_ecdocustommultipleCurrent)));
             m_lTaskEcdoCustomMultipleSave = EcdoCustomSave(m_ecdocustommultipleCurrent.Ecdo, m_ecdocustommultipleCurrent.Text);
         }
 

@@ -187,7 +187,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 case "showbegin":
                 {
                     string strStatus = Answer(ShowBegin(new ShowBeginArgs(listArgs), lTaskId));
-                    UiReady = SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { new OsXmlTask.Argument("uiready", new List<OsXmlTask.Argument>()) }));
+                    UiReady = SendTaskToDriver(new OsXmlTask(new OsXmlTask.Argument("uiready", new List<OsXmlTask.Argument>())));
                     return strStatus;
                 }
                 case "showend":

@@ -521,7 +521,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         private long SendCommand(OsXmlTask.Argument a_argumentCommand)
         {
-            return SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { a_argumentCommand }));
+            return SendTaskToDriver(new OsXmlTask(a_argumentCommand));
         }
 
         /// <summary>

@@ -739,8 +739,8 @@ namespace Velneto.LorsaTix.UI.DriverForms
             {
                 return;
             }
-            SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { new RegisterArgs(new List<string>(RegisteredSettings)).ToCommand() }));
-            SendTaskToDriver(new OsXmlTask(0, 0, new List<OsXmlTask.Argument> { new GetLabelsArgs(new List<string>(RegisteredLabels)).ToCommand() }));
+            SendTaskToDriver(new OsXmlTask(new RegisterArgs(new List<string>(RegisteredSettings)).ToCommand()));
+            SendTaskToDriver(new OsXmlTask(new GetLabelsArgs(new List<string>(RegisteredLabels)).ToCommand()));
         }
 
         private static void AddOnce(List<string> a_list, string a_str)
