@@ -48,6 +48,17 @@ namespace Velneto.LorsaTix.Tests
 
         #region Through the window
 
+        /// <summary>
+        /// The dialog opens before the sort manager's answer to the begin step fills it: the user's
+        /// input comes after that answer, or the answer would write over it.
+        /// </summary>
+        private static void WaitForBegin(WindowSession a_session, string a_strLogged)
+        {
+            a_session.WaitFor(() => a_session.StandInLogged(a_strLogged));
+            System.Threading.Thread.Sleep(500);
+            a_session.OnUi(() => { });
+        }
+
         [Fact]
         public void SizeRuleAddChangeDelete()
         {
@@ -58,6 +69,7 @@ namespace Velneto.LorsaTix.Tests
             // Add: the dialog opens on the sort manager's new rule; its fields go into that rule.
             session.Call("SortSize_AddClick", null, EventArgs.Empty);
             session.WaitFor(() => sortingformsize.Visible);
+            WaitForBegin(session, "sortmgraddbegin sortsizeconfig: success");
             session.OnUi(() => Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeLengthMode").SelectedValue = "between");
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged sortsizeconfig: success", "editing [", "sortsizelengthmode=between"));
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
@@ -67,6 +79,7 @@ namespace Velneto.LorsaTix.Tests
             // Change: the rule the sort manager selected opens with its values.
             session.Call("SortSize_ChangeClick", null, EventArgs.Empty);
             session.WaitFor(() => sortingformsize.Visible);
+            WaitForBegin(session, "sortmgrchangebegin sortsizeconfig: success");
             session.OnUi(() => Assert.Equal("between", Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeLengthMode").SelectedValue));
             session.OnUi(() => Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeDestination").SelectedValue = "stack2");
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
@@ -93,6 +106,7 @@ namespace Velneto.LorsaTix.Tests
 
             session.Call("SortPatch_AddClick", null, EventArgs.Empty);
             session.WaitFor(() => sortingformpatch.Visible);
+            WaitForBegin(session, "sortmgraddbegin sortpatchconfig: success");
             session.OnUi(() => Field<DriverDropList>(sortingformpatch, "m_driverdroplistSortPatchType").SelectedValue = "patch3");
             session.OnUi(() => Field<CheckBox>(sortingformpatch, "m_drivercheckboxSortPatchDeleteImage").Checked = true);
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged", "editing [", "sortpatchtype=patch3 sortpatchdeleteimage=true"));
