@@ -1,167 +1,21 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Text;
 using System.Windows.Forms;
-using Velneto.LorsaTix.UI.XmlTaskInterface;
-using Velneto.LorsaTix.UI.DriverForms;
 using MessageBox = Velneto.LorsaTix.UI.DriverForms.MessageBox;
-using Velneto.LorsaTix.OS.Logging;
 
 namespace Velneto.LorsaTix.RentaVo
 {
     /// <summary>
     /// Class representing the Rename dialog of the multiple colors in the Ecdo
-    /// container
+    /// container: the single Rename dialog, checking the multiple list first
     /// </summary>
-    public class EcdoFormMultipleRename : DriverFormBase
+    public class EcdoFormMultipleRename : EcdoFormSingleRename
     {
-        /// <summary>
-        /// Members
-        /// </summary>
-        private List<EcdoCustomSingle> m_listEcdoCustomSingle;
-        private List<EcdoCustomMultiple> m_listEcdoCustomMultiple;
-        private List<EcdoItem> m_listEcdoDefault;
-        private bool m_blCancelClose;
-        private String m_strAlreadyExistsSingle;
-        private String m_strAlreadyExistsMultiple;
-        private String m_strEcdoText;
-        private string m_strEcdoTextSave;
-        private int m_iSelectionStart;
-
-        /// <summary>
-        /// Designer members
-        /// </summary>
-        private IContainer components;
-        private DriverButton m_driverbuttonEcdoCustomMultipleRenameOk;
-        private DriverButton m_driverbuttonEcdoCustomMultipleRenameCancel;
-        private DriverTextBox m_drivertextboxEcdoCustomMultipleRenameColor;
-        private DriverLabel m_driverlabelEcdoCustomMultipleRenameColor;
-
-
         /// <summary>
         /// Constructor
         /// </summary>
         public EcdoFormMultipleRename()
         {
-            InitializeComponent();
-
-            RegisteredLabels.Add("tooltip_ecdocustomrename");
-            RegisteredLabels.Add("ecdo_alreadyexistssingle");
-            RegisteredLabels.Add("ecdo_alreadyexistsmultiple");
-        }
-
-
-        /// <summary>
-        /// Runs when the form is shown.
-        /// </summary>
-        /// <param name="a_eventargs"></param>
-        protected override void OnShown(EventArgs a_eventargs)
-        {
-            base.OnShown(a_eventargs);
-
-            m_drivertextboxEcdoCustomMultipleRenameColor.Focus();
-            // The old name is selected after focus is given, so the first keystroke overwrites it.
-            m_drivertextboxEcdoCustomMultipleRenameColor.SelectAll();
-        }
-
-
-        /// <summary>
-        /// Runs when the form has started closing.
-        /// </summary>
-        /// <param name="a_canceleventarg"></param>
-        protected override void OnClosing(CancelEventArgs a_canceleventarg)
-        {
-            // m_blCancelClose stays false: OK has no DialogResult of its own (on Mono a
-            // button's DialogResult closes the form before its Click runs); its click sets OK
-            // only for a name not in use, so a duplicate starts no close.
-            if (a_canceleventarg != null)
-            {
-                a_canceleventarg.Cancel = m_blCancelClose;
-            }
-            m_blCancelClose = false;
-            base.OnClosing(a_canceleventarg);
-        }
-
-
-        /// <summary>
-        /// Get captions (header strings)
-        /// </summary>
-        /// <param name="a_reportlabelsargs"></param>
-        protected override void ReportLabels(ReportLabelsArgs a_reportlabelsargs)
-        {
-            if (a_reportlabelsargs == null)
-            {
-                OsLog.WriteMessage("Null argument: ReportLabels");
-                throw (new ArgumentNullException());
-            }
-            base.ReportLabels(a_reportlabelsargs);
-
-            foreach (LabelItem labelitem in a_reportlabelsargs.LabelItems)
-            {
-                switch (labelitem.Id)
-                {
-                    case "tooltip_ecdocustomrename":
-                        // This label id sets the window caption and replaces the designer's
-                        // "Rename".
-                        Text = labelitem.Text;
-                        break;
-
-                    case "ecdo_alreadyexistssingle":
-                        m_strAlreadyExistsSingle = labelitem.Text;
-                        break;
-
-                    case "ecdo_alreadyexistsmultiple":
-                        m_strAlreadyExistsMultiple = labelitem.Text;
-                        break;
-                }
-            }
-        }
-
-
-        /// <summary>
-        /// Event handler for text entered into the Color text box
-        /// </summary>
-        /// <param name="a_objectSender"></param>
-        /// <param name="a_eventargs"></param>
-        private void m_drivertextboxEcdoCustomMultipleRenameColor_TextChanged(object a_objectSender, EventArgs a_eventargs)
-        {
-            if (System.Text.Encoding.UTF8.GetByteCount(m_drivertextboxEcdoCustomMultipleRenameColor.Text) > 1024)
-            {
-                // The limit is on UTF-8 bytes, not characters. For example, 1022 ASCII characters
-                // plus one 3-byte character makes 1025 bytes, which is rejected. The text and
-                // caret saved in KeyPress are restored.
-                m_drivertextboxEcdoCustomMultipleRenameColor.Text = m_strEcdoTextSave;
-                // Restoring Text raises TextChanged again, and the saved text passes the check on
-                // that second call.
-                m_drivertextboxEcdoCustomMultipleRenameColor.SelectionStart = m_iSelectionStart;
-            }
-
-            // OK is not enabled until a TextChanged event has run, for example when EcdoText is
-            // assigned.
-            m_driverbuttonEcdoCustomMultipleRenameOk.Enabled = m_drivertextboxEcdoCustomMultipleRenameColor.Text.Length > 0;
-        }
-
-
-        /// <summary>
-        /// Cancel a keystroke before it happens if the text is too long.
-        /// </summary>
-        /// <param name="a_objectSender"></param>
-        /// <param name="a_keypresseventargs"></param>
-        private void m_drivertextboxEcdoCustomMultipleRenameColor_KeyPress(object a_objectSender, KeyPressEventArgs a_keypresseventargs)
-        {
-            // Save value to possibly reset in Text_Changed
-            m_strEcdoTextSave = m_drivertextboxEcdoCustomMultipleRenameColor.Text;
-
-            // Save cursor position
-            m_iSelectionStart = m_drivertextboxEcdoCustomMultipleRenameColor.SelectionStart;
-
-            // This checks the text before the keystroke is applied, so only keys pressed while
-            // already over the limit are swallowed here.
-            if (System.Text.Encoding.UTF8.GetByteCount(m_drivertextboxEcdoCustomMultipleRenameColor.Text) > 1024)
-            {
-                a_keypresseventargs.Handled = true;
-            }
+            Name = "EcdoFormMultipleRename";
         }
 
 
@@ -170,231 +24,47 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         /// <param name="a_objectSender"></param>
         /// <param name="a_eventargs"></param>
-        private void m_driverbuttonEcdoCustomMultipleRenameOk_Click(object a_objectSender, EventArgs a_eventargs)
+        protected override void m_driverbuttonEcdoCustomSingleRenameOk_Click(object a_objectSender, EventArgs a_eventargs)
         {
-            // If strings are the same (user didn't change anything), close as cancelled
-            if (m_strEcdoText == m_drivertextboxEcdoCustomMultipleRenameColor.Text)
+            // An unchanged name (compared with case) closes as cancelled. Other names are compared
+            // ignoring case: the multiple list first, then the single list, then the default list,
+            // whose match gets the multiple message.
+            String strText = EcdoText;
+            if (m_strEcdoText == strText)
             {
-                // This comparison is ordinal and case-sensitive, so a change of case alone does
-                // not count as unchanged and goes on to the duplicate checks.
                 DialogResult = DialogResult.Cancel;
-                return;
             }
-
-            // Messages and returns if any duplicate is found
-            // Check for duplicate in singleset
-            foreach (EcdoCustomSingle ecdoexisting in m_listEcdoCustomSingle)
+            else if (EcdoCustomMultipleArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
             {
-                // Names are compared ignoring case. All three lists must be assigned before OK is
-                // clicked; a null list fails in foreach.
-                if (String.Compare(ecdoexisting.Text, m_drivertextboxEcdoCustomMultipleRenameColor.Text, true) == 0)
-                {
-                    MessageBox.Show(
-                        String.Format(m_strAlreadyExistsSingle, m_drivertextboxEcdoCustomMultipleRenameColor.Text),
-                        Text,
-                        MessageBoxButtons.OK,
-                        MessageBoxIcon.Warning,
-                        MessageBoxDefaultButton.Button1);
-                    return;
-                }
+                ShowAlreadyExists(m_strAlreadyExistsMultiple);
             }
-
-            // Check for duplicate in multiple
-            foreach (EcdoCustomMultiple ecdoexisting in m_listEcdoCustomMultiple)
+            else if (EcdoCustomSingleArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
             {
-                if (String.Compare(ecdoexisting.Text, m_drivertextboxEcdoCustomMultipleRenameColor.Text, true) == 0)
-                {
-                    MessageBox.Show(
-                        String.Format(m_strAlreadyExistsMultiple, m_drivertextboxEcdoCustomMultipleRenameColor.Text),
-                        Text,
-                        MessageBoxButtons.OK,
-                        MessageBoxIcon.Warning,
-                        MessageBoxDefaultButton.Button1);
-                    return;
-                }
+                ShowAlreadyExists(m_strAlreadyExistsSingle);
             }
-
-            // Check for duplicate in default
-            foreach (EcdoItem ecdoexisting in m_listEcdoDefault)
+            else if (EcdoDefaultArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
             {
-                // A match in the default list uses the "already exists" message for the single
-                // list.
-                if (String.Compare(ecdoexisting.Text, m_drivertextboxEcdoCustomMultipleRenameColor.Text, true) == 0)
-                {
-                    MessageBox.Show(
-                        String.Format(m_strAlreadyExistsSingle, m_drivertextboxEcdoCustomMultipleRenameColor.Text),
-                        Text,
-                        MessageBoxButtons.OK,
-                        MessageBoxIcon.Warning,
-                        MessageBoxDefaultButton.Button1);
-                    return;
-                }
+                ShowAlreadyExists(m_strAlreadyExistsMultiple);
             }
-
-            DialogResult = DialogResult.OK;
-        }
-
-
-        #region Getters and setters
-
-        public String EcdoText
-        {
-            get
+            else
             {
-                return m_drivertextboxEcdoCustomMultipleRenameColor.Text;
+                DialogResult = DialogResult.OK;
             }
-            set
-            {
-                // This setter records the starting name that the OK handler compares against, so
-                // it must be called before the dialog is shown. If it is not, the stored name is
-                // null and never matches.
-                m_strEcdoText = value;
-                m_drivertextboxEcdoCustomMultipleRenameColor.Text = value;
-                // The text is selected so that typing replaces the whole old name. OnShown selects
-                // it again after focusing the box.
-                m_drivertextboxEcdoCustomMultipleRenameColor.SelectAll();
-            }
-        }
-
-
-        public List<EcdoCustomSingle> EcdoCustomSingleArray
-        {
-            get
-            {
-                return m_listEcdoCustomSingle;
-            }
-            set
-            {
-                m_listEcdoCustomSingle = value;
-            }
-        }
-
-
-        public List<EcdoCustomMultiple> EcdoCustomMultipleArray
-        {
-            get
-            {
-                return m_listEcdoCustomMultiple;
-            }
-            set
-            {
-                m_listEcdoCustomMultiple = value;
-            }
-        }
-
-
-        public List<EcdoItem> EcdoDefaultArray
-        {
-            get
-            {
-                return m_listEcdoDefault;
-            }
-            set
-            {
-                m_listEcdoDefault = value;
-            }
-        }
-
-        #endregion
-
-
-        #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
 
         /// <summary>
-        /// Required method for Designer support.
+        /// Warns that the name is in use; the form stays open.
         /// </summary>
-        private void InitializeComponent()
+        /// <param name="a_strAlreadyExists"></param>
+        private void ShowAlreadyExists(String a_strAlreadyExists)
         {
-            this.m_driverbuttonEcdoCustomMultipleRenameOk = new DriverButton();
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel = new DriverButton();
-            this.m_drivertextboxEcdoCustomMultipleRenameColor = new DriverTextBox();
-            this.m_driverlabelEcdoCustomMultipleRenameColor = new DriverLabel();
-            this.SuspendLayout();
-            //
-            // m_driverbuttonEcdoCustomMultipleRenameOk
-            //
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Access = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.LabelName = "button_ok";
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Location = new System.Drawing.Point(60, 52);
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Name = "m_driverbuttonEcdoCustomMultipleRenameOk";
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.SettingName = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Size = new System.Drawing.Size(86, 23);
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.TabIndex = 2;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Text = "OK";
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.ToolTipName = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.UseVisualStyleBackColor = true;
-            this.m_driverbuttonEcdoCustomMultipleRenameOk.Click += new EventHandler(this.m_driverbuttonEcdoCustomMultipleRenameOk_Click);
-            //
-            // m_driverbuttonEcdoCustomMultipleRenameCancel
-            //
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.Access = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.DialogResult = DialogResult.Cancel;
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.LabelName = "button_cancel";
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.Location = new System.Drawing.Point(152, 52);
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.Name = "m_driverbuttonEcdoCustomMultipleRenameCancel";
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.SettingName = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.Size = new System.Drawing.Size(88, 23);
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.TabIndex = 3;
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.Text = "Cancel";
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.ToolTipName = null;
-            this.m_driverbuttonEcdoCustomMultipleRenameCancel.UseVisualStyleBackColor = true;
-            //
-            // m_drivertextboxEcdoCustomMultipleRenameColor
-            //
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.Access = null;
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.Location = new System.Drawing.Point(8, 26);
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.Name = "m_drivertextboxEcdoCustomMultipleRenameColor";
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.SettingName = null;
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.Size = new System.Drawing.Size(232, 20);
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.TabIndex = 1;
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.TextChanged += new EventHandler(this.m_drivertextboxEcdoCustomMultipleRenameColor_TextChanged);
-            this.m_drivertextboxEcdoCustomMultipleRenameColor.KeyPress += new KeyPressEventHandler(this.m_drivertextboxEcdoCustomMultipleRenameColor_KeyPress);
-            //
-            // m_driverlabelEcdoCustomMultipleRenameColor
-            //
-            this.m_driverlabelEcdoCustomMultipleRenameColor.Access = null;
-            this.m_driverlabelEcdoCustomMultipleRenameColor.LabelName = "ecdocolor";
-            this.m_driverlabelEcdoCustomMultipleRenameColor.Location = new System.Drawing.Point(6, 8);
-            this.m_driverlabelEcdoCustomMultipleRenameColor.Name = "m_driverlabelEcdoCustomMultipleRenameColor";
-            this.m_driverlabelEcdoCustomMultipleRenameColor.SettingName = null;
-            this.m_driverlabelEcdoCustomMultipleRenameColor.Size = new System.Drawing.Size(234, 16);
-            this.m_driverlabelEcdoCustomMultipleRenameColor.TabIndex = 0;
-            this.m_driverlabelEcdoCustomMultipleRenameColor.Text = "Color:";
-            //
-            // EcdoFormMultipleRename
-            //
-            this.AutoScaleMode = AutoScaleMode.Inherit;
-            this.ClientSize = new System.Drawing.Size(250, 84);
-            this.Controls.Add(this.m_driverbuttonEcdoCustomMultipleRenameOk);
-            this.Controls.Add(this.m_driverbuttonEcdoCustomMultipleRenameCancel);
-            this.Controls.Add(this.m_driverlabelEcdoCustomMultipleRenameColor);
-            this.Controls.Add(this.m_drivertextboxEcdoCustomMultipleRenameColor);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "EcdoFormMultipleRename";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
-            this.SizeGripStyle = SizeGripStyle.Hide;
-            this.Text = "Rename";
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            MessageBox.Show(
+                String.Format(a_strAlreadyExists, EcdoText),
+                Text,
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Warning,
+                MessageBoxDefaultButton.Button1);
         }
-
-        #endregion
     }
 }

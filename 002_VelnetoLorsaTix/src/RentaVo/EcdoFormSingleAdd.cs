@@ -23,8 +23,8 @@ namespace Velneto.LorsaTix.RentaVo
         private List<EcdoCustomMultiple> m_listEcdoCustomMultiple;
         private List<EcdoItem> m_listEcdoDefault;
         private bool m_blCancelClose;
-        private String m_strAlreadyExistsSingle;
-        private String m_strAlreadyExistsMultiple;
+        protected String m_strAlreadyExistsSingle;
+        protected String m_strAlreadyExistsMultiple;
         private string m_strEcdoTextSave;
         private int m_iSelectionStart;
 
@@ -33,7 +33,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         private IContainer components;
         private DriverGroupBox m_drivergroupboxEcdoCustomSingleAdd;
-        private DriverLabel m_driverlabelEcdoCustomSingleAddMessage;
+        protected DriverLabel m_driverlabelEcdoCustomSingleAddMessage;
         private DriverButton m_driverbuttonEcdoCustomSingleAddCancel;
         private DriverButton m_driverbuttonEcdoCustomSingleAddPreview;
         private DriverLabel m_driverlabelEcdoCustomSingleAddColor;
@@ -174,7 +174,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         /// <param name="a_objectSender"></param>
         /// <param name="a_eventargs"></param>
-        private void m_driverbuttonEcdoCustomSingleAddPreview_Click(object a_objectSender, EventArgs a_eventargs)
+        protected virtual void m_driverbuttonEcdoCustomSingleAddPreview_Click(object a_objectSender, EventArgs a_eventargs)
         {
             // Check for duplicate in singleset. If it exists, message and return
             foreach (EcdoCustomSingle ecdoexisting in m_listEcdoCustomSingle)

@@ -23,9 +23,9 @@ namespace Velneto.LorsaTix.RentaVo
         private List<EcdoCustomMultiple> m_listEcdoCustomMultiple;
         private List<EcdoItem> m_listEcdoDefault;
         private bool m_blCancelClose;
-        private String m_strAlreadyExistsSingle;
-        private String m_strAlreadyExistsMultiple;
-        private String m_strEcdoText;
+        protected String m_strAlreadyExistsSingle;
+        protected String m_strAlreadyExistsMultiple;
+        protected String m_strEcdoText;
         private string m_strEcdoTextSave;
         private int m_iSelectionStart;
 
@@ -170,7 +170,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         /// <param name="a_objectSender"></param>
         /// <param name="a_eventargs"></param>
-        private void m_driverbuttonEcdoCustomSingleRenameOk_Click(object a_objectSender, EventArgs a_eventargs)
+        protected virtual void m_driverbuttonEcdoCustomSingleRenameOk_Click(object a_objectSender, EventArgs a_eventargs)
         {
             // If strings are the same (user didn't change anything), close as cancelled
             if (m_strEcdoText == m_drivertextboxEcdoCustomSingleRenameColor.Text)
