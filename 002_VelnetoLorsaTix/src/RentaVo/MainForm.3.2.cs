@@ -533,6 +533,10 @@ namespace Velneto.LorsaTix.RentaVo
             m_drivernumericupdownStampPositionX.DisplayFactor = fDisplayFactor;
             m_drivernumericupdownStampPositionY.DisplayFactor = fDisplayFactor;
             m_drivernumericupdownStampBorderThickness.DisplayFactor = fDisplayFactor;
+            m_drivernumericupdownEcdoCustomSingleOutlineOffsetX.DisplayFactor = fDisplayFactor;
+            m_drivernumericupdownEcdoCustomSingleOutlineOffsetY.DisplayFactor = fDisplayFactor;
+            m_drivernumericupdownEcdoCustomSingleOutlineWidth.DisplayFactor = fDisplayFactor;
+            m_drivernumericupdownEcdoCustomSingleOutlineHeight.DisplayFactor = fDisplayFactor;
             // The shared converter gets the same factor so that code outside these controls stays
             // consistent with them.
             UiConvert.DisplayFactorFor1200Inch = fDisplayFactor;

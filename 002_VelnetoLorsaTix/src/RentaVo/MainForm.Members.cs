@@ -702,12 +702,11 @@ namespace Velneto.LorsaTix.RentaVo
         }
 
         /// <summary>
-        /// Puts a value into an outline box, kept within the box's limits.
+        /// Puts a value (1/1200 inch) into an outline box, shown in its unit within its limits.
         /// </summary>
-        private static void SetEcdoOutlineBox(NumericUpDown a_numericupdown, double a_dValue)
+        private static void SetEcdoOutlineBox(DriverNumericUpDown a_drivernumericupdown, double a_dValue)
         {
-            decimal decValue = (decimal)a_dValue;
-            a_numericupdown.Value = Math.Max(a_numericupdown.Minimum, Math.Min(a_numericupdown.Maximum, decValue));
+            a_drivernumericupdown.SetValue(new ValueItem(null, a_dValue.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
 
         /// <summary>

@@ -55,11 +55,16 @@ namespace Velneto.LorsaTix.Tests
                 TreeView treeviewOutline = session.Get<TreeView>("m_drivertreeviewEcdoCustomSingleOutline");
                 session.Call("MainForm_SettingChanged", driverpreviewcontrol, new SettingChangedEventArgs("windowtagecdo", "0"));
                 session.OnUi(() => Assert.Equal(0, treeviewOutline.SelectedNode.Index));
+                // The outline boxes show inches; a typed origin reaches the outline as a drag does (0.5 inch: 100 pixels).
+                DriverNumericUpDown drivernumericupdownOffsetX = session.Get<DriverNumericUpDown>("m_drivernumericupdownEcdoCustomSingleOutlineOffsetX");
+                session.OnUi(() => Assert.Equal(2m, session.Get<DriverNumericUpDown>("m_drivernumericupdownEcdoCustomSingleOutlineWidth").Value));
+                session.OnUi(() => drivernumericupdownOffsetX.Value = 0.5m);
 
                 session.ClearStandInLog();
                 session.Call("m_driverbuttonEcdoCustomSingleSave_Click", null, EventArgs.Empty);
                 session.WaitFor(() => !session.Get<bool>("m_blEcdoCustomNotSave"));
                 Assert.True(session.StandInLogged("ecdocustomsave(id=custom01 text=Teal)"));
+                Assert.True(session.StandInLogged("ecdocustomsingle(ecdo=custom01 text=Teal containsbackground=false imageoffsetx=100 "));
                 session.OnUi(() => Assert.Equal("Teal", treeviewColor.Nodes[0].Text));
 
                 session.Call("m_driverbuttonEcdoCustomSinglePreviewImageDropped_Click", null, EventArgs.Empty);

@@ -45,7 +45,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         /// <summary>
         /// Shown value = driver value * DisplayFactor. Changing it shows the last driver range
-        /// and value in the new unit.
+        /// (without one, the limits shown) and value in the new unit.
         /// </summary>
         [DefaultValue(1.0)]
         public double DisplayFactor
@@ -56,10 +56,18 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             set
             {
+                double dDisplayFactorBefore = m_dDisplayFactor;
                 m_dDisplayFactor = (value == 0) ? 1.0 : value;
                 m_blUpdating = true;
                 try
                 {
+                    if (!m_blDriverRange && (m_dDisplayFactor != dDisplayFactorBefore))
+                    {
+                        m_decimalDriverMin = (decimal)((double)Minimum / dDisplayFactorBefore);
+                        m_decimalDriverMax = (decimal)((double)Maximum / dDisplayFactorBefore);
+                        m_decimalDriverStep = (decimal)((double)Increment / dDisplayFactorBefore);
+                        ShowRange();
+                    }
                     if (m_blDriverRange)
                     {
                         ShowRange();

@@ -703,8 +703,8 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
-        /// Makes the frame a_strId the active one, adding it when new; it starts as a copy of the
-        /// frame that was active.
+        /// Makes the frame a_strId the active one, adding it when new (a copy of the frame that was
+        /// active), and gives it the values the tied up-downs hold.
         /// </summary>
         private void ActivateWindow(string a_strId)
         {
@@ -721,6 +721,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 m_listwindow.Add(window);
             }
             m_windowActive = window;
+            ReadFrameControls();
         }
 
         private Window ActiveWindowOrNew()
@@ -882,7 +883,9 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
-        /// A tied up-down changed (the user's typing or the driver's value): the frame follows.
+        /// A tied up-down changed (the user's typing or the driver's value): the frame follows. An
+        /// up-down without a setting of its own is reported with the frame setting's name, as a
+        /// drag is (one with a setting reports itself).
         /// </summary>
         private void FrameControl_ValueChanged(object a_objectSender, EventArgs a_eventargs)
         {
@@ -892,6 +895,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             ReadFrameControls();
             Invalidate();
+            DriverNumericUpDown drivernumericupdown = (DriverNumericUpDown)a_objectSender;
+            if (string.IsNullOrEmpty(drivernumericupdown.SettingName))
+            {
+                RaiseSettingChanged((drivernumericupdown == m_drivernumericupdownFrameOffsetX) ? NameOffsetX : (drivernumericupdown == m_drivernumericupdownFrameOffsetY) ? NameOffsetY : (drivernumericupdown == m_drivernumericupdownFrameWidth) ? NameWidth : (drivernumericupdown == m_drivernumericupdownFrameHeight) ? NameHeight : NameAngle, drivernumericupdown.ConvertDisplayToDriver());
+            }
         }
 
         private void ToolZoomIn_Click(object a_objectSender, EventArgs a_eventargs)
