@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
@@ -44,8 +45,13 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => driverdroplistSide.Items.Count == 2 && driverdroplistSide.Enabled);
                 Choose(session, "m_driverdroplistSideToConfigure", "images_back");
                 session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "rearcolor_00");
+                session.OnUi(() => session.Get<DriverNumericUpDown>("m_drivernumericupdownFrameWidth").Value = 5m);
+                session.WaitFor(() => session.StandInLogged("-- set imagewidth=6000: success"));
                 Choose(session, "m_driverdroplistSideToConfigure", "images_front");
                 session.WaitFor(() => session.Get<string>("m_strCurrentWindowTag") == "frontcolor_00");
+                // The frame on the preview is the active window's, as its boxes show it (5 inches wide).
+                DriverPreviewControl driverpreviewcontrol = session.Get<DriverPreviewControl>("m_driverpreviewcontrol");
+                session.OnUi(() => Assert.Equal(6000, ((Window)typeof(DriverPreviewControl).GetField("m_windowActive", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(driverpreviewcontrol)).Width));
 
                 // Continuous document forces a partial image and no border: long paper with deskew.
                 session.WaitFor(() => (string)driverdroplistDocument.SelectedValue == "enum_croppingdocument_automaticstraighten");
