@@ -1,6 +1,7 @@
 namespace Velneto.LorsaTix.UI.DriverForms
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -20,6 +21,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
         /// True while a driver value is being shown, so no SettingChanged is raised.
         /// </summary>
         private bool m_blUpdating;
+
+        /// <summary>
+        /// The texts sent to the driver whose echo has not come back yet, oldest first.
+        /// </summary>
+        private readonly List<string> m_listStrSent = new List<string>();
 
         private bool m_blIsRtl;
 
@@ -158,6 +164,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
             {
                 return;
             }
+            m_listStrSent.Add(Text);
             SettingChanged(this, new SettingChangedEventArgs(SettingName, Text, SettingChangedEventArgs.ChangeType.Settings));
         }
 
@@ -165,9 +172,15 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #region Private Methods
 
+        /// <summary>
+        /// Shows a driver value; the echo of a text sent before the last one is not shown, so it
+        /// does not undo what was typed since.
+        /// </summary>
         private void ShowText(string a_strText)
         {
-            if ((a_strText == null) || (a_strText == Text))
+            int iSent = m_listStrSent.IndexOf(a_strText);
+            m_listStrSent.RemoveRange(0, iSent + 1);
+            if ((a_strText == null) || (a_strText == Text) || ((iSent >= 0) && (m_listStrSent.Count > 0)))
             {
                 return;
             }
