@@ -42,14 +42,18 @@ namespace Velneto.LorsaTix.Tests
                 // Add (from the options the menu offers) a message and the counter, then move the counter up.
                 AddTemplate(session, stampformtext, "message1");
                 session.WaitFor(() => session.StandInLogged("-- set stamptexttemplate=1Z"));
-                session.OnUi(() => Field<TextBox>(stampformtext, "m_drivertextboxStampTextMessage1").Text = "Hi");
-                session.WaitFor(() => session.StandInLogged("-- set stamptextmessage1=Hi: success"));
+                // Typed fast: the late echoes of the first keys undo none of the keys typed after them.
+                TextBox textboxMessage1 = Field<TextBox>(stampformtext, "m_drivertextboxStampTextMessage1");
+                session.OnUi(() => Array.ForEach("ACME".ToCharArray(), a_c => textboxMessage1.SelectedText = a_c.ToString()));
+                session.WaitFor(() => session.StandInLogged("reportvalues(id=stamptextmessage1 value=ACME)"));
+                Array.ForEach(" Corp".ToCharArray(), a_c => session.OnUi(() => textboxMessage1.SelectedText = a_c.ToString()));
+                session.WaitFor(() => session.StandInLogged("-- set stamptextmessage1=ACME Corp: success"));
                 AddTemplate(session, stampformtext, "indexdigits");
                 session.WaitFor(() => listbox.Items.Count == 2);
                 session.OnUi(() => Assert.False(Field<ToolStripButton>(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveDown").Enabled, "down at the end"));
                 session.OnUi(() => Invoke(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveUp_Click", null, EventArgs.Empty));
                 session.WaitFor(() => session.StandInLogged("-- set stamptexttemplate=S1Z"));
-                session.WaitFor(() => Field<TextBox>(stampformtext, "m_textboxStampTextTemplateString").Text == "000001Hi");
+                session.WaitFor(() => Field<TextBox>(stampformtext, "m_textboxStampTextTemplateString").Text == "000001ACME Corp");
                 session.OnUi(() => Assert.False(Field<ToolStripButton>(stampformtext, "m_drivertoolstripbuttonStampTextTemplateMoveUp").Enabled, "up at the top"));
 
                 // At most two new lines: the add menu stops offering it.
@@ -63,7 +67,7 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.StandInLogged("-- set stamptexttemplate=S1NZ"));
                 session.OnUi(() => Field<Button>(stampformtext, "m_driverbuttonOk").PerformClick());
                 session.WaitFor(() => !stampformtext.Visible && session.StandInLogged("-- set forcepreviewrescan=stamp"));
-                session.WaitFor(() => textboxMessage.Text.TrimEnd() == "000001Hi");
+                session.WaitFor(() => textboxMessage.Text.TrimEnd() == "000001ACME Corp");
 
                 // Cancel sends back the template the dialog opened with.
                 session.ClearStandInLog();
@@ -74,7 +78,7 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.StandInLogged("-- set stamptexttemplate=1NZ"));
                 session.OnUi(() => Field<Button>(stampformtext, "m_driverbuttonCancel").PerformClick());
                 session.WaitFor(() => !stampformtext.Visible && session.StandInLogged("-- set stamptexttemplate=S1NZ"));
-                session.WaitFor(() => textboxMessage.Text.TrimEnd() == "000001Hi");
+                session.WaitFor(() => textboxMessage.Text.TrimEnd() == "000001ACME Corp");
 
                 // Chinese, Japanese and Korean drop the italic of the empty-template message.
                 TextBox textboxEmpty = Field<TextBox>(stampformtext, "m_textboxStampTextTemplateEmpty");
