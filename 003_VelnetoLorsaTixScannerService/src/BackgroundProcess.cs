@@ -15,7 +15,6 @@ namespace Velneto.LorsaTix.ScannerService
     public class BackgroundProcess
     {
         #region Private Fields
-        private object m_objectOwner;      // the service that runs this process, null in console mode
         private Thread m_thread;
         private ManualResetEvent m_manualreseteventStop;
         private volatile bool m_blBusy;
@@ -24,7 +23,6 @@ namespace Velneto.LorsaTix.ScannerService
         #region Public Methods
         public BackgroundProcess(object a_objectOwner)
         {
-            m_objectOwner = a_objectOwner;
         }
 
         public void Start(InterfaceLoadType a_interfaceloadtype)

@@ -40,11 +40,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #region Constructors
 
-        public DriverFormMain()
-            : this(true)
-        {
-        }
-
         /// <summary>
         /// a_blConnectOnLoad: connect when the form loads; false when the program calls Run.
         /// </summary>

@@ -10,11 +10,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
     {
         #region Public Methods
 
-        public static DialogResult Show(string a_strText)
-        {
-            return Show(a_strText, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
-        }
-
         public static DialogResult Show(string a_strText, string a_strCaption)
         {
             return Show(a_strText, a_strCaption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);

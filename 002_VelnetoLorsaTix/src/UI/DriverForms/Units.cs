@@ -14,10 +14,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
         public static class Unit
         {
             public const OsUnit TwelveHundredthsOfAnInch = OsUnit.TwelveHundredthsOfAnInch;
-            public const OsUnit Inches = OsUnit.Inches;
-            public const OsUnit Centimeters = OsUnit.Centimeters;
-            public const OsUnit Pixels = OsUnit.Pixels;
-            public const OsUnit Points = OsUnit.Points;
         }
 
         #endregion
