@@ -287,11 +287,9 @@ namespace Velneto.LorsaTix.RentaVo {
                             OsLog.WriteDebugMessage(e.Message, OsLog.Severity.Medium);
                         }
 
-                        // The node gets the current image index before it is known whether an
-                        // image loaded. The index only advances when an image is added, so a
-                        // profile without a picture shares the index of the next picture that
-                        // loads.
-                        ProfilesNodeAdd(profileItem.Value, profileItem.Text, iImageIndex);
+                        // A profile without a picture gets no image index (-1); the index only
+                        // advances when an image is added.
+                        ProfilesNodeAdd(profileItem.Value, profileItem.Text, (image == null) ? -1 : iImageIndex);
                         // Any state other than "normal" makes this profile current. If several
                         // qualify, the last one in display order wins. m_arraylistProfiles.Count
                         // is read before the Add below, so it equals this node's position.

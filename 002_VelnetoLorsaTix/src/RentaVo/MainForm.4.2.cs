@@ -36,7 +36,8 @@ namespace Velneto.LorsaTix.RentaVo
 
 			// Clear the checkbox elements
 			// NOTE: Doing this to fix a Winform reuse issue
-			foreach (int ilSelected in m_drivercheckedlistboxSimulationFlag.CheckedIndices)
+			// The loop walks a copy: unchecking an item changes CheckedIndices.
+			foreach (int ilSelected in new System.Collections.ArrayList(m_drivercheckedlistboxSimulationFlag.CheckedIndices))
 			{
 				// Unchecking every flag first means a flag the driver does not report this time
 				// does not stay checked from an earlier call.

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velneto.LorsaTix.OS.Logging;
 using Velneto.LorsaTix.UI.DriverForms;
+using Velneto.LorsaTix.UI.XmlTaskInterface;
 using MessageBox = Velneto.LorsaTix.UI.DriverForms.MessageBox;
 
 namespace Velneto.LorsaTix.RentaVo
@@ -28,6 +29,7 @@ namespace Velneto.LorsaTix.RentaVo
         private bool m_blSkipCalibrateSuccessMessage;
         private string m_strSetLog;
         private string m_strDialogType;
+        private string m_strCalibrateSuccessMessage;
 
         private IContainer components;
         private DriverLabel m_driverlabelStatus;
@@ -48,6 +50,7 @@ namespace Velneto.LorsaTix.RentaVo
             InitializeComponent();
 
             ShowInTaskbar = a_blShowInTaskbar;
+            RegisteredLabels.Add("calibrate_success");
         }
 
         #endregion
@@ -106,8 +109,31 @@ namespace Velneto.LorsaTix.RentaVo
         #region Protected Overrides
 
         /// <summary>
+        /// The calibration success message's text (calibrate_success).
+        /// </summary>
+        /// <param name="a_reportlabelsargs"></param>
+        protected override void ReportLabels(ReportLabelsArgs a_reportlabelsargs)
+        {
+            if ((a_reportlabelsargs == null) || (a_reportlabelsargs.LabelItems == null))
+            {
+                OsLog.WriteMessage("Null argument: a_reportlabelsargs");
+                return;
+            }
+            base.ReportLabels(a_reportlabelsargs);
+            foreach (LabelItem labelitem in a_reportlabelsargs.LabelItems)
+            {
+                if (labelitem.Id == "calibrate_success")
+                {
+                    m_strCalibrateSuccessMessage = labelitem.Text;
+                }
+            }
+        }
+
+
+        /// <summary>
         /// When the owner hides the form (its dialog is over), a calibration reports its success
-        /// unless told to skip it, and CloseUi closes the owner.
+        /// unless told to skip it, the log SetLog names is shown (then SetLog is cleared), and
+        /// CloseUi closes the owner.
         /// </summary>
         /// <param name="a_eventargs"></param>
         protected override void OnVisibleChanged(EventArgs a_eventargs)
@@ -121,11 +147,17 @@ namespace Velneto.LorsaTix.RentaVo
 
             if (m_blCalibrate && !m_blSkipCalibrateSuccessMessage)
             {
-                MessageBox.Show("Calibration complete.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(m_strCalibrateSuccessMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
             m_blCalibrate = false;
             m_blSkipCalibrateSuccessMessage = false;
             m_strDialogType = null;
+
+            if (!string.IsNullOrEmpty(m_strSetLog))
+            {
+                SetValue("logtype", m_strSetLog);
+                m_strSetLog = null;
+            }
 
             if (m_blCloseUi)
             {
