@@ -174,6 +174,17 @@ namespace Velneto.LorsaTix.Tests
                     && session.Get<DriverTextBox>("m_drivertextboxDebugFlag").Text == "1");
                 SelectLog(session, "driverdebug");
                 session.WaitFor(() => session.Get<DriverTextBox>("m_drivertextboxLogs").Text.Contains("[1] setvalue"));
+
+                // Simulation: a ticked flag stays ticked when the core reports it back. The log
+                // asked for after the report comes after it, so then the report is in.
+                DriverCheckedListBox drivercheckedlistboxFlags = session.Get<DriverCheckedListBox>("m_drivercheckedlistboxSimulationFlag");
+                session.OnUi(() => session.Get<DriverCheckBox>("m_drivercheckboxSimulation").Checked = true);
+                session.WaitFor(() => drivercheckedlistboxFlags.Enabled);
+                session.OnUi(() => drivercheckedlistboxFlags.SetItemChecked(drivercheckedlistboxFlags.FindStringExact("Paper jam"), true));
+                session.WaitFor(() => session.StandInLogged("reportsimulation(", "simpaperjam=true"));
+                session.Call("m_drivertoolstripbuttonLogsRefresh_Click", null, EventArgs.Empty);
+                session.WaitFor(() => session.Get<DriverTextBox>("m_drivertextboxLogs").Text.Contains("setsimulation"));
+                session.OnUi(() => Assert.True(drivercheckedlistboxFlags.GetItemChecked(drivercheckedlistboxFlags.FindStringExact("Paper jam"))));
             }
         }
 
@@ -198,11 +209,14 @@ namespace Velneto.LorsaTix.Tests
                 {
                     session.OnUi(() => Assert.Same(session.Get<DriverTabPage>("m_drivertabpageDiagnosticsEol"), session.Get<DriverTabControl>("m_drivertabcontrolDiagnostics").SelectedTab));
 
-                    // UDDS calibration and Home Camera: no message of their own.
+                    // UDDS calibration and Home Camera: no message of their own. After the
+                    // calibration the activity log is shown again, with its end.
                     session.ClearStandInLog();
                     WithDialogs(session, () => session.Call("m_driverbuttonCalibrationUdds_Click", null, EventArgs.Empty));
                     Assert.True(session.StandInLogged("dialogshow(dialogtype=calibrate"));
                     Assert.True(session.StandInLogged("taskcomplete(status=success task=calibratebegin)"));
+                    session.WaitFor(() => session.StandInLogged("setvalue(id=logtype value=activity)") && session.Get<TextBox>("m_textboxEOL").Text.Contains("calibration udds complete"));
+                    session.OnUi(() => Assert.Null(session.Get<ScanningForm>("m_scanningform").SetLog));
                     WithDialogs(session, () => session.Call("m_driverbuttonHomeCamera_Click", null, EventArgs.Empty));
                     Assert.True(session.StandInLogged("diagnosticrun(id=diaglockcamera value=true)"));
 

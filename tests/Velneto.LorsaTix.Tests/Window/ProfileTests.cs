@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -38,8 +40,13 @@ namespace Velneto.LorsaTix.Tests
                     Assert.True(Button(session, "SaveAs").Enabled);
                 });
 
-                // Save As: the dialog proposes "My <name>" for a read-only profile; the new one comes
-                // before the stock group (profile config 128) and is chosen.
+                // Save As: the dialog proposes "My <name>" for a read-only profile and the picture
+                // in the user graphics folder; the new one comes before the stock group (profile
+                // config 128) and is chosen.
+                using (Bitmap bitmap = new Bitmap(28, 28))
+                {
+                    bitmap.Save(Path.Combine(session.Get<string>("m_strProfilesUserGraphicsDirectory"), "office.png"), ImageFormat.Png);
+                }
                 WithDialogs(session, () => Button(session, "SaveAs").PerformClick(), a_form =>
                 {
                     Assert.IsType<ProfileFormSave>(a_form);
@@ -54,6 +61,9 @@ namespace Velneto.LorsaTix.Tests
                     ArrayList arraylistOrder = session.Get<ProfileOrder>("m_profileorder").Profiles;
                     Assert.Equal(0, arraylistOrder.IndexOf(strId));
                     Assert.Equal("Office", treeview.Nodes[0].Text);
+                    // Only the new one has a picture: the others show none.
+                    Assert.Equal(0, treeview.Nodes[0].ImageIndex);
+                    Assert.All(treeview.Nodes.Cast<TreeNode>().Skip(1), a_treenode => Assert.Equal(-1, a_treenode.ImageIndex));
                     Assert.True(Button(session, "Rename").Enabled);
                     Assert.True(Button(session, "Delete").Enabled);
                 });
