@@ -129,7 +129,6 @@ namespace Velneto.LorsaTix.RentaVo
             }
         }
 
-
         /// <summary>
         /// When the owner hides the form (its dialog is over), a calibration reports its success
         /// unless told to skip it, the log SetLog names is shown (then SetLog is cleared), and
