@@ -129,7 +129,6 @@ namespace Velneto.LorsaTix.RentaVo
             // 
             m_driverbuttonCancel.Access = null;
             m_driverbuttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            m_driverbuttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             m_driverbuttonCancel.HideIfDisabled = false;
             m_driverbuttonCancel.HideIfProtectedMode = false;
             m_driverbuttonCancel.LabelName = "button_cancel";

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Velneto.LorsaTix.OS.Xml;
 using Velneto.LorsaTix.UI.DriverForms;
@@ -10,12 +11,21 @@ namespace Velneto.LorsaTix.RentaVo
     {
         private readonly Sorting m_sorting;
         private bool m_blSentCommand;
+        private int m_iClientHeight;
 
         public SortingFormBarcodeRule(ref Sorting a_sorting)
         {
             m_sorting = a_sorting;
 
             InitializeComponent();
+            // Cancel has no DialogResult of its own (on Mono a button's DialogResult closes the form
+            // before its Click runs, and CancelButton gives it Cancel): its click sends the cancel and
+            // sets Cancel.
+            m_driverbuttonCancel.DialogResult = DialogResult.None;
+
+            m_iClientHeight = ClientSize.Height;
+            m_drivergroupboxSortBarcodeData.SizeChanged += m_drivergroupboxSortBarcodeData_SizeChanged;
+            m_drivergroupboxSortBarcodeData_SizeChanged(null, EventArgs.Empty);
         }
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs a_canceleventarg)
@@ -76,6 +86,16 @@ namespace Velneto.LorsaTix.RentaVo
             {
                 DialogResult = DialogResult.Cancel;
             }
+        }
+
+        /// <summary>
+        /// The form grows past its designed height while the data group box (all its rows shown)
+        /// reaches down to OK and Cancel, so they stay below it.
+        /// </summary>
+        private void m_drivergroupboxSortBarcodeData_SizeChanged(object a_objectSender, EventArgs a_eventargs)
+        {
+            int iHeight = m_drivergroupboxSortBarcodeData.Bottom + m_drivergroupboxSortBarcodeData.Margin.Bottom + ClientSize.Height - m_driverbuttonOk.Top;
+            ClientSize = new Size(ClientSize.Width, Math.Max(m_iClientHeight, iHeight));
         }
 
         private void SortSettingChanged(object a_objectSender, SettingChangedEventArgs a_settingchangedeventargs)

@@ -67,7 +67,6 @@ namespace Velneto.LorsaTix.RentaVo
             // 
             this.m_driverbuttonCancel.Access = null;
             this.m_driverbuttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.m_driverbuttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.m_driverbuttonCancel.HideIfDisabled = false;
             this.m_driverbuttonCancel.HideIfProtectedMode = false;
             this.m_driverbuttonCancel.LabelName = "button_cancel";

@@ -23,6 +23,10 @@ namespace Velneto.LorsaTix.RentaVo
             // Kept before InitializeComponent, since the designer hooks events that use it.
             m_sorting = a_sorting;
             InitializeComponent();
+            // Cancel has no DialogResult of its own (on Mono a button's DialogResult closes the form
+            // before its Click runs, and CancelButton gives it Cancel): its click sends the cancel and
+            // sets Cancel.
+            m_driverbuttonCancel.DialogResult = System.Windows.Forms.DialogResult.None;
         }
 
         #endregion

@@ -41,6 +41,10 @@ namespace Velneto.LorsaTix.RentaVo
 
 			// Required for Windows Form Designer support
 			InitializeComponent();
+			// Cancel has no DialogResult of its own (on Mono a button's DialogResult closes the form
+			// before its Click runs, and CancelButton gives it Cancel): its click sends the cancel and
+			// sets Cancel.
+			m_driverbuttonCancel.DialogResult = DialogResult.None;
 		}
 		#endregion
 
@@ -213,7 +217,6 @@ namespace Velneto.LorsaTix.RentaVo
             // 
             this.m_driverbuttonCancel.Access = null;
             this.m_driverbuttonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.m_driverbuttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.m_driverbuttonCancel.HideIfDisabled = false;
             this.m_driverbuttonCancel.HideIfProtectedMode = false;
             this.m_driverbuttonCancel.LabelName = "button_cancel";

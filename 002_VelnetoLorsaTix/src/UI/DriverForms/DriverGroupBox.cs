@@ -1,5 +1,6 @@
 namespace Velneto.LorsaTix.UI.DriverForms
 {
+    using System;
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -15,6 +16,14 @@ namespace Velneto.LorsaTix.UI.DriverForms
         #region Private Fields
 
         private bool m_blIsRtl;
+
+        private Control m_controlPanel;
+
+        /// <summary>
+        /// How far the group box ends below its panel, taken when the designer sizes the panel
+        /// (after the group box); null before that.
+        /// </summary>
+        private int? m_iPanelGap;
 
         #endregion
 
@@ -47,10 +56,30 @@ namespace Velneto.LorsaTix.UI.DriverForms
         public DriverGroupBox GartedorGroupbox { get; set; }
 
         /// <summary>
-        /// The panel (or table) inside the group box that holds its controls.
+        /// The panel (or table) inside the group box that holds its controls. An autosized one
+        /// takes the group box along as it grows or shrinks (rows shown or hidden).
         /// </summary>
         [DefaultValue(null)]
-        public Control GartedorPanel { get; set; }
+        public Control GartedorPanel
+        {
+            get
+            {
+                return m_controlPanel;
+            }
+            set
+            {
+                if (m_controlPanel != null)
+                {
+                    m_controlPanel.SizeChanged -= GartedorPanel_SizeChanged;
+                }
+                m_controlPanel = value;
+                m_iPanelGap = null;
+                if (m_controlPanel != null)
+                {
+                    m_controlPanel.SizeChanged += GartedorPanel_SizeChanged;
+                }
+            }
+        }
 
         /// <summary>
         /// True: the group box is not hidden with its panel's controls.
@@ -113,6 +142,22 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 return;
             }
             Text = a_labelitem.Text;
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        private void GartedorPanel_SizeChanged(object a_objectSender, EventArgs a_eventargs)
+        {
+            if (m_iPanelGap == null)
+            {
+                m_iPanelGap = Height - m_controlPanel.Bottom;
+            }
+            else if (m_controlPanel.AutoSize)
+            {
+                Height = m_controlPanel.Bottom + m_iPanelGap.Value;
+            }
         }
 
         #endregion

@@ -12,8 +12,7 @@ namespace Velneto.LorsaTix.UI.DriverForms
     /// <summary>
     /// List view of the settings window. Bound to a driver setting whose value is a UiListData
     /// text (the sorting rule lists), it shows the headings as columns and each group's rows as
-    /// items, and reports the user's selection as a UiListData of type SelectedIndex (group and
-    /// row). The form also fills it itself (profiles), with the Selected* helpers, MoveItem and
+    /// items. The form also fills it itself (profiles), with the Selected* helpers, MoveItem and
     /// drag and drop reordering (GartedorDragCompleted).
     /// </summary>
     [ComVisible(true)]
@@ -30,19 +29,9 @@ namespace Velneto.LorsaTix.UI.DriverForms
 
         #region Private Fields
 
-        /// <summary>
-        /// True while a driver value is being shown, so no SettingChanged is raised.
-        /// </summary>
-        private bool m_blUpdating;
-
         private bool m_blIsRtl;
 
         private DriverListViewEventHandler m_driverlistvieweventhandlerDragCompleted;
-
-        /// <summary>
-        /// For each item (by index) of a bound list: its group and its row in that group.
-        /// </summary>
-        private List<KeyValuePair<int, int>> m_listGroupRow = new List<KeyValuePair<int, int>>();
 
         #endregion
 
@@ -187,7 +176,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             ListViewItem listviewitem = Items[a_iIndexSrc];
             bool blSelected = listviewitem.Selected;
-            m_blUpdating = true;
             BeginUpdate();
             try
             {
@@ -201,7 +189,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
             finally
             {
                 EndUpdate();
-                m_blUpdating = false;
             }
             return true;
         }
@@ -246,7 +233,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
                 return;
             }
             UiListData uilistdata = UiListData.FromString(a_valueitem.Value);
-            m_blUpdating = true;
             BeginUpdate();
             try
             {
@@ -259,7 +245,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
             finally
             {
                 EndUpdate();
-                m_blUpdating = false;
             }
             // A form follows the rows the driver sets (the barcode group dialog's OK needs a rule).
             if ((uilistdata.Type == UiListData.ListType.Complete) && (SettingChanged != null) && !string.IsNullOrEmpty(SettingName))
@@ -292,33 +277,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
         #endregion
 
         #region Protected Methods
-
-        /// <summary>
-        /// A selection that is not a driver value is reported as the selected group and row.
-        /// </summary>
-        protected override void OnSelectedIndexChanged(EventArgs a_eventargs)
-        {
-            base.OnSelectedIndexChanged(a_eventargs);
-            if (m_blUpdating || (SettingChanged == null) || string.IsNullOrEmpty(SettingName))
-            {
-                return;
-            }
-            int iIndex = SelectedIndex;
-            if ((iIndex < 0) || (iIndex >= m_listGroupRow.Count))
-            {
-                return;
-            }
-            UiListData uilistdata = new UiListData(UiListData.ListType.SelectedIndex);
-            int iGroup = m_listGroupRow[iIndex].Key;
-            for (int iGroupIndex = 0; iGroupIndex <= iGroup; iGroupIndex++)
-            {
-                UiListData.Group group = new UiListData.Group("");
-                group.SelectedIndex = (iGroupIndex == iGroup) ? m_listGroupRow[iIndex].Value : -1;
-                uilistdata.Groups.Add(group);
-            }
-            uilistdata.SelectedIndex = iGroup;
-            SettingChanged(this, new SettingChangedEventArgs(SettingName, uilistdata.ToString(), SettingChangedEventArgs.ChangeType.Settings));
-        }
 
         protected override void OnDoubleClick(EventArgs a_eventargs)
         {
@@ -389,7 +347,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
         {
             Items.Clear();
             Groups.Clear();
-            m_listGroupRow.Clear();
             int iColumns = a_uilistdata.Columns;
             if (Columns.Count != iColumns)
             {
@@ -433,7 +390,6 @@ namespace Velneto.LorsaTix.UI.DriverForms
                     }
                     listviewitem.Group = listviewgroup;
                     Items.Add(listviewitem);
-                    m_listGroupRow.Add(new KeyValuePair<int, int>(iGroup, iRow));
                 }
             }
             for (int iColumn = 0; iColumn < Columns.Count; iColumn++)
@@ -443,13 +399,11 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
-        /// Selects the selected row of the selected group (nothing when either is -1).
+        /// Selects the list's selected index, a flat row over all groups (nothing when -1).
         /// </summary>
         private void ShowSelection(UiListData a_uilistdata)
         {
-            int iGroup = a_uilistdata.SelectedIndex;
-            int iRow = ((a_uilistdata.Groups != null) && (iGroup >= 0) && (iGroup < a_uilistdata.Groups.Count)) ? a_uilistdata.Groups[iGroup].SelectedIndex : -1;
-            SelectedIndex = m_listGroupRow.IndexOf(new KeyValuePair<int, int>(iGroup, iRow));
+            SelectedIndex = a_uilistdata.SelectedIndex;
         }
 
         #endregion
