@@ -86,11 +86,20 @@ namespace Velneto.LorsaTix.Tests
             session.WaitFor(() => session.StandInLogged("sortmgrchangeend sortsizeconfig: success", "): 1 [", "sortsizepaperdestination=stack2"));
             session.WaitFor(() => (driverlistview.Items.Count == 1) && (driverlistview.Items[0].SubItems[1].Text == "Stack 2"));
 
+            // Cancel ends the change once (a DialogResult on the button would close the form on
+            // Mono, which sends the cancel, before its click sends it again).
+            Func<int> funcShown = Showings(session, sortingformsize);
+            session.Call("SortSize_ChangeClick", null, EventArgs.Empty);
+            session.WaitFor(() => funcShown() == 1);
+            session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonCancel").PerformClick());
+            session.WaitFor(() => !sortingformsize.Visible && session.StandInLogged("sortmgrchangeend (cancel) sortsizeconfig: success"));
+
             // Delete asks first; Yes deletes the selected rule.
             BeginCall(session.Form, "SortSize_DeleteClick");
             AnswerMessageBox(session, "Yes");
             session.WaitFor(() => session.StandInLogged("sortmgrdelete sortsizeconfig: success", "): 0 "));
             session.WaitFor(() => driverlistview.Items.Count == 0);
+            Assert.False(session.StandInLogged("(cancel) sortsizeconfig: failure"));
         }
 
         [Fact]
@@ -137,14 +146,50 @@ namespace Velneto.LorsaTix.Tests
             session.OnUi(() => Field<DriverDropList>(sortingformbarcoderule, "m_driverdroplistSortBarcodeCompareMode").SelectedValue = "string");
             session.OnUi(() => Field<TextBox>(sortingformbarcoderule, "m_drivertextboxSortBarcodeCompareString").Text = "INV");
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged sortbarcodeconfig: success", "editing rule [", "sortbarcodecomparemode=string", "sortbarcodecomparestring=INV"));
-            session.OnUi(() => Field<Button>(sortingformbarcoderule, "m_driverbuttonOk").PerformClick());
-            session.WaitFor(() => Field<DriverListView>(sortingformbarcode, "m_driverlistviewSortBarcodeRuleGroup").Items.Count == 1);
+            Button buttonRuleOk = Field<Button>(sortingformbarcoderule, "m_driverbuttonOk");
+            session.OnUi(() => buttonRuleOk.PerformClick());
+            DriverListView driverlistviewRules = Field<DriverListView>(sortingformbarcode, "m_driverlistviewSortBarcodeRuleGroup");
+            session.WaitFor(() => driverlistviewRules.Items.Count == 1);
             session.WaitFor(() => buttonOk.Enabled);
+
+            // The rule dialog reaches below its data group box (all rows shown), so OK and Cancel
+            // take clicks; rows the driver hides take the group box up with them.
+            Func<int> funcShown = Showings(session, sortingformbarcoderule);
+            session.OnUi(() => Invoke(sortingformbarcode, "SortAddClick"));
+            session.WaitFor(() => funcShown() == 1);
+            Control controlData = Field<Control>(sortingformbarcoderule, "m_drivergroupboxSortBarcodeData");
+            int iBottom = 0;
+            session.OnUi(() => Assert.True((controlData.Bottom < buttonRuleOk.Top) && (buttonRuleOk.Bottom < sortingformbarcoderule.ClientSize.Height)));
+            session.OnUi(() => iBottom = controlData.Bottom);
+            ReportAccessesArgs reportaccessesargs = new ReportAccessesArgs(new List<OsXmlTask.Argument>());
+            reportaccessesargs.AccessItems = new List<AccessItem> { new AccessItem("ui_sortbarcodecomparemodenumber", "hidden"), new AccessItem("ui_sortbarcodecomparenumber", "hidden") };
+            session.OnUi(() => typeof(DriverFormBase).GetMethod("ReportAccesses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sortingformbarcoderule, new object[] { reportaccessesargs }));
+            session.WaitFor(() => (controlData.Bottom < iBottom - 90) && (controlData.Bottom < buttonRuleOk.Top));
+            session.OnUi(() => buttonRuleOk.PerformClick());
+            session.WaitFor(() => driverlistviewRules.Items.Count == 2);
 
             session.OnUi(() => buttonOk.PerformClick());
             session.WaitFor(() => session.StandInLogged("sortmgraddend sortbarcodeconfig: success", "): 1 [", "rules [", "sortbarcodecomparestring=INV"));
             DriverListView driverlistview = session.Get<DriverListView>("m_driverlistviewSortBarcode");
-            session.WaitFor(() => (driverlistview.Items.Count == 1) && (driverlistview.Items[0].Text == "Code 39") && driverlistview.Items[0].SubItems[5].Text.EndsWith("INV"));
+            session.WaitFor(() => (driverlistview.Items.Count == 2) && (driverlistview.Items[0].Text == "Code 39") && driverlistview.Items[0].SubItems[5].Text.EndsWith("INV"));
+
+            // A second group, after a rule dialog's Cancel (one cancel): the sort manager selects
+            // it, and the list (on screen: with a window, or it holds no selection) highlights its
+            // row, the third (the first group holds two rules).
+            session.OnUi(() => driverlistview.Handle.ToString());
+            session.Call("SortBarcode_AddClick", null, EventArgs.Empty);
+            session.WaitFor(() => sortingformbarcode.Visible);
+            session.OnUi(() => Invoke(sortingformbarcode, "SortAddClick"));
+            session.WaitFor(() => funcShown() == 2);
+            session.OnUi(() => Field<Button>(sortingformbarcoderule, "m_driverbuttonCancel").PerformClick());
+            session.WaitFor(() => !sortingformbarcoderule.Visible && session.StandInLogged("sortmgraddend (cancel) sortbarcodeconfig: success"));
+            session.OnUi(() => Invoke(sortingformbarcode, "SortAddClick"));
+            session.WaitFor(() => funcShown() == 3);
+            session.OnUi(() => buttonRuleOk.PerformClick());
+            session.WaitFor(() => (driverlistviewRules.Items.Count == 1) && buttonOk.Enabled);
+            session.OnUi(() => buttonOk.PerformClick());
+            session.WaitFor(() => (driverlistview.Items.Count == 3) && (driverlistview.SelectedIndex == 2));
+            Assert.False(session.StandInLogged("(cancel) sortbarcodeconfig: failure"));
         }
 
         #endregion
@@ -341,6 +386,17 @@ namespace Velneto.LorsaTix.Tests
         private static void Invoke(object a_object, string a_strMethod)
         {
             a_object.GetType().GetMethod(a_strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a_object, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Counts a dialog's Shown events: a click before Shown comes inside Mono's show (while it
+        /// waits for the window), before the dialog's modal loop runs.
+        /// </summary>
+        private static Func<int> Showings(WindowSession a_session, Form a_form)
+        {
+            int iShown = 0;
+            a_session.OnUi(() => a_form.Shown += (a_object, a_eventargs) => iShown++);
+            return () => iShown;
         }
 
         /// <summary>
