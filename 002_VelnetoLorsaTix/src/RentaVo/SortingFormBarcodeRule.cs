@@ -11,6 +11,9 @@ namespace Velneto.LorsaTix.RentaVo
     {
         private readonly Sorting m_sorting;
         private bool m_blSentCommand;
+        /// <summary>
+        /// The designed client height: the form grows past it only for the data group box.
+        /// </summary>
         private int m_iClientHeight;
 
         public SortingFormBarcodeRule(ref Sorting a_sorting)
