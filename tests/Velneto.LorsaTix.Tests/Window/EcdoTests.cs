@@ -105,8 +105,13 @@ namespace Velneto.LorsaTix.Tests
                 // Multiple: a new one made of the saved single colour.
                 TabControl tabcontrol = session.Get<TabControl>("m_drivertabcontrolEcdo");
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
+                // A name in use by a single colour is refused here too.
+                List<string> listNameMessages = new List<string>();
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleAdd_Click", null, EventArgs.Empty),
+                    a_form => EnterName(a_form, "ROSE"),
+                    a_form => { listNameMessages.Add(MessageText(a_form)); a_form.DialogResult = DialogResult.OK; },
                     a_form => EnterName(a_form, "Pair"));
+                Assert.Equal(new[] { "Ecdo already exists single" }, listNameMessages);
                 TreeView treeviewMultiple = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleColor");
                 session.WaitFor(() => treeviewMultiple.Nodes.Count == 1);
                 Assert.True(session.StandInLogged("ecdocustomnew(type=multiple)"));
