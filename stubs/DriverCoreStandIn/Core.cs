@@ -930,9 +930,10 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         }
 
         /// <summary>
-        /// Sends one page image of a window on datain: a reportimage task followed by the PNG bytes.
+        /// Sends one page image of a window on datain, placed on the scanner's area (as the window
+        /// draws every image over the area): a reportimage task followed by the PNG bytes.
         /// </summary>
-        private void SendImage(Window a_window, int a_iPage, int a_iDpi, bool a_blPreview = false)
+        private void SendImage(Window a_window, int a_iPage, int a_iDpi)
         {
             Connection connection = m_connectionDataIn;
             if (a_window == null || connection == null || connection.Closed)
@@ -943,11 +944,8 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             long lWidth = new OsXmlTask.Argument("", Value("imagewidth")).FromLong(10200);
             long lHeight = new OsXmlTask.Argument("", Value("imageheight")).FromLong(13200);
             byte[] abPng = EcdoImage(PageImage.Make(lWidth, lHeight, a_iDpi, a_window.ImageFormat, a_window.CameraType, a_iPage), a_iDpi);
-            if (a_blPreview)
-            {
-                long[] alArea = PreviewArea();
-                abPng = PageImage.OnArea(abPng, new OsXmlTask.Argument("", Value("imageoffsetx")).FromLong(0), new OsXmlTask.Argument("", Value("imageoffsety")).FromLong(0), alArea[0], alArea[1], a_iDpi);
-            }
+            long[] alArea = PreviewArea();
+            abPng = PageImage.OnArea(abPng, new OsXmlTask.Argument("", Value("imageoffsetx")).FromLong(0), new OsXmlTask.Argument("", Value("imageoffsety")).FromLong(0), alArea[0], alArea[1], a_iDpi);
             connection.Write(NewTask(0, Command("reportimage",
                 Arg("cameraid", a_window.CameraType),
                 Arg("windowtag", a_window.Tag),

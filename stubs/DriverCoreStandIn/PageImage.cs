@@ -53,7 +53,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         }
 
         /// <summary>
-        /// A preview: the scanner's whole physical area (a_lAreaWidth1200 x a_lAreaHeight1200) with
+        /// A preview or scanned page: the scanner's whole physical area (a_lAreaWidth1200 x a_lAreaHeight1200) with
         /// the page a_abPng on it at a_lOffsetX1200, a_lOffsetY1200; all in 1/1200 inch.
         /// </summary>
         public static byte[] OnArea(byte[] a_abPng, long a_lOffsetX1200, long a_lOffsetY1200, long a_lAreaWidth1200, long a_lAreaHeight1200, int a_iDpi)

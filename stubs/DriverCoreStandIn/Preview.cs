@@ -17,7 +17,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         private void Preview()
         {
             Window window = m_listWindows.FirstOrDefault(w => w.Tag == Value("windowtag")) ?? m_listWindows.FirstOrDefault(w => w.Enabled);
-            SendImage(window, 1, Math.Min(Value("previewquality") == "quality" ? 150 : 100, Resolution()), true);
+            SendImage(window, 1, Math.Min(Value("previewquality") == "quality" ? 150 : 100, Resolution()));
             m_blPreviewShown = true;
         }
 

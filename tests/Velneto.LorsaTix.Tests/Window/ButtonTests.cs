@@ -106,7 +106,17 @@ namespace Velneto.LorsaTix.Tests
                 session.WaitFor(() => session.Get<ScanningForm>("m_scanningform").Visible);
                 session.WaitFor(() => session.StandInLogged("taskcomplete(status=success task=scan)"));
                 session.WaitFor(() => !session.Get<ScanningForm>("m_scanningform").Visible && (session.Get<object>("m_stageCurrent").ToString() == "Scanning"));
-                Assert.True(session.StandInLogged("reportimage", "side=rear page=3"));
+                // The pages scanned meter counts the three sheets; the preview holds the last page on
+                // the scan area (8.5 x 26 in at 200 dpi), not stretched over it.
+                DriverNumericUpDown drivernumericupdownPages = session.Get<DriverNumericUpDown>("m_drivernumericupdownMeterPageCount");
+                session.OnUi(() =>
+                {
+                    Assert.Equal(10463, drivernumericupdownPages.Value);
+                    Bitmap bitmap = (Bitmap)session.Get<DriverPreviewControl>("m_driverpreviewcontrol").Image;
+                    Assert.Equal(new Size(1700, 5200), bitmap.Size);
+                    Assert.Equal(Color.SteelBlue.ToArgb(), bitmap.GetPixel(200, 200).ToArgb());
+                    Assert.Equal(Color.Gainsboro.ToArgb(), bitmap.GetPixel(200, 4000).ToArgb());
+                });
 
                 // Cancel on the scanning form asks the stand-in to stop: it ends before its last sheet.
                 session.ClearStandInLog();
@@ -115,8 +125,8 @@ namespace Velneto.LorsaTix.Tests
                 session.OnUi(() => ((Button)typeof(ScanningForm).GetField("m_driverbuttonCancel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(session.Get<ScanningForm>("m_scanningform"))).PerformClick());
                 session.WaitFor(() => session.StandInLogged("taskcomplete(status=cancel task=scan)"));
                 Assert.True(session.StandInLogged("<- taskout", "scancancel"));
-                Assert.False(session.StandInLogged("page=3"));
                 session.WaitFor(() => !session.Get<ScanningForm>("m_scanningform").Visible);
+                session.OnUi(() => Assert.True(drivernumericupdownPages.Value < 10466));
 
                 // Cancel at the foot of the window: the stand-in ends the window, which closes.
                 AssertCloses(session, "m_driverbuttonCancel_Click", "cancel");

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Velneto.LorsaTix.RentaVo;
 using Velneto.LorsaTix.UI.DriverForms;
 using Velneto.LorsaTix.UI.XmlTaskInterface;
@@ -28,11 +29,15 @@ namespace Velneto.LorsaTix.Tests
         [Fact]
         public void InstallBuildsTheFormWithoutConnecting()
         {
-            using (MainForm mainform = new MainForm(true, false))
+            // Made on the shared UI thread, as every window test makes its forms.
+            UiThread.Pump.Invoke(new MethodInvoker(() =>
             {
-                Assert.Equal(DriverConnection.None, mainform.RequiredDriverConnections);
-                Assert.False(DriverFormBase.ConnectedToDriver);
-            }
+                using (MainForm mainform = new MainForm(true, false))
+                {
+                    Assert.Equal(DriverConnection.None, mainform.RequiredDriverConnections);
+                    Assert.False(DriverFormBase.ConnectedToDriver);
+                }
+            }));
         }
     }
 }
