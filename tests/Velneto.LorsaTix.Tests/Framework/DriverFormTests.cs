@@ -31,6 +31,9 @@ namespace Velneto.LorsaTix.Tests
                 session.Core.SendTaskIn("reportvalues", "id", "resolution", "value", "300");
 
                 session.WaitFor(() => session.Form.Control.Text == "300");
+                // The control raised SettingChanged while the report was applied; nothing went back.
+                Assert.True(session.Form.Control.Raised > 0);
+                Assert.Null(session.Core.TryReadTaskOut());
             }
         }
 
@@ -90,20 +93,6 @@ namespace Velneto.LorsaTix.Tests
                 session.Core.SendTaskIn(lTaskId, "taskcomplete", "status", "success", "task", "scan");
 
                 session.WaitFor(() => session.Form.Completed.Contains(lTaskId + ":success"));
-            }
-        }
-
-        [Fact]
-        public void ReportWhileUpdatingFromDriverSendsNothing()
-        {
-            using (Session session = new Session())
-            {
-                session.Core.SendTaskIn("reportvalues", "id", "resolution", "value", "150");
-                session.WaitFor(() => session.Form.Control.Text == "150");
-
-                // The control raised SettingChanged while the report was applied; nothing went back.
-                Assert.True(session.Form.Control.Raised > 0);
-                Assert.Null(session.Core.TryReadTaskOut());
             }
         }
 

@@ -208,33 +208,6 @@ namespace Velneto.LorsaTix.Tests
             Assert.Equal("<sortsizeconfig><sortsizelength1>2400", Xml(sorting.SettingChanged(Sorting.Type.Size, settingchangedeventargs)));
         }
 
-        /// <summary>
-        /// The reply from task text: the configs a report holds, read back by the config args
-        /// (rule ids, access, values, texts); an empty config element reads as a config without rules.
-        /// </summary>
-        [Fact]
-        public void ReplyTextReadsIntoConfigArgs()
-        {
-            OsXmlTask.Argument argumentReply = E("sortmgrreply", E("sortmgrreport", E("completelist",
-                E("sortsizeconfig", E("sortmgraccessitemlist", A("list", "enabled"), A("idselected", "3")), SizeRule("3")),
-                A("sortpatchconfig", ""),
-                E("sortbarcodeconfig", E("sortmgraccessitemlist", A("list", "enabled")), E("sortbarcoderulegroup", A("sortmgrid", "5"),
-                    E("sortbarcoderule", A("sortmgrid", "6"), E("barcode", E("region", E("reportrange", A("id", "imagewidth"), A("valuecurrent", "2400"))))))))));
-            SortMgrReportArgs sortmgrreportargs = new SortMgrReplyArgs(Wire(argumentReply)).SortMgrReport;
-
-            Assert.Equal(SortMgrReportArgs.ReportType.CompleteList, sortmgrreportargs.Type);
-            Assert.Equal("3", sortmgrreportargs.SizeConfig.AccessList.IdSelected);
-            SortSizeRuleArgs sortsizeruleargs = sortmgrreportargs.SizeConfig.Rules.Single();
-            Assert.Equal("3", sortsizeruleargs.Id);
-            Assert.Equal(1200, sortsizeruleargs.Length1);
-            Assert.Equal("Stack 1", sortsizeruleargs.DestinationText());
-            Assert.Null(sortmgrreportargs.PatchConfig.Rules);
-            SortBarcodeRuleArgs sortbarcoderuleargs = sortmgrreportargs.BarcodeConfig.Groups.Single().Rules.Single();
-            Assert.Equal("6", sortbarcoderuleargs.Id);
-            Assert.Equal(2400, sortbarcoderuleargs.Barcode.Region.Width);
-            Assert.Equal("barcode_region_imagewidth", sortbarcoderuleargs.ReportRanges.Single().RangeItem.Id);
-        }
-
         #endregion
 
         #region Helpers

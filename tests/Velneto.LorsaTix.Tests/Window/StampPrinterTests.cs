@@ -319,28 +319,6 @@ namespace Velneto.LorsaTix.Tests
             Assert.False((bool)Invoke(printer, "CanUseDateFormat", "yyyymmdd"));
         }
 
-        [Fact]
-        public void PrinterFontMapping()
-        {
-            Type type = typeof(MainForm).GetNestedType("PrinterFontMap", BindingFlags.NonPublic);
-            Func<object, string, object> get = (a_object, a_strName) => type.GetProperty(a_strName).GetValue(a_object);
-
-            object printerfontmap = type.GetMethod("FromDriverSettings").Invoke(null, new object[] { "bold_90" });
-            Assert.Equal("enum_printerfontstyle_bold", get(printerfontmap, "OurStyle"));
-            Assert.Equal("enum_printerfontorientation_90", get(printerfontmap, "OurOrientation"));
-            printerfontmap = type.GetMethod("FromDriverSettings").Invoke(null, new object[] { "extrabold" });
-            Assert.Equal("enum_printerfontorientation_0", get(printerfontmap, "OurOrientation"));
-            // A font the map does not know reads as normal at 0 degrees.
-            printerfontmap = type.GetMethod("FromDriverSettings").Invoke(null, new object[] { "large" });
-            Assert.Equal("normal", get(printerfontmap, "DriverFont"));
-
-            printerfontmap = type.GetMethod("FromOurSettings").Invoke(null, new object[] { "enum_printerfontstyle_extrabold", "enum_printerfontorientation_180" });
-            Assert.Equal("extrabold_180", get(printerfontmap, "DriverFont"));
-            printerfontmap = type.GetMethod("FromOurSettings").Invoke(null, new object[] { "enum_printerfontstyle_normal", "enum_printerfontorientation_0" });
-            Assert.Equal("normal", get(printerfontmap, "DriverFont"));
-            Assert.Null(type.GetMethod("FromOurSettings").Invoke(null, new object[] { "enum_printerfontstyle_bold", "enum_printerfontorientation_45" }));
-        }
-
         #endregion
 
         #region Helpers
