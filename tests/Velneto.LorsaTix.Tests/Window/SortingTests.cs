@@ -49,14 +49,13 @@ namespace Velneto.LorsaTix.Tests
         #region Through the window
 
         /// <summary>
-        /// The dialog opens before the sort manager's answer to the begin step fills it: the user's
-        /// input comes after that answer, or the answer would write over it.
+        /// The sort manager took the begin step. The window opens the dialog on that step's
+        /// taskcomplete, which follows the answer that fills the dialog, so once the dialog is
+        /// visible the user's input comes after that answer.
         /// </summary>
         private static void WaitForBegin(WindowSession a_session, string a_strLogged)
         {
             a_session.WaitFor(() => a_session.StandInLogged(a_strLogged));
-            System.Threading.Thread.Sleep(500);
-            a_session.OnUi(() => { });
         }
 
         [Fact]
