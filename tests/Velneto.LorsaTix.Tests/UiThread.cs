@@ -12,30 +12,44 @@ namespace Velneto.LorsaTix.Tests
     internal static class UiThread
     {
         private static Form ms_formPump;
+        private static Thread ms_thread;
+        private static Exception ms_exceptionStart;
+        private static readonly ManualResetEvent ms_manualreseteventStarted = new ManualResetEvent(false);
 
+        /// <summary>
+        /// The pump form. The thread is started once: a second one would fight the first for
+        /// Mono's WinForms. A start that failed says why.
+        /// </summary>
         public static Form Pump
         {
             get
             {
                 lock (typeof(UiThread))
                 {
-                    if (ms_formPump == null)
+                    if (ms_thread == null)
                     {
-                        ManualResetEvent manualresetevent = new ManualResetEvent(false);
-                        Thread thread = new Thread(() =>
+                        ms_thread = new Thread(() =>
                         {
-                            ms_formPump = new Form();
-                            IntPtr intptrHandle = ms_formPump.Handle;
-                            manualresetevent.Set();
+                            try
+                            {
+                                ms_formPump = new Form();
+                                IntPtr intptrHandle = ms_formPump.Handle;
+                            }
+                            catch (Exception exception)
+                            {
+                                ms_exceptionStart = exception;
+                            }
+                            ms_manualreseteventStarted.Set();
                             Application.Run();
                         });
-                        thread.SetApartmentState(ApartmentState.STA);
-                        thread.IsBackground = true;
-                        thread.Start();
-                        Assert.True(manualresetevent.WaitOne(10000), "no UI thread");
+                        ms_thread.SetApartmentState(ApartmentState.STA);
+                        ms_thread.IsBackground = true;
+                        ms_thread.Start();
                     }
-                    return ms_formPump;
                 }
+                Assert.True(ms_manualreseteventStarted.WaitOne(10000), "no UI thread");
+                Assert.True(ms_exceptionStart == null, "no UI thread: " + ms_exceptionStart);
+                return ms_formPump;
             }
         }
     }

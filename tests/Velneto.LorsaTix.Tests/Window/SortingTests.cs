@@ -49,13 +49,13 @@ namespace Velneto.LorsaTix.Tests
         #region Through the window
 
         /// <summary>
-        /// The sort manager took the begin step. The window opens the dialog on that step's
-        /// taskcomplete, which follows the answer that fills the dialog, so once the dialog is
-        /// visible the user's input comes after that answer.
+        /// The sort manager took the begin step and the dialog is shown for the a_iShown-th time.
+        /// The window opens the dialog on that step's taskcomplete, which follows the answer that
+        /// fills the dialog, so the user's input comes after that answer.
         /// </summary>
-        private static void WaitForBegin(WindowSession a_session, string a_strLogged)
+        private static void WaitForBegin(WindowSession a_session, string a_strLogged, Func<int> a_funcShown, int a_iShown)
         {
-            a_session.WaitFor(() => a_session.StandInLogged(a_strLogged));
+            a_session.WaitFor(() => a_session.StandInLogged(a_strLogged) && (a_funcShown() == a_iShown));
         }
 
         [Fact]
@@ -66,9 +66,9 @@ namespace Velneto.LorsaTix.Tests
             DriverListView driverlistview = session.Get<DriverListView>("m_driverlistviewSortSize");
 
             // Add: the dialog opens on the sort manager's new rule; its fields go into that rule.
+            Func<int> funcShown = Showings(session, sortingformsize);
             session.Call("SortSize_AddClick", null, EventArgs.Empty);
-            session.WaitFor(() => sortingformsize.Visible);
-            WaitForBegin(session, "sortmgraddbegin sortsizeconfig: success");
+            WaitForBegin(session, "sortmgraddbegin sortsizeconfig: success", funcShown, 1);
             session.OnUi(() => Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeLengthMode").SelectedValue = "between");
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged sortsizeconfig: success", "editing [", "sortsizelengthmode=between"));
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
@@ -77,8 +77,7 @@ namespace Velneto.LorsaTix.Tests
 
             // Change: the rule the sort manager selected opens with its values.
             session.Call("SortSize_ChangeClick", null, EventArgs.Empty);
-            session.WaitFor(() => sortingformsize.Visible);
-            WaitForBegin(session, "sortmgrchangebegin sortsizeconfig: success");
+            WaitForBegin(session, "sortmgrchangebegin sortsizeconfig: success", funcShown, 2);
             session.OnUi(() => Assert.Equal("between", Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeLengthMode").SelectedValue));
             session.OnUi(() => Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeDestination").SelectedValue = "stack2");
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
@@ -87,9 +86,8 @@ namespace Velneto.LorsaTix.Tests
 
             // Cancel ends the change once (a DialogResult on the button would close the form on
             // Mono, which sends the cancel, before its click sends it again).
-            Func<int> funcShown = Showings(session, sortingformsize);
             session.Call("SortSize_ChangeClick", null, EventArgs.Empty);
-            session.WaitFor(() => funcShown() == 1);
+            session.WaitFor(() => funcShown() == 3);
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonCancel").PerformClick());
             session.WaitFor(() => !sortingformsize.Visible && session.StandInLogged("sortmgrchangeend (cancel) sortsizeconfig: success"));
 
@@ -112,9 +110,9 @@ namespace Velneto.LorsaTix.Tests
             session.OnUi(() => session.Get<CheckBox>("m_drivercheckboxSortPatch").Checked = true);
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged sortpatchconfig: success", "sortpatchenable=true"));
 
+            Func<int> funcShown = Showings(session, sortingformpatch);
             session.Call("SortPatch_AddClick", null, EventArgs.Empty);
-            session.WaitFor(() => sortingformpatch.Visible);
-            WaitForBegin(session, "sortmgraddbegin sortpatchconfig: success");
+            WaitForBegin(session, "sortmgraddbegin sortpatchconfig: success", funcShown, 1);
             session.OnUi(() => Field<DriverDropList>(sortingformpatch, "m_driverdroplistSortPatchType").SelectedValue = "patch3");
             session.OnUi(() => Field<CheckBox>(sortingformpatch, "m_drivercheckboxSortPatchDeleteImage").Checked = true);
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged", "editing [", "sortpatchtype=patch3 sortpatchdeleteimage=true"));
