@@ -202,7 +202,10 @@ namespace Velneto.LorsaTix.Tests
                 }
                 Thread.Sleep(50);
             }
-            Assert.Fail("timed out waiting");
+            lock (m_listStandInLog)
+            {
+                Assert.Fail("timed out waiting; the stand-in's last lines:\n" + string.Join("\n", m_listStandInLog.GetRange(Math.Max(0, m_listStandInLog.Count - 25), Math.Min(25, m_listStandInLog.Count))));
+            }
         }
 
         public void Dispose()
