@@ -75,8 +75,9 @@ namespace Velneto.LorsaTix.Tests
                 Form = new MainForm(false, false);
                 Form.Run();
             });
-            // The session is up when the window has answered the stand-in's showbegin.
-            WaitFor(() => StandInLogged("uiready"));
+            // The session is up when the window has answered the stand-in's showbegin and taken
+            // the answer to its uiready: until then it sends no change (m_blSkipUpdateImages).
+            WaitFor(() => StandInLogged("uiready") && !Get<bool>("m_blSkipUpdateImages"));
         }
 
         public MainForm Form { get; private set; }
@@ -94,7 +95,7 @@ namespace Velneto.LorsaTix.Tests
                 Form = new MainForm(false, false);
                 Form.Run();
             });
-            WaitFor(() => StandInLogged("uiready"));
+            WaitFor(() => StandInLogged("uiready") && !Get<bool>("m_blSkipUpdateImages"));
         }
 
         /// <summary>
