@@ -73,7 +73,9 @@ namespace Velneto.LorsaTix.Tests
             session.WaitFor(() => session.StandInLogged("sortmgrsettingchanged sortsizeconfig: success", "editing [", "sortsizelengthmode=between"));
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
             session.WaitFor(() => session.StandInLogged("sortmgraddend sortsizeconfig: success", "): 1 [", "sortsizelengthmode=between"));
-            session.WaitFor(() => (driverlistview.Items.Count == 1) && driverlistview.Items[0].Text.StartsWith("Between - "));
+            // The dialog's modal loop is over (Modal turns false then): a click before that comes
+            // inside it, where the next ShowDialog of the same dialog can't run.
+            session.WaitFor(() => (driverlistview.Items.Count == 1) && driverlistview.Items[0].Text.StartsWith("Between - ") && !sortingformsize.Modal);
 
             // Change: the rule the sort manager selected opens with its values.
             session.Call("SortSize_ChangeClick", null, EventArgs.Empty);
@@ -82,7 +84,7 @@ namespace Velneto.LorsaTix.Tests
             session.OnUi(() => Field<DriverDropList>(sortingformsize, "m_driverdroplistSortSizeDestination").SelectedValue = "stack2");
             session.OnUi(() => Field<Button>(sortingformsize, "m_driverbuttonOk").PerformClick());
             session.WaitFor(() => session.StandInLogged("sortmgrchangeend sortsizeconfig: success", "): 1 [", "sortsizepaperdestination=stack2"));
-            session.WaitFor(() => (driverlistview.Items.Count == 1) && (driverlistview.Items[0].SubItems[1].Text == "Stack 2"));
+            session.WaitFor(() => (driverlistview.Items.Count == 1) && (driverlistview.Items[0].SubItems[1].Text == "Stack 2") && !sortingformsize.Modal);
 
             // Cancel ends the change once (a DialogResult on the button would close the form on
             // Mono, which sends the cancel, before its click sends it again).
@@ -146,7 +148,7 @@ namespace Velneto.LorsaTix.Tests
             Button buttonRuleOk = Field<Button>(sortingformbarcoderule, "m_driverbuttonOk");
             session.OnUi(() => buttonRuleOk.PerformClick());
             DriverListView driverlistviewRules = Field<DriverListView>(sortingformbarcode, "m_driverlistviewSortBarcodeRuleGroup");
-            session.WaitFor(() => driverlistviewRules.Items.Count == 1);
+            session.WaitFor(() => (driverlistviewRules.Items.Count == 1) && !sortingformbarcoderule.Modal);
             session.WaitFor(() => buttonOk.Enabled);
 
             // The rule dialog reaches below its data group box (all rows shown), so OK and Cancel
@@ -163,12 +165,12 @@ namespace Velneto.LorsaTix.Tests
             session.OnUi(() => typeof(DriverFormBase).GetMethod("ReportAccesses", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sortingformbarcoderule, new object[] { reportaccessesargs }));
             session.WaitFor(() => (controlData.Bottom < iBottom - 90) && (controlData.Bottom < buttonRuleOk.Top));
             session.OnUi(() => buttonRuleOk.PerformClick());
-            session.WaitFor(() => driverlistviewRules.Items.Count == 2);
+            session.WaitFor(() => (driverlistviewRules.Items.Count == 2) && !sortingformbarcoderule.Modal);
 
             session.OnUi(() => buttonOk.PerformClick());
             session.WaitFor(() => session.StandInLogged("sortmgraddend sortbarcodeconfig: success", "): 1 [", "rules [", "sortbarcodecomparestring=INV"));
             DriverListView driverlistview = session.Get<DriverListView>("m_driverlistviewSortBarcode");
-            session.WaitFor(() => (driverlistview.Items.Count == 2) && (driverlistview.Items[0].Text == "Code 39") && driverlistview.Items[0].SubItems[5].Text.EndsWith("INV"));
+            session.WaitFor(() => (driverlistview.Items.Count == 2) && (driverlistview.Items[0].Text == "Code 39") && driverlistview.Items[0].SubItems[5].Text.EndsWith("INV") && !sortingformbarcode.Modal);
 
             // A second group, after a rule dialog's Cancel (one cancel): the sort manager selects
             // it, and the list (on screen: with a window, or it holds no selection) highlights its
@@ -179,11 +181,11 @@ namespace Velneto.LorsaTix.Tests
             session.OnUi(() => Invoke(sortingformbarcode, "SortAddClick"));
             session.WaitFor(() => funcShown() == 2);
             session.OnUi(() => Field<Button>(sortingformbarcoderule, "m_driverbuttonCancel").PerformClick());
-            session.WaitFor(() => !sortingformbarcoderule.Visible && session.StandInLogged("sortmgraddend (cancel) sortbarcodeconfig: success"));
+            session.WaitFor(() => !sortingformbarcoderule.Modal && session.StandInLogged("sortmgraddend (cancel) sortbarcodeconfig: success"));
             session.OnUi(() => Invoke(sortingformbarcode, "SortAddClick"));
             session.WaitFor(() => funcShown() == 3);
             session.OnUi(() => buttonRuleOk.PerformClick());
-            session.WaitFor(() => (driverlistviewRules.Items.Count == 1) && buttonOk.Enabled);
+            session.WaitFor(() => (driverlistviewRules.Items.Count == 1) && buttonOk.Enabled && !sortingformbarcoderule.Modal);
             session.OnUi(() => buttonOk.PerformClick());
             session.WaitFor(() => (driverlistview.Items.Count == 3) && (driverlistview.SelectedIndex == 2));
             Assert.False(session.StandInLogged("(cancel) sortbarcodeconfig: failure"));
