@@ -45,11 +45,24 @@ namespace Velneto.LorsaTix.Tests
                         ms_thread.SetApartmentState(ApartmentState.STA);
                         ms_thread.IsBackground = true;
                         ms_thread.Start();
+                        // The loop ends before the test domain unloads: a thread waiting in X11
+                        // can hang Mono's unload, and with it the end of the test run.
+                        AppDomain.CurrentDomain.DomainUnload += (a_object, a_eventargs) => Stop();
+                        AppDomain.CurrentDomain.ProcessExit += (a_object, a_eventargs) => Stop();
                     }
                 }
                 Assert.True(ms_manualreseteventStarted.WaitOne(10000), "no UI thread");
                 Assert.True(ms_exceptionStart == null, "no UI thread: " + ms_exceptionStart);
                 return ms_formPump;
+            }
+        }
+
+        private static void Stop()
+        {
+            if ((ms_formPump != null) && ms_thread.IsAlive)
+            {
+                ms_formPump.BeginInvoke(new MethodInvoker(Application.ExitThread));
+                ms_thread.Join(10000);
             }
         }
     }
