@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
+using Velneto.LorsaTix.UI.XmlTaskInterface;
 using MessageBox = Velneto.LorsaTix.UI.DriverForms.MessageBox;
 
 namespace Velneto.LorsaTix.RentaVo
@@ -27,23 +29,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// <param name="a_eventargs"></param>
         protected override void m_driverbuttonEcdoCustomSingleAddPreview_Click(object a_objectSender, EventArgs a_eventargs)
         {
-            // Names are compared ignoring case: the multiple list first, then the single list, then
-            // the default list, whose match gets the multiple message. All three lists must be
-            // assigned before Preview is clicked.
-            String strText = EcdoText;
-            if (EcdoCustomMultipleArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
-            {
-                ShowAlreadyExists(m_strAlreadyExistsMultiple);
-            }
-            else if (EcdoCustomSingleArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
-            {
-                ShowAlreadyExists(m_strAlreadyExistsSingle);
-            }
-            else if (EcdoDefaultArray.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, strText, true) == 0))
-            {
-                ShowAlreadyExists(m_strAlreadyExistsMultiple);
-            }
-            else
+            if (NameIsFree(EcdoText, EcdoCustomMultipleArray, EcdoCustomSingleArray, EcdoDefaultArray, m_strAlreadyExistsMultiple, m_strAlreadyExistsSingle, Text))
             {
                 DialogResult = DialogResult.OK;
             }
@@ -51,17 +37,36 @@ namespace Velneto.LorsaTix.RentaVo
 
 
         /// <summary>
-        /// Warns that the name is in use; the form stays open.
+        /// Checks a multiple's name, ignoring case: the multiple list first, then the single list,
+        /// then the default list, whose match gets the multiple message. A name in use is warned of
+        /// (the form stays open) and gives false. All three lists must be assigned.
         /// </summary>
-        /// <param name="a_strAlreadyExists"></param>
-        private void ShowAlreadyExists(String a_strAlreadyExists)
+        internal static bool NameIsFree(String a_strText, List<EcdoCustomMultiple> a_listMultiple, List<EcdoCustomSingle> a_listSingle, List<EcdoItem> a_listDefault, String a_strAlreadyExistsMultiple, String a_strAlreadyExistsSingle, String a_strCaption)
         {
+            String strAlreadyExists = null;
+            if (a_listMultiple.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, a_strText, true) == 0))
+            {
+                strAlreadyExists = a_strAlreadyExistsMultiple;
+            }
+            else if (a_listSingle.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, a_strText, true) == 0))
+            {
+                strAlreadyExists = a_strAlreadyExistsSingle;
+            }
+            else if (a_listDefault.Exists(ecdoexisting => String.Compare(ecdoexisting.Text, a_strText, true) == 0))
+            {
+                strAlreadyExists = a_strAlreadyExistsMultiple;
+            }
+            else
+            {
+                return true;
+            }
             MessageBox.Show(
-                String.Format(a_strAlreadyExists, EcdoText),
-                Text,
+                String.Format(strAlreadyExists, a_strText),
+                a_strCaption,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Warning,
                 MessageBoxDefaultButton.Button1);
+            return false;
         }
     }
 }
