@@ -715,7 +715,8 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
             switch (a_setting.Kind)
             {
                 case "enum":
-                    return a_setting.Choices.Count == 0 || a_setting.Choices.Any(c => c.Key == a_strValue);
+                    return a_setting.Choices.Count == 0 || (a_setting.Multiple ? a_strValue.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries) : new[] { a_strValue })
+                        .All(s => a_setting.Choices.Any(c => c.Key == s));
                 case "range":
                     long lValue;
                     return long.TryParse(a_strValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out lValue)

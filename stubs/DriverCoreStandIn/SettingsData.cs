@@ -1,6 +1,7 @@
 // Stand-in for the driver core and the scanner: the settings data file (settings.txt), one entry a
 // line, fields separated by '|' (lines starting with '#' and empty lines are skipped):
 //   enum|id|default|value=Text;value=Text...[|access]   a choice setting (access: enabled, disabled, hidden)
+//   enum|id|default|value=Text;...|access|multiple     a setting that holds any set of its choices, joined by ','
 //   range|id|default|min;max;step[|access]              a number setting
 //   string|id|default|maxlength[|access]                a text setting
 //   value|id|default                                    a value reported without choices (versions, meters ...)
@@ -27,6 +28,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
         public long Step = 1;
         public long MaxLength = 256;
         public string Access = "enabled";
+        public bool Multiple;
 
         public string TextOf(string a_strValue)
         {
@@ -110,6 +112,7 @@ namespace Velneto.LorsaTix.Stubs.DriverCoreStandIn
                             {
                                 setting.Access = astr[4];
                             }
+                            setting.Multiple = astr.Length > 5 && astr[5] == "multiple";
                             data.Settings.Add(setting);
                             data.ById[setting.Id] = setting;
                             break;

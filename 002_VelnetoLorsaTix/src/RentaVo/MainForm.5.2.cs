@@ -357,9 +357,9 @@ namespace Velneto.LorsaTix.RentaVo
 					this.UpdateEcdoCustomMultipleColorSelected ();
 					this.m_blSkipUpdateEcdoCustomMultipleColor = false;
 
-					// The flag passed selects the dropped-image preview once no multiple-colour
+					// The flag passed selects the plain colour image once no multiple-colour
 					// entries remain.
-					this.EcdoCustomSingleUpdatePreviewImage (false,this.m_listEcdoCustomMultiple.Count <= 0);
+					this.EcdoCustomMultipleUpdatePreviewImage (false,this.m_listEcdoCustomMultiple.Count <= 0);
 				}
 			} else if (a_lTaskId == this.m_lTaskEcdoCustomAdvancedImport) {
 				// Task complete, put cusor back to default

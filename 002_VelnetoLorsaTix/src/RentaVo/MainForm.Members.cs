@@ -828,7 +828,13 @@ namespace Velneto.LorsaTix.RentaVo
         private void EcdoCustomSingleUpdatePreviewImage(bool a_blRelearn, bool a_blColorImage)
         {
             m_blEcdoCustomRelearning = a_blRelearn;
-            m_blEcdoCustomPreviewImageRestore = false;
+            if (m_blEcdoCustomPreviewImageRestore)
+            {
+                // A restored preview: the buttons are swapped to match the image shown.
+                m_blEcdoCustomPreviewImageRestore = false;
+                m_driverbuttonEcdoCustomSinglePreviewImageColor.Visible = !a_blColorImage;
+                m_driverbuttonEcdoCustomSinglePreviewImageDropped.Visible = a_blColorImage;
+            }
             if (!string.IsNullOrEmpty(m_ecdocustomsingleCurrent.Ecdo))
             {
                 m_lTaskEcdoCustomSingleUpdatePreviewImage = SendTaskToDriver(new OsXmlTask(EcdoCustomSingleCommand(m_ecdocustomsingleCurrent)));
@@ -1140,7 +1146,13 @@ namespace Velneto.LorsaTix.RentaVo
         private void EcdoCustomMultipleUpdatePreviewImage(bool a_blRelearn, bool a_blColorImage = false)
         {
             m_blEcdoCustomRelearning = a_blRelearn;
-            m_blEcdoCustomPreviewImageRestore = false;
+            if (m_blEcdoCustomPreviewImageRestore)
+            {
+                // A restored preview: the buttons are swapped to match the image shown.
+                m_blEcdoCustomPreviewImageRestore = false;
+                m_driverbuttonEcdoCustomMultiplePreviewImageColor.Visible = !a_blColorImage;
+                m_driverbuttonEcdoCustomMultiplePreviewImageDropped.Visible = a_blColorImage;
+            }
             if (!string.IsNullOrEmpty(m_ecdocustommultipleCurrent.Ecdo))
             {
                 SendTaskToDriver(new OsXmlTask(EcdoCustomMultipleCommand(m_ecdocustommultipleCurrent)));

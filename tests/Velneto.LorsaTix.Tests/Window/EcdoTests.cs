@@ -137,6 +137,12 @@ namespace Velneto.LorsaTix.Tests
                 session.OnUi(() => Assert.Equal("Duo", treeviewMultiple.Nodes[0].Text));
                 Assert.Equal(new[] { "custom01" }, session.Get<EcdoCustomMultiple>("m_ecdocustommultipleCurrent").EcdoSingles);
 
+                // Back from the Advanced tab, the plain colour image is restored and the buttons say so.
+                session.Call("m_driverbuttonEcdoCustomMultiplePreviewImageDropped_Click", null, EventArgs.Empty);
+                session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced"));
+                session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
+                session.OnUi(() => Assert.True(session.Get<Control>("m_driverbuttonEcdoCustomMultiplePreviewImageDropped").Visible && !session.Get<Control>("m_driverbuttonEcdoCustomMultiplePreviewImageColor").Visible));
+
                 // Advanced: export, then import the file (the lists come again), and a file that is none.
                 List<string> listMessages = new List<string>();
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced"));
@@ -179,6 +185,14 @@ namespace Velneto.LorsaTix.Tests
                 Assert.Equal("Ecdo learn confirm in use by multiple", listMessages.Last());
                 session.WaitFor(() => session.StandInLogged("ecdocustomsave(id=custom01 text=Rose)"));
                 Assert.True(session.StandInLogged("preview(showpreview=true ecdocustom=custom01)"));
+
+                // Deleting the last multiple previews the Multiple tab's plain colour image, no single colour.
+                session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
+                session.ClearStandInLog();
+                Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleDelete_Click", null, EventArgs.Empty),
+                    a_form => a_form.DialogResult = DialogResult.Yes);
+                session.WaitFor(() => session.StandInLogged("ecdocustomdelete(id=custom02)") && session.StandInLogged("preview(showpreview=false ecdocustom=(none))"));
+                Assert.False(session.StandInLogged("ecdocustomsingle("));
             }
         }
 

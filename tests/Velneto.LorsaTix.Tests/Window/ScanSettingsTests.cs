@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Velneto.LorsaTix.UI.DriverForms;
@@ -181,6 +182,7 @@ namespace Velneto.LorsaTix.Tests
                 TreeView treeviewFront = session.Get<TreeView>("m_drivertreeviewImageFront");
                 TreeView treeviewBack = session.Get<TreeView>("m_drivertreeviewImageBack");
                 DriverDropList driverdroplistSide = session.Get<DriverDropList>("m_driverdroplistSideToConfigure");
+                TabControl tabcontrolAdvanced = session.Get<TabControl>("m_drivertabcontrolAdvanced");
                 session.WaitFor(() => treeviewFront.Nodes.Count == 1);
 
                 // Multiple images per side: each side's colour and bitonal windows, colour first.
@@ -213,6 +215,13 @@ namespace Velneto.LorsaTix.Tests
                 });
                 session.WaitFor(() => treeviewFront.Nodes.Count == 2);
 
+                // Snap to size holds any set of its document sizes.
+                ListBox listboxSnapToSize = session.Get<ListBox>("m_driverlistboxSnapToSize");
+                session.OnUi(() => tabcontrolAdvanced.SelectedTab = session.Get<TabPage>("m_drivertabpageAdvancedSize"));
+                session.OnUi(() => listboxSnapToSize.SetSelected(2, true));
+                session.WaitFor(() => session.StandInLogged("-- set snaptosize=letter,a4: success"));
+                session.OnUi(() => Assert.Equal(new[] { 0, 2 }, listboxSnapToSize.SelectedIndices.Cast<int>()));
+
                 // Image merge, split document and its length, sleeve document.
                 Choose(session, "m_driverdroplistImageMerge", "fronttop");
                 session.WaitFor(() => session.StandInLogged("-- set imagemerge=fronttop: success"));
@@ -228,7 +237,6 @@ namespace Velneto.LorsaTix.Tests
                 // One image with auto colour: the content tab, its custom level and the learn.
                 Choose(session, "m_driverdroplistImagesPerSide", "enum_images_oneautocolor");
                 session.WaitFor(() => session.StandInLogged("-- set autocolorcontent=low: success"));
-                TabControl tabcontrolAdvanced = session.Get<TabControl>("m_drivertabcontrolAdvanced");
                 session.WaitFor(() => tabcontrolAdvanced.TabPages.Contains(session.Get<TabPage>("m_drivertabpageAdvancedContent")));
                 session.OnUi(() => tabcontrolAdvanced.SelectedTab = session.Get<TabPage>("m_drivertabpageAdvancedContent"));
                 Choose(session, "m_driverdroplistAutoColorContent", "custom");

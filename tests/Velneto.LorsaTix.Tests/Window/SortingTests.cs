@@ -134,6 +134,14 @@ namespace Velneto.LorsaTix.Tests
             SortingFormBarcodeRule sortingformbarcoderule = Field<SortingFormBarcodeRule>(sortingformbarcode, "m_sortingformbarcoderule");
             Button buttonOk = Field<Button>(sortingformbarcode, "m_driverbuttonOk");
 
+            // The barcode sub-tab, clicked straight from the general one, shows its own page alone.
+            session.OnUi(() => session.Get<Button>("m_driverbuttonSettings").PerformClick());
+            session.OnUi(() => session.Get<Button>("m_driverbuttonDevice").PerformClick());
+            session.WaitFor(() => session.Get<Control>("m_driverpaneltopDevice").Visible);
+            session.OnUi(() => session.Get<TabControl>("m_drivertabcontrolDevice").SelectedTab = session.Get<TabPage>("m_drivertabpageDeviceSorting"));
+            session.OnUi(() => session.Get<TabControl>("m_drivertabcontrolDeviceSorting").SelectedTab = session.Get<TabPage>("m_drivertabpageDeviceSortingBarcode"));
+            session.OnUi(() => Assert.True(session.Get<TabPage>("m_drivertabpageDeviceSortingBarcode").Visible && !session.Get<TabPage>("m_drivertabpageDeviceSortingPatch").Visible));
+
             // A new group has no rule: the group dialog's own check keeps OK off.
             session.Call("SortBarcode_AddClick", null, EventArgs.Empty);
             session.WaitFor(() => sortingformbarcode.Visible);

@@ -54,8 +54,8 @@ namespace Velneto.LorsaTix.UI.DriverForms
         }
 
         /// <summary>
-        /// Sets Visible and Enabled of a driver control (a Control or a ToolStripItem) from its
-        /// Access, HideIfDisabled and HideIfProtectedMode.
+        /// Sets Visible and Enabled of a driver control (a Control or a ToolStripItem; a tab page
+        /// only Enabled) from its Access, HideIfDisabled and HideIfProtectedMode.
         /// </summary>
         public static void ApplyAccess(IDriverControl a_drivercontrol)
         {
@@ -65,7 +65,13 @@ namespace Velneto.LorsaTix.UI.DriverForms
             }
             bool blVisible = GetVisible(a_drivercontrol.Access, a_drivercontrol.HideIfDisabled, a_drivercontrol.HideIfProtectedMode);
             bool blEnabled = GetEnabled(a_drivercontrol.Access, false);
-            if (a_drivercontrol is Control)
+            if (a_drivercontrol is TabPage)
+            {
+                // A tab page's access decides whether its tab is offered (DriverTabControl.TabShowRun),
+                // not whether the page is drawn: its tab control shows the selected page alone.
+                ((Control)a_drivercontrol).Enabled = blEnabled;
+            }
+            else if (a_drivercontrol is Control)
             {
                 ((Control)a_drivercontrol).Visible = blVisible;
                 ((Control)a_drivercontrol).Enabled = blEnabled;
