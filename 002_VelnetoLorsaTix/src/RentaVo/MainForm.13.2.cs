@@ -755,6 +755,8 @@ namespace Velneto.LorsaTix.RentaVo
 
       m_driverbuttonEcdoCustomSinglePreviewImageColor.Visible = false;
       m_driverbuttonEcdoCustomSinglePreviewImageDropped.Visible = true;
+      m_driverbuttonEcdoCustomMultiplePreviewImageColor.Visible = false;
+      m_driverbuttonEcdoCustomMultiplePreviewImageDropped.Visible = true;
 
       GetEcdo("default");
       m_lTaskGetEcdoCustom = GetEcdoCustom(null);

@@ -115,6 +115,8 @@ namespace Velneto.LorsaTix.Tests
                 TreeView treeviewMultiple = session.Get<TreeView>("m_drivertreeviewEcdoCustomMultipleColor");
                 session.WaitFor(() => treeviewMultiple.Nodes.Count == 1);
                 Assert.True(session.StandInLogged("ecdocustomnew(type=multiple)"));
+                // The plain colour image is shown: only the button for the dropped one.
+                session.OnUi(() => Assert.False(session.Get<Control>("m_driverbuttonEcdoCustomMultiplePreviewImageColor").Visible));
                 ToolStripDropDownButton toolstripdropdownbutton = session.Get<ToolStripDropDownButton>("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd");
                 session.OnUi(() => Assert.Equal(new[] { "Rose" }, toolstripdropdownbutton.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text)));
                 session.Call("m_drivertoolstripdropdownbuttonEcdoCustomMultipleSingleColorAdd_DropDownItemClicked", toolstripdropdownbutton, new ToolStripItemClickedEventArgs(toolstripdropdownbutton.DropDownItems[0]));
