@@ -140,9 +140,13 @@ namespace Velneto.LorsaTix.Tests
                 Assert.Equal(new[] { "custom01" }, session.Get<EcdoCustomMultiple>("m_ecdocustommultipleCurrent").EcdoSingles);
 
                 // Back from the Advanced tab, the plain colour image is restored and the buttons say so.
+                // (Both tabs in one UI call: a preview still on its way would fill the cleared image.)
                 session.Call("m_driverbuttonEcdoCustomMultiplePreviewImageDropped_Click", null, EventArgs.Empty);
-                session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced"));
-                session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
+                session.OnUi(() =>
+                {
+                    tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomAdvanced");
+                    tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple");
+                });
                 session.OnUi(() => Assert.True(session.Get<Control>("m_driverbuttonEcdoCustomMultiplePreviewImageDropped").Visible && !session.Get<Control>("m_driverbuttonEcdoCustomMultiplePreviewImageColor").Visible));
 
                 // Advanced: export, then import the file (the lists come again), and a file that is none.
@@ -190,11 +194,10 @@ namespace Velneto.LorsaTix.Tests
 
                 // Deleting the last multiple previews the Multiple tab's plain colour image, no single colour.
                 session.OnUi(() => tabcontrol.SelectedTab = session.Get<TabPage>("m_drivertabpageEcdoCustomMultiple"));
-                session.ClearStandInLog();
                 Answer(session, () => session.Call("m_drivertoolstripbuttonEcdoCustomMultipleDelete_Click", null, EventArgs.Empty),
                     a_form => a_form.DialogResult = DialogResult.Yes);
-                session.WaitFor(() => session.StandInLogged("ecdocustomdelete(id=custom02)") && session.StandInLogged("preview(showpreview=false ecdocustom=(none))"));
-                Assert.False(session.StandInLogged("ecdocustomsingle("));
+                session.WaitFor(() => session.StandInLoggedAfter("ecdocustomdelete(id=custom02)", "preview(showpreview=false ecdocustom=(none))"));
+                Assert.False(session.StandInLoggedAfter("ecdocustomdelete(id=custom02)", "ecdocustomsingle("));
             }
         }
 

@@ -149,6 +149,18 @@ namespace Velneto.LorsaTix.Tests
         }
 
         /// <summary>
+        /// True when a line of the stand-in's log holds a_strThen and follows one that holds a_strFirst.
+        /// </summary>
+        public bool StandInLoggedAfter(string a_strFirst, string a_strThen)
+        {
+            lock (m_listStandInLog)
+            {
+                int iFirst = m_listStandInLog.FindIndex(a_strLine => a_strLine.Contains(a_strFirst));
+                return (iFirst >= 0) && (m_listStandInLog.FindIndex(iFirst + 1, a_strLine => a_strLine.Contains(a_strThen)) > iFirst);
+            }
+        }
+
+        /// <summary>
         /// How many lines of the stand-in's log hold all the given parts.
         /// </summary>
         public int StandInLoggedCount(params string[] a_astrParts)
