@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Velneto.LorsaTix.OS;
 using Velneto.LorsaTix.RentaVo;
+using Velneto.LorsaTix.UI.DriverForms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -217,7 +218,8 @@ namespace Velneto.LorsaTix.Tests
             }
             lock (m_listStandInLog)
             {
-                Assert.Fail("timed out waiting; the stand-in's last lines:\n" + string.Join("\n", m_listStandInLog.GetRange(Math.Max(0, m_listStandInLog.Count - 25), Math.Min(25, m_listStandInLog.Count))));
+                Assert.Fail("timed out waiting (stand-in " + (m_processStandIn.HasExited ? "exited " + m_processStandIn.ExitCode : "running")
+                    + ", window " + (DriverFormBase.ConnectedToDriver ? "connected" : "not connected") + "); the stand-in's last lines:\n" + string.Join("\n", m_listStandInLog.GetRange(Math.Max(0, m_listStandInLog.Count - 25), Math.Min(25, m_listStandInLog.Count))));
             }
         }
 
