@@ -155,8 +155,12 @@ namespace Velneto.LorsaTix.Tests
                 DriverTextBox drivertextboxSerialNumber = session.Get<DriverTextBox>("m_drivertextboxSerialNumber");
                 foreach (string strSerialNumber in new[] { "LTX0099999", "LTX-0099999" })
                 {
-                    session.OnUi(() => drivertextboxSerialNumber.Text = strSerialNumber);
-                    session.Call("m_driverbuttonSerialNumber_Click", null, EventArgs.Empty);
+                    // Typed and Set in one UI call: the answer to the last Set can't refill the box between them.
+                    session.OnUi(() =>
+                    {
+                        drivertextboxSerialNumber.Text = strSerialNumber;
+                        session.Call("m_driverbuttonSerialNumber_Click", null, EventArgs.Empty);
+                    });
                     session.WaitFor(() => session.StandInLogged("setvalue(id=serialnumber value=" + strSerialNumber + ")"));
                 }
                 session.WaitFor(() => session.StandInLogged("taskcomplete(status=badvalue task=setvalue)") && drivertextboxSerialNumber.Text == "LTX0099999");
