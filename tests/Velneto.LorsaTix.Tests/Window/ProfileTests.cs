@@ -298,8 +298,10 @@ namespace Velneto.LorsaTix.Tests
 
                     // At the maximum a changed read-only profile can't be saved as a new one: no
                     // question, the other profile is chosen.
+                    // The change waits until the window has taken the choice's completion: until
+                    // then it sends no change (m_blSkipUpdateImages).
                     session.OnUi(() => treeview.SelectedNode = Node(treeview, "Default"));
-                    session.WaitFor(() => Current(session).ProfileId == "2001");
+                    session.WaitFor(() => Current(session).ProfileId == "2001" && !session.Get<bool>("m_blSkipUpdateImages"));
                     session.OnUi(() => comboboxInput.SelectedValue = "onesidedfront");
                     session.WaitFor(() => Current(session).ProfileState == "modified");
                     WithDialogs(session, () => treeview.SelectedNode = Node(treeview, "Color photo"));
