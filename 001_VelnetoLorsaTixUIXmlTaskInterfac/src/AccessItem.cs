@@ -97,7 +97,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 
       set
       {
-        m_strAccess = value;
+        m_strAccess = value ?? Show;
       }
     }
 
