@@ -63,6 +63,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                     {
                         case "id":
                             {
+                                if (strId != null && strValue != null && strText != null && strCameraType != null && strWindowType != null) { ValueItems.Add(new ValueItem(strId, strValue, strText, strCameraType, strWindowType)); }
+                                strValue = null; strText = null; strCameraType = null; strWindowType = null;
                                 strId = arg.Value;
                                 // Reset so the next argument marks where a group begins.
                                 strLastOne = null;

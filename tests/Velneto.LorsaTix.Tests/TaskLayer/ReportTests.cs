@@ -101,6 +101,15 @@ namespace Velneto.LorsaTix.Tests.TaskLayer
         }
 
         [Fact]
+        public void AllCameraWindowValues()
+        {
+            string strCameras = "<value>1</value><text>One</text><cameratype>front</cameratype><windowtype>color</windowtype>"
+                + "<value>2</value><text>Two</text><cameratype>rear</cameratype><windowtype>color</windowtype>";
+            var a = new ReportAllCameraWindowValuesArgs(Args("<id>brightness</id>" + strCameras + "<id>contrast</id>" + strCameras));
+            Assert.Equal(new[] { "brightness:1:front", "brightness:2:rear", "contrast:1:front", "contrast:2:rear" }, a.ValueItems.Select(v => v.Id + ":" + v.Value + ":" + v.Camera));
+        }
+
+        [Fact]
         public void Accesses()
         {
             var a = new ReportAccessesArgs(Args("<id>scan</id><access>hidden</access><id>lost</id><id>preview</id><access>disabled</access>"));
