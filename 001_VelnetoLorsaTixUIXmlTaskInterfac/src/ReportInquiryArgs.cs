@@ -399,8 +399,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 		private void ParseStamp(List<OsXmlTask.Argument> a_listArgs) {
 
 
-			// listValue is created once for the whole stamp block, so values from every "enum"
-			// entry gather in one list. It is handed over only when the last id read in that entry
+			// listValue is created anew for each "enum" entry, so it holds only that entry's
+			// values. It is handed over only when the last id read in that entry
 			// is "stampgraphicfileformat".
 			string eId = null;
 			List<string> listValue = new List<string>();
@@ -428,6 +428,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 					// Cleared for each "enum" entry so an id from the previous entry is not
 					// reused. A "value" seen before any "id" is dropped.
 					eId = null;
+					listValue = new List<string>();
 					foreach (OsXmlTask.Argument argXmlEnum in argXml.Arguments) {
 						switch (argXmlEnum.Name) {
 						case "id":

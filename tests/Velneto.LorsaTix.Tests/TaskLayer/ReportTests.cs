@@ -19,6 +19,9 @@ namespace Velneto.LorsaTix.Tests.TaskLayer
             Assert.Equal("i5", a.ModelName);
             Assert.True(a.ClearFlash && a.SortPatch && a.SupportedSorting && a.Stamp);
             Assert.Equal(new[] { "bmp", "png" }, a.StampFormats);
+            // The values of a stamp enum before the formats are none of them.
+            a = new ReportInquiryArgs(Args("<stamp><enum><id>stampposition</id><value>top</value></enum><enum><id>stampgraphicfileformat</id><value>png</value></enum></stamp>"));
+            Assert.Equal(new[] { "png" }, a.StampFormats);
         }
 
         [Fact]
