@@ -153,13 +153,12 @@ namespace Velneto.LorsaTix.RentaVo
 
       // Split out the startingia value.
       string[] parts = { "", "", "", "" };
-      // Each dot-separated piece fills one slot of parts in order; only four slots exist, so the
-      // starting string is expected to hold at most four pieces. Example: "12.3" gives parts
-      // {"12","3","",""}.
+      // Each dot-separated piece fills one slot of parts in order; only four slots exist, so
+      // pieces past the fourth are left out. Example: "12.3" gives parts {"12","3","",""}.
       string[] splits = this.m_drivertextboxIAStarting.Text.Split(new[] { '.' });
       if (splits != null)
       {
-        for (int i = 0; i < splits.Length; i++)
+        for (int i = 0; (i < splits.Length) && (i < parts.Length); i++)
           parts[i] = splits[i];
       }
 
