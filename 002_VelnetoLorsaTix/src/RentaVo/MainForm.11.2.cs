@@ -901,7 +901,7 @@ namespace Velneto.LorsaTix.RentaVo
             // The filter pairs come first and the combined entry last, so FilterIndex = count + 1
             // in the add handler selects the combined entry. Example for { "jpg", "png" }:
             // "JPEG|*.jpg;*.jpeg|PNG|*.png|<all text>|*.jpg;*.jpeg;*.png".
-            m_strStampGraphicFileFormatFilter = strFilter + "|" + strAllFilter;
+            m_strStampGraphicFileFormatFilter = String.IsNullOrEmpty(strFilter) ? strAllFilter : strFilter + "|" + strAllFilter;
         }
     }
 }
