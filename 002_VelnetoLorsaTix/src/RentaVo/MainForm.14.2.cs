@@ -262,7 +262,7 @@ namespace Velneto.LorsaTix.RentaVo
       // A border counts as offered only if the driver's add-border list is enabled, already holds
       // a non-"false" value, or the current mode is automatic-straighten; a disabled list stuck at
       // "false" hides the add-border choice.
-      blAddBorder &= m_driverdroplistAddBorder.Enabled || m_driverdroplistAddBorder.SelectedValue.ToString() != "false" 
+      blAddBorder &= m_driverdroplistAddBorder.Enabled || (m_driverdroplistAddBorder.SelectedValue == null ? "false" : m_driverdroplistAddBorder.SelectedValue.ToString()) != "false" 
                    || croppingmap.OurDocument == "enum_croppingdocument_automaticstraighten";
 
       {
