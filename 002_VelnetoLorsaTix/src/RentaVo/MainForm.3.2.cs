@@ -694,7 +694,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             m_lTaskSortAction = this.SendTaskToDriver(new OsXmlTask(argumentSortAdd));
 
-            if (m_lTaskSortInquiry == OsXmlTask.INVALID_TASK_ID)
+            if (m_lTaskSortAction == OsXmlTask.INVALID_TASK_ID)
             {
                 return;
             }
@@ -745,7 +745,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             m_lTaskSortAction = this.SendTaskToDriver(new OsXmlTask(argumentSortChange));
 
-            if (m_lTaskSortInquiry == OsXmlTask.INVALID_TASK_ID)
+            if (m_lTaskSortAction == OsXmlTask.INVALID_TASK_ID)
             {
                 return;
             }
