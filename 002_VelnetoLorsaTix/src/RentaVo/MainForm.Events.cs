@@ -326,7 +326,7 @@ namespace Velneto.LorsaTix.RentaVo {
             // Add-border stays available only if its control is enabled, its value is not "false",
             // or the current document choice is automatic straighten.
             blIsAddBorderTrue &= m_driverdroplistAddBorder.Enabled ||
-                                 (m_driverdroplistAddBorder.SelectedValue.ToString() != "false") ||
+                                 (m_driverdroplistAddBorder.SelectedValue != null && m_driverdroplistAddBorder.SelectedValue.ToString() != "false") ||
                                  (croppingmap.OurDocument == "enum_croppingdocument_automaticstraighten");
 
             // Automatic straighten is offered only when deskew is available together with
