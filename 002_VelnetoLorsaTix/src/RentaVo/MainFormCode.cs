@@ -571,9 +571,9 @@ namespace Velneto.LorsaTix.RentaVo
                     blMultifeed = true;
                     blBatch = false;
                     blPatch = false;
-                    // The OCP tab shows for plain setupnoiaprinter only and is hidden for the ocp
-                    // variant.
-                    blOcp = (UIMode == "setupnoiaprinter");
+                    // The OCP tab shows for the ocp variant only and is hidden for plain
+                    // setupnoiaprinter.
+                    blOcp = (UIMode == "setupnoiaprinterocp");
                     break;
 
                 case "setupsortbarcode":

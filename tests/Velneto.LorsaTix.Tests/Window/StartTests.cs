@@ -27,6 +27,15 @@ namespace Velneto.LorsaTix.Tests
         }
 
         [Fact]
+        public void SetupModeWithOcpShowsTheOcpTab()
+        {
+            using (WindowSession session = new WindowSession(null, "UiMode=setupnoiaprinterocp"))
+            {
+                session.WaitFor(() => session.Get<TabControl>("m_drivertabcontrolDevice").TabPages.Contains(session.Get<TabPage>("m_drivertabpageDeviceOcp")));
+            }
+        }
+
+        [Fact]
         public void InstallBuildsTheFormWithoutConnecting()
         {
             // Made on the shared UI thread, as every window test makes its forms.
