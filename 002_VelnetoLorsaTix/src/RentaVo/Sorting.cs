@@ -1707,7 +1707,7 @@ namespace Velneto.LorsaTix.RentaVo
             ParseAccessItemList(m_strPrefix_Barcode, false, a_sortconfigargs.AccessGroupsList, ref a_listAccessItem, ref m_strListAccess_Barcode);
             if (strListAccessPrevious != m_strListAccess_Barcode)
             {
-                SelectedIndexChanged_Barcode(Type.Barcode, m_iSelectedIndex_Barcode, ref a_listAccessItem);
+                ApplySelectedGroupAccess_Barcode(ref a_listAccessItem);
             }
             if (a_sortconfigargs.Groups == null || a_sortconfigargs.Groups.Count < 1)
             {
@@ -1795,7 +1795,7 @@ namespace Velneto.LorsaTix.RentaVo
                     uilistdata.Groups.Add(CreateRuleGroup(sortbarcoderulegroup, true, String.Format(m_strLabelText_Barcode[m_iLabel_BarcodeGroupLabel], (iGroupIndex + 1).ToString())));
                 }
             }
-            SelectedIndexChanged_Barcode(Type.Barcode, m_iSelectedIndex_Barcode, ref a_listAccessItem);
+            ApplySelectedGroupAccess_Barcode(ref a_listAccessItem);
             return new ValueItem("ui_sortbarcode_list", uilistdata.ToString());
         }
         /// <summary>
@@ -1976,6 +1976,18 @@ namespace Velneto.LorsaTix.RentaVo
                 OsLog.WriteMessage("Not a barcode type: " + a_type.ToString(), OsLog.Severity.Error);
                 break;
             }
+        }
+        /// <summary>
+        /// Applies the button access of the selected group, using the group index directly.
+        /// </summary>
+        private void ApplySelectedGroupAccess_Barcode(ref List<AccessItem> a_listAccessItem)
+        {
+            if (m_iSelectedIndex_Barcode < 0 || m_sortmgraccessitemargsList_Barcode == null)
+            {
+                ParseAccessItem(m_strPrefix_Barcode, m_strListAccess_Barcode, new SortMgrAccessItemArgs(), ref a_listAccessItem);
+                return;
+            }
+            ParseAccessItem(m_strPrefix_Barcode, m_strListAccess_Barcode, m_sortmgraccessitemargsList_Barcode[m_iSelectedIndex_Barcode], ref a_listAccessItem);
         }
         /// <summary>
         /// Splits the setting name as size does, for example "ui_sortbarcodearea_top" becomes
