@@ -303,7 +303,8 @@ namespace Velneto.LorsaTix.RentaVo
 
 
 
-      //DevTrack 441600
+      // Partial document is offered only with long-document or photo-in-ROI cropping, or with
+      // relative cropping and deskew.
       if (!blLongDocument 
       && !blPhotoInROI
       && !(blRelative && blDeskew))
@@ -311,7 +312,7 @@ namespace Velneto.LorsaTix.RentaVo
         listCroppingImage.Remove(m_valueitemCroppingImagePartialDocument);
       }
 
-      //DevTrack 441600
+      // Entire document needs at least one document choice that finds the document.
       if (!listCroppingDocument.Contains(m_valueitemCroppingDocumentAutoDetectStraighten)
       &&  !listCroppingDocument.Contains(m_valueitemCroppingDocumentAutoDetect)
       &&  !listCroppingDocument.Contains(m_valueitemCroppingDocumentManuallySelect)

@@ -344,9 +344,9 @@ namespace Velneto.LorsaTix.RentaVo {
             }
         }
 
-        // 0 - continue flow
-        // 1 - end flow
-        // 2 - continue flow but use existing profile
+        // 0 - end flow
+        // 1 - continue flow
+        // 2 - continue flow but use new profile
         private int SaveSettingsAsProfile(bool a_blshow, bool a_blProfileSelectionChanged) {
             bool blMaxProfiles = true;
 
