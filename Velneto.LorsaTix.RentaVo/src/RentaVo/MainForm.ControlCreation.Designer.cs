@@ -167,7 +167,7 @@ namespace Velneto.LorsaTix.RentaVo
             this.m_driverpanelMultifeedUddsSensorCenter = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
             this.m_driverradiobuttonMultifeedUddsSensorCenterOff = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();
             this.m_radiobuttonMultifeedUddsSensorCenterOn = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1 = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();
             this.m_driverpanelMultifeedUddsSensorLeftCenter = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
             this.m_driverradiobuttonMultifeedUddsSensorLeftCenterOff = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();
             this.m_radiobuttonMultifeedUddsSensorLeftCenterOn = new Velneto.LorsaTix.UI.DriverForms.DriverRadioButton();

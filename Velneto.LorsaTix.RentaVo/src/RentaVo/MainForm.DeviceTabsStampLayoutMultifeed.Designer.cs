@@ -775,7 +775,7 @@ namespace Velneto.LorsaTix.RentaVo
             this.m_driverpanelMultifeedUddsSensorCenter.Access = null;
             this.m_driverpanelMultifeedUddsSensorCenter.Controls.Add(this.m_driverradiobuttonMultifeedUddsSensorCenterOff);
             this.m_driverpanelMultifeedUddsSensorCenter.Controls.Add(this.m_radiobuttonMultifeedUddsSensorCenterOn);
-            this.m_driverpanelMultifeedUddsSensorCenter.Controls.Add(this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1);
+            this.m_driverpanelMultifeedUddsSensorCenter.Controls.Add(this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone);
             this.m_driverpanelMultifeedUddsSensorCenter.HideIfDisabled = false;
             this.m_driverpanelMultifeedUddsSensorCenter.HideIfProtectedMode = false;
             this.m_driverpanelMultifeedUddsSensorCenter.IsRtl = false;
@@ -824,23 +824,23 @@ namespace Velneto.LorsaTix.RentaVo
             this.m_radiobuttonMultifeedUddsSensorCenterOn.ValueForChecked = "true";
             this.m_radiobuttonMultifeedUddsSensorCenterOn.SettingChanged += new Velneto.LorsaTix.UI.DriverForms.SettingChangedEventHandler(this.MainForm_SettingChanged);
             //
-            // drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1
+            // m_radiobuttonMultifeedUddsSensorCenterIgnoreZone
             //
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.Access = null;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.AutoCheck = false;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.HideIfDisabled = false;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.HideIfProtectedMode = false;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.LabelName = null;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.Location = new System.Drawing.Point(0, 40);
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.Name = "drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1";
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.SettingName = "multifeeduddssensorcenter";
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.Size = new System.Drawing.Size(21, 16);
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.TabIndex = 2;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.Text = "                    ";
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.UseVisualStyleBackColor = true;
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.ValueForChecked = "ignorezone";
-            this.drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1.SettingChanged += new Velneto.LorsaTix.UI.DriverForms.SettingChangedEventHandler(this.MainForm_SettingChanged);
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.Access = null;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.AutoCheck = false;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.HideIfDisabled = false;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.HideIfProtectedMode = false;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.LabelName = null;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.Location = new System.Drawing.Point(0, 40);
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.Name = "m_radiobuttonMultifeedUddsSensorCenterIgnoreZone";
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.SettingName = "multifeeduddssensorcenter";
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.Size = new System.Drawing.Size(21, 16);
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.TabIndex = 2;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.Text = "                    ";
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.UseVisualStyleBackColor = true;
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.ValueForChecked = "ignorezone";
+            this.m_radiobuttonMultifeedUddsSensorCenterIgnoreZone.SettingChanged += new Velneto.LorsaTix.UI.DriverForms.SettingChangedEventHandler(this.MainForm_SettingChanged);
             //
             // m_driverpanelMultifeedUddsSensorLeftCenter
             //

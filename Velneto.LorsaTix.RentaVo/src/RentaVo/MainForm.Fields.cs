@@ -811,7 +811,7 @@ namespace Velneto.LorsaTix.RentaVo
         DriverRadioButton m_radiobuttonMultifeedUddsSensorRightCenterOn;
         DriverRadioButton m_radiobuttonMultifeedUddsSensorRightIgnoreZone;
         DriverRadioButton m_radiobuttonMultifeedUddsSensorRightCenterIgnoreZone;
-        DriverRadioButton drivm_radiobuttonMultifeedUddsSensorCenterIgnoreZoneerRadioButton1;
+        DriverRadioButton m_radiobuttonMultifeedUddsSensorCenterIgnoreZone;
         /// <summary>
         /// One panel per sensor position. Moving a radio button to another panel changes which
         /// buttons it excludes.
