@@ -250,7 +250,7 @@ namespace Velneto.LorsaTix.RentaVo
 			this.m_driverlabelEdgeFillLeftRight = new Velneto.LorsaTix.UI.DriverForms.DriverLabel();
 			this.m_drivernumericupdownEdgeFillTop = new Velneto.LorsaTix.UI.DriverForms.DriverNumericUpDown();
 			this.m_driverlabelEdgeFillBottom = new Velneto.LorsaTix.UI.DriverForms.DriverLabel();
-			this.m_driverlabelImageEdgeFillUnits = new System.Windows.Forms.Label();
+			this.m_labelImageEdgeFillUnits = new System.Windows.Forms.Label();
 			this.m_drivergroupboxStreakRemoval = new Velneto.LorsaTix.UI.DriverForms.DriverGroupBox();
 			this.m_driverpanelStreakRemoval = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
 			this.m_driverlabelStreakRemovalAggressiveness = new Velneto.LorsaTix.UI.DriverForms.DriverLabel();
@@ -264,7 +264,7 @@ namespace Velneto.LorsaTix.RentaVo
 			this.m_driverpanelBlankImage = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
 			this.m_driverpanelBlankImageCompSize = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
 			this.m_driverlabelBlankImageSize = new Velneto.LorsaTix.UI.DriverForms.DriverLabel();
-			this.m_driverlabelBlankImageUnit = new System.Windows.Forms.Label();
+			this.m_labelBlankImageUnit = new System.Windows.Forms.Label();
 			this.m_drivernumericupdownBlankPageSize = new Velneto.LorsaTix.UI.DriverForms.DriverNumericUpDown();
 			this.m_driverpanelBlankImageContent = new Velneto.LorsaTix.UI.DriverForms.DriverPanel();
 			this.m_driverbuttonBlankImageContent = new Velneto.LorsaTix.UI.DriverForms.DriverButton();

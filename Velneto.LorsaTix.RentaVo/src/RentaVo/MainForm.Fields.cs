@@ -141,11 +141,7 @@ namespace Velneto.LorsaTix.RentaVo
         DriverNumericUpDown m_drivernumericupdownEdgeFillRight;
         DriverNumericUpDown m_drivernumericupdownEdgeFillLeft;
         DriverNumericUpDown m_drivernumericupdownEdgeFillTop;
-        /// <summary>
-        /// Declared as a plain Label despite the prefix in its name, so only Label members are
-        /// available through it.
-        /// </summary>
-        Label m_driverlabelImageEdgeFillUnits;
+        Label m_labelImageEdgeFillUnits;
         DriverLabel m_driverlabelEdgeFillBottom;
         DriverLabel m_driverlabelEdgeFillLeftRight;
         DriverLabel m_driverlabelEdgeFillTop;
@@ -952,10 +948,7 @@ namespace Velneto.LorsaTix.RentaVo
         DriverPanel m_driverpanelBlankImage;
         DriverPanel m_driverpanelBlankImageCompSize;
         DriverLabel m_driverlabelBlankImageSize;
-        /// <summary>
-        /// Also a plain Label, not a DriverLabel, despite its name.
-        /// </summary>
-        Label m_driverlabelBlankImageUnit;
+        Label m_labelBlankImageUnit;
         DriverNumericUpDown m_drivernumericupdownBlankPageSize;
         DriverPanel m_driverpanelBlankImageContent;
         DriverButton m_driverbuttonBlankImageContent;

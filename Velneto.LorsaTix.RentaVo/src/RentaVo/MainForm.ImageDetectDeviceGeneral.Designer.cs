@@ -59,7 +59,7 @@ namespace Velneto.LorsaTix.RentaVo
             // 
             this.m_driverpanelBlankImageCompSize.Access = null;
             this.m_driverpanelBlankImageCompSize.Controls.Add(this.m_driverlabelBlankImageSize);
-            this.m_driverpanelBlankImageCompSize.Controls.Add(this.m_driverlabelBlankImageUnit);
+            this.m_driverpanelBlankImageCompSize.Controls.Add(this.m_labelBlankImageUnit);
             this.m_driverpanelBlankImageCompSize.Controls.Add(this.m_drivernumericupdownBlankPageSize);
             this.m_driverpanelBlankImageCompSize.HideIfDisabled = false;
             this.m_driverpanelBlankImageCompSize.HideIfProtectedMode = false;
@@ -91,12 +91,12 @@ namespace Velneto.LorsaTix.RentaVo
             // 
             // driverlabelBlankImageUnit
             // 
-            this.m_driverlabelBlankImageUnit.Location = new System.Drawing.Point(270,
+            this.m_labelBlankImageUnit.Location = new System.Drawing.Point(270,
               4);
-            this.m_driverlabelBlankImageUnit.Name = "m_driverlabelBlankImageUnit";
-            this.m_driverlabelBlankImageUnit.Size = new System.Drawing.Size(24, 16);
-            this.m_driverlabelBlankImageUnit.TabIndex = 2;
-            this.m_driverlabelBlankImageUnit.Text = "KB";
+            this.m_labelBlankImageUnit.Name = "m_labelBlankImageUnit";
+            this.m_labelBlankImageUnit.Size = new System.Drawing.Size(24, 16);
+            this.m_labelBlankImageUnit.TabIndex = 2;
+            this.m_labelBlankImageUnit.Text = "KB";
             // 
             // drivernumericupdownBlankPageSize
             // 

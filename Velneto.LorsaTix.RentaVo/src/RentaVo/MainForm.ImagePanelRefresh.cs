@@ -694,7 +694,7 @@ namespace Velneto.LorsaTix.RentaVo {
 			// 40 give (20-16)/2 = 2, so the top-only position is 40-2 = 38.
 			if(m_iImageEdgeFillTopOnly == -1) {
 				m_iImageEdgeFillTopAll = m_drivernumericupdownEdgeFillTop.Top;
-				m_iImageEdgeFillUnitsOffset = m_driverlabelImageEdgeFillUnits.Top - m_drivernumericupdownEdgeFillTop.Top;
+				m_iImageEdgeFillUnitsOffset = m_labelImageEdgeFillUnits.Top - m_drivernumericupdownEdgeFillTop.Top;
 				m_iImageEdgeFillTopOnly = m_drivernumericupdownEdgeFillTop.Height;
 				m_iImageEdgeFillTopOnly -= m_drivercheckboxAllSidesMatch.Height;
 				m_iImageEdgeFillTopOnly /= 2;
@@ -731,7 +731,7 @@ namespace Velneto.LorsaTix.RentaVo {
 
 			// The units label keeps the vertical offset it had from the top spinner when first
 			// measured.
-			m_driverlabelImageEdgeFillUnits.Top = (m_drivernumericupdownEdgeFillTop.Top + m_iImageEdgeFillUnitsOffset);
+			m_labelImageEdgeFillUnits.Top = (m_drivernumericupdownEdgeFillTop.Top + m_iImageEdgeFillUnitsOffset);
 		}
 
 		private void m_driverbuttonblankimagecontent_Click(object a_objectSender, System.EventArgs a_eventargs) {

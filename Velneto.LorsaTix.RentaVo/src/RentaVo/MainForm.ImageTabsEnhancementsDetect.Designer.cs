@@ -559,7 +559,7 @@ namespace Velneto.LorsaTix.RentaVo
 				this.m_driverpanelImageEdgeFill.Controls.Add(this.m_driverlabelEdgeFillLeftRight);
 				this.m_driverpanelImageEdgeFill.Controls.Add(this.m_drivernumericupdownEdgeFillTop);
 				this.m_driverpanelImageEdgeFill.Controls.Add(this.m_driverlabelEdgeFillBottom);
-				this.m_driverpanelImageEdgeFill.Controls.Add(this.m_driverlabelImageEdgeFillUnits);
+				this.m_driverpanelImageEdgeFill.Controls.Add(this.m_labelImageEdgeFillUnits);
 				this.m_driverpanelImageEdgeFill.HideIfDisabled = false;
 				this.m_driverpanelImageEdgeFill.HideIfProtectedMode = false;
 				this.m_driverpanelImageEdgeFill.IsRtl = false;
@@ -667,11 +667,11 @@ namespace Velneto.LorsaTix.RentaVo
 				this.m_driverlabelEdgeFillBottom.Size = new System.Drawing.Size(132, 16);
 				this.m_driverlabelEdgeFillBottom.TabIndex = 9;
 				this.m_driverlabelEdgeFillBottom.Text = "Bottom:";
-				this.m_driverlabelImageEdgeFillUnits.Location = new System.Drawing.Point(244, 26);
-				this.m_driverlabelImageEdgeFillUnits.Name = "m_driverlabelImageEdgeFillUnits";
-				this.m_driverlabelImageEdgeFillUnits.Size = new System.Drawing.Size(50, 16);
-				this.m_driverlabelImageEdgeFillUnits.TabIndex = 5;
-				this.m_driverlabelImageEdgeFillUnits.Text = "in";
+				this.m_labelImageEdgeFillUnits.Location = new System.Drawing.Point(244, 26);
+				this.m_labelImageEdgeFillUnits.Name = "m_labelImageEdgeFillUnits";
+				this.m_labelImageEdgeFillUnits.Size = new System.Drawing.Size(50, 16);
+				this.m_labelImageEdgeFillUnits.TabIndex = 5;
+				this.m_labelImageEdgeFillUnits.Text = "in";
 				this.m_drivergroupboxStreakRemoval.Access = null;
 				this.m_drivergroupboxStreakRemoval.Controls.Add(this.m_driverpanelStreakRemoval);
 				this.m_drivergroupboxStreakRemoval.Controls.Add(this.m_drivercheckboxStreakRemoval);

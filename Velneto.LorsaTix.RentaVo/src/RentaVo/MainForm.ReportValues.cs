@@ -231,7 +231,7 @@ namespace Velneto.LorsaTix.RentaVo
 						}
 
 						// Labels
-						m_driverlabelImageEdgeFillUnits.Text			= m_astrUnitsAbbreviated[iUnitIndex];
+						m_labelImageEdgeFillUnits.Text			= m_astrUnitsAbbreviated[iUnitIndex];
 						m_driverlabelFrameUnits.Text					= m_astrUnitsAbbreviated[iUnitIndex];
 						m_driverlabelFrameUnits2.Text					= m_astrUnitsAbbreviated[iUnitIndex];
 						m_driverlabelBarcodeSearchAreaUnits.Text		= m_astrUnitsAbbreviated[iUnitIndex];
