@@ -34,13 +34,13 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             // carries a "text" child.
             if (this.Id == "profile")
             {
-                List<OsXmlTask.Argument> list2 = new List<Velneto.LorsaTix.OS.Xml.OsXmlTask.Argument>();
-                list2.Add(new OsXmlTask.Argument("text", this.Text));
+                List<OsXmlTask.Argument> listProfileItem = new List<Velneto.LorsaTix.OS.Xml.OsXmlTask.Argument>();
+                listProfileItem.Add(new OsXmlTask.Argument("text", this.Text));
                 if (this.GraphicFilename != null)
                 {
-                    list2.Add(new OsXmlTask.Argument("graphicfilename", this.GraphicFilename));
+                    listProfileItem.Add(new OsXmlTask.Argument("graphicfilename", this.GraphicFilename));
                 }
-                list.Add(new OsXmlTask.Argument("profileitem", "", false, list2));
+                list.Add(new OsXmlTask.Argument("profileitem", "", false, listProfileItem));
             }
             return new OsXmlTask.Argument("create", list);
         }

@@ -36,15 +36,15 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             }
             if (this.Text != null)
             {
-                List<OsXmlTask.Argument> list2 = new List<Velneto.LorsaTix.OS.Xml.OsXmlTask.Argument>();
-                list2.Add(new OsXmlTask.Argument("text", this.Text));
+                List<OsXmlTask.Argument> listProfileItem = new List<Velneto.LorsaTix.OS.Xml.OsXmlTask.Argument>();
+                listProfileItem.Add(new OsXmlTask.Argument("text", this.Text));
                 // GraphicFilename is sent only together with Text; with Text null it is dropped
                 // even if set.
                 if (this.GraphicFilename != null)
                 {
-                    list2.Add(new OsXmlTask.Argument("graphicfilename", this.GraphicFilename));
+                    listProfileItem.Add(new OsXmlTask.Argument("graphicfilename", this.GraphicFilename));
                 }
-                list.Add(new OsXmlTask.Argument("profileitem", "", false, list2));
+                list.Add(new OsXmlTask.Argument("profileitem", "", false, listProfileItem));
             }
             return new OsXmlTask.Argument("rename", list);
         }

@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using UIL = Velneto.LorsaTix.UI.DriverForms;
-using UK = Velneto.LorsaTix.UI.DriverForms;
+using Velneto.LorsaTix.UI.DriverForms;
 
 namespace Velneto.LorsaTix.RentaVo
 {
-    public partial class MainForm : UIL.DriverFormMain
+    public partial class MainForm : DriverFormMain
     {
         #region Designer generated
 
@@ -137,7 +136,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_driverlistboxSnapToSize.Size = new System.Drawing.Size(208, 310);
             m_driverlistboxSnapToSize.TabIndex = 1;
             m_driverlistboxSnapToSize.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                 MainForm_SettingChanged);
             // 
             // m_driverlabelSnapToSize
@@ -172,7 +171,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_drivercheckboxSnapToSize.ValueForIndeterminate = null;
             m_drivercheckboxSnapToSize.ValueForUnchecked = "false";
             m_drivercheckboxSnapToSize.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                 MainForm_SettingChanged);
             // 
             // m_drivertabpageAdvancedImages
@@ -250,7 +249,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_driverdroplistWindowTag.Size = new System.Drawing.Size(121, 21);
             m_driverdroplistWindowTag.TabIndex = 14;
             m_driverdroplistWindowTag.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                     MainForm_SettingChanged);
             // 
             // m_drivercheckboxBackgroundFront
@@ -270,7 +269,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_drivercheckboxBackgroundFront.ValueForIndeterminate = null;
             m_drivercheckboxBackgroundFront.ValueForUnchecked = "black";
             m_drivercheckboxBackgroundFront.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                     MainForm_SettingChanged);
             // 
             // m_driverdroplistAutoColorContentHidden
@@ -293,7 +292,7 @@ namespace Velneto.LorsaTix.RentaVo
                 new System.Drawing.Size(121, 21);
             m_driverdroplistAutoColorContentHidden.TabIndex = 13;
             m_driverdroplistAutoColorContentHidden.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                     MainForm_SettingChanged);
             // 
             // m_drivercheckboxCameraEnabled
@@ -313,7 +312,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_drivercheckboxCameraEnabled.ValueForIndeterminate = null;
             m_drivercheckboxCameraEnabled.ValueForUnchecked = "false";
             m_drivercheckboxCameraEnabled.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                     MainForm_SettingChanged);
             // 
             // m_driverdroplistTogglePatch
@@ -331,7 +330,7 @@ namespace Velneto.LorsaTix.RentaVo
             m_driverdroplistTogglePatch.Size = new System.Drawing.Size(121, 21);
             m_driverdroplistTogglePatch.TabIndex = 11;
             m_driverdroplistTogglePatch.SettingChanged +=
-                new UK.SettingChangedEventHandler(
+                new SettingChangedEventHandler(
                     MainForm_SettingChanged);
             // 
             // m_drivertablelayoutpanelAdvanced

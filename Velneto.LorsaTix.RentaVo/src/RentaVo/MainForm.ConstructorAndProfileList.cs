@@ -68,7 +68,7 @@ namespace Velneto.LorsaTix.RentaVo
 
         // Image transfer member data
         private string m_strStampGraphicAllFilter = "Supported files";
-        private int m_iExample = -1;
+        private int m_iExampleIndexingFormat = -1;
 
         // Image processing stats Inquiry member data
         private int m_iDocumentFeederTimeoutHeight = -1;

@@ -327,7 +327,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         private void UpdateEol()
         {
-            System.Collections.Generic.List<ValueItem> alvalueitemLog = m_driverdroplistLog.DataSource as System.Collections.Generic.List<ValueItem>;
+            System.Collections.Generic.List<ValueItem> listvalueitemLog = m_driverdroplistLog.DataSource as System.Collections.Generic.List<ValueItem>;
             string strSelectedValue = null;
             bool blFound = false;
             System.Collections.Generic.List<ValueItem> listvalueitemLogTypesEOL;
@@ -342,9 +342,9 @@ namespace Velneto.LorsaTix.RentaVo
                     listvalueitemLogTypesEOL = new System.Collections.Generic.List<ValueItem>();
                     // If the log drop list is not bound to a List<ValueItem>, the "as" cast gives
                     // null and eolmode2 ends up with no entries.
-                    if (alvalueitemLog != null)
+                    if (listvalueitemLog != null)
                     {
-                        foreach (ValueItem valueitemLog in alvalueitemLog)
+                        foreach (ValueItem valueitemLog in listvalueitemLog)
                         {
                             string strLog = valueitemLog.Value;
                             if (strLog == "info" ||
@@ -614,18 +614,18 @@ namespace Velneto.LorsaTix.RentaVo
 
         private void m_driverbuttonMagnificationCorrectionSetAll_Click(object a_objectSender, EventArgs a_eventargs)
         {
-            long iSetValue = m_drivernumericupdownMagnificationFrontX.ConvertDisplayToDriver();
-            SetValue("magnificationfrontx", iSetValue.ToString());
-            iSetValue = m_drivernumericupdownMagnificationFrontY.ConvertDisplayToDriver();
-            SetValue("magnificationfronty", iSetValue.ToString());
+            long lSetValue = m_drivernumericupdownMagnificationFrontX.ConvertDisplayToDriver();
+            SetValue("magnificationfrontx", lSetValue.ToString());
+            lSetValue = m_drivernumericupdownMagnificationFrontY.ConvertDisplayToDriver();
+            SetValue("magnificationfronty", lSetValue.ToString());
             // The rear X and Y values are sent only when rear magnification correction is defined;
             // the front values are always sent.
             if (!m_blMagnificationCorrectionRearUndefined)
             {
-                iSetValue = m_drivernumericupdownMagnificationRearX.ConvertDisplayToDriver();
-                SetValue("magnificationrearx", iSetValue.ToString());
-                iSetValue = m_drivernumericupdownMagnificationRearY.ConvertDisplayToDriver();
-                SetValue("magnificationreary", iSetValue.ToString());
+                lSetValue = m_drivernumericupdownMagnificationRearX.ConvertDisplayToDriver();
+                SetValue("magnificationrearx", lSetValue.ToString());
+                lSetValue = m_drivernumericupdownMagnificationRearY.ConvertDisplayToDriver();
+                SetValue("magnificationreary", lSetValue.ToString());
             }
         }
 
@@ -675,8 +675,8 @@ namespace Velneto.LorsaTix.RentaVo
 
         private void SetMeterNumericUpDown(DriverNumericUpDown a_control)
         {
-            long iSetValue = a_control.ConvertDisplayToDriver();
-            SetValue(((IDriverControl)a_control).SettingName, iSetValue.ToString());
+            long lSetValue = a_control.ConvertDisplayToDriver();
+            SetValue(((IDriverControl)a_control).SettingName, lSetValue.ToString());
         }
 
         private void SetMeterDateTime(DriverDateTimePicker a_control)

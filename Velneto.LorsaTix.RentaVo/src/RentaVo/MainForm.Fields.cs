@@ -1372,7 +1372,7 @@ namespace Velneto.LorsaTix.RentaVo
         /// <summary>
         /// An int, starting at 0.
         /// </summary>
-        int m_lStampGraphicFileFormatCount;
+        int m_iStampGraphicFileFormatCount;
         /// <summary>
         /// Starts at the default value of Sorting.Type.
         /// </summary>

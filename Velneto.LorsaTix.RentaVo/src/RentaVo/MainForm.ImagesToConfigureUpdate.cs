@@ -185,10 +185,9 @@ namespace Velneto.LorsaTix.RentaVo
             TreeView treeview;
             ToolStripDropDownButton toolstripdropdownbuttonAdd;
             ToolStripDropDownButton toolstripdropdownbuttonModify;
-            bool blTwoImagesBitonal;
-            bool blTwoImagesColor;
-            bool blOneImageBitonal;
-            bool blOneImageColor;
+            bool blHaveBitonal;
+            bool blHaveGray;
+            bool blHaveColor;
 
             switch (a_strSide)
             {
@@ -207,44 +206,41 @@ namespace Velneto.LorsaTix.RentaVo
                     return;
             }
 
-            blOneImageBitonal = blOneImageColor = blTwoImagesBitonal = blTwoImagesColor = false;
+            blHaveGray = blHaveColor = blHaveBitonal = false;
 
             // An empty tree leaves both menus empty, which disables Modify because its item count
             // is zero.
             if (treeview.Nodes.Count > 0)
             {
-                blTwoImagesBitonal = blTwoImagesColor = blOneImageBitonal = blOneImageColor = false;
+                blHaveBitonal = blHaveGray = blHaveColor = false;
 
                 for (int x = 0; x < treeview.Nodes.Count; x++)
                 {
-                    // The local names do not match the formats. blTwoImagesBitonal marks a bitonal
-                    // node, blOneImageColor marks color, and blOneImageBitonal marks grayscale.
-                    // The offers below follow those meanings.
                     switch ((ImageFormat)treeview.Nodes[x].ImageIndex)
                     {
-                        case ImageFormat.Bitonal: blTwoImagesBitonal = true; break;
-                        case ImageFormat.Color: blOneImageColor = true; break;
-                        case ImageFormat.GrayScale: blOneImageBitonal = true; break;
+                        case ImageFormat.Bitonal: blHaveBitonal = true; break;
+                        case ImageFormat.Color: blHaveColor = true; break;
+                        case ImageFormat.GrayScale: blHaveGray = true; break;
                     }
                 }
 
                 // Modify offers every format the side lacks. Add offers color and grayscale only
                 // when neither is present, so a side never gets both a color and a grayscale
                 // image, and it offers bitonal only when bitonal is missing.
-                if (blOneImageColor == false)
+                if (blHaveColor == false)
                 {
                     ToolStripAddNode(toolstripdropdownbuttonModify, GetImageFormat("rgb_24"));
                 }
-                if (blOneImageBitonal == false)
+                if (blHaveGray == false)
                 {
                     ToolStripAddNode(toolstripdropdownbuttonModify, GetImageFormat("gray_8"));
                 }
-                if (blOneImageColor == false && blOneImageBitonal == false)
+                if (blHaveColor == false && blHaveGray == false)
                 {
                     ToolStripAddNode(toolstripdropdownbuttonAdd, GetImageFormat("rgb_24"));
                     ToolStripAddNode(toolstripdropdownbuttonAdd, GetImageFormat("gray_8"));
                 }
-                if (blTwoImagesBitonal == false)
+                if (blHaveBitonal == false)
                 {
                     ToolStripAddNode(toolstripdropdownbuttonAdd, GetImageFormat("bw"));
                     ToolStripAddNode(toolstripdropdownbuttonModify, GetImageFormat("bw"));

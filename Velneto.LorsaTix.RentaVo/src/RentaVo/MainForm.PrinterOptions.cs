@@ -497,7 +497,7 @@ namespace Velneto.LorsaTix.RentaVo
                 // The filter is built with one pair per supported format followed by one combined
                 // entry, and FilterIndex is 1-based, so count + 1 preselects the combined entry.
                 // With 3 formats this is index 4.
-                dialogOpenFile.FilterIndex = m_lStampGraphicFileFormatCount + 1;
+                dialogOpenFile.FilterIndex = m_iStampGraphicFileFormatCount + 1;
                 // RestoreDirectory puts the process current directory back after the dialog, so
                 // browsing does not change relative path resolution elsewhere in the driver.
                 dialogOpenFile.RestoreDirectory = true;
@@ -743,9 +743,9 @@ namespace Velneto.LorsaTix.RentaVo
             // setting changes.
             if (m_listdriverdroplistimageExample.Count > 0 && m_listdriverdroplistimageExample[0].Visible)
             {
-                if (a_blForce || m_driverdroplistIndexingFormat.SelectedIndex != m_iExample)
+                if (a_blForce || m_driverdroplistIndexingFormat.SelectedIndex != m_iExampleIndexingFormat)
                 {
-                    m_iExample = m_driverdroplistIndexingFormat.SelectedIndex;
+                    m_iExampleIndexingFormat = m_driverdroplistIndexingFormat.SelectedIndex;
 
                     for (int i = 0; i < m_listdriverdroplistimageExample.Count; ++i)
                     {
@@ -845,7 +845,7 @@ namespace Velneto.LorsaTix.RentaVo
             // pattern separated by ";".
             String strAllFilter = m_strStampGraphicAllFilter + "|";
 
-            int lStampGraphicFileFormatCount = 0;
+            int iStampGraphicFileFormatCount = 0;
             // A null list clears the stored filter so the add handler refuses to open the file
             // dialog; an empty list still builds a filter holding only the combined entry.
             if (null == a_strFileFormats)
@@ -857,7 +857,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             foreach (String strFileFormat in a_strFileFormats)
             {
-                lStampGraphicFileFormatCount++;
+                iStampGraphicFileFormatCount++;
 
                 // strFilter is still null for the first format, so separators are only inserted
                 // between entries and never lead the string.
@@ -897,7 +897,7 @@ namespace Velneto.LorsaTix.RentaVo
                 strAllFilter += strFilterFormat;
             }
 
-            m_lStampGraphicFileFormatCount = lStampGraphicFileFormatCount;
+            m_iStampGraphicFileFormatCount = iStampGraphicFileFormatCount;
             // The filter pairs come first and the combined entry last, so FilterIndex = count + 1
             // in the add handler selects the combined entry. Example for { "jpg", "png" }:
             // "JPEG|*.jpg;*.jpeg|PNG|*.png|<all text>|*.jpg;*.jpeg;*.png".

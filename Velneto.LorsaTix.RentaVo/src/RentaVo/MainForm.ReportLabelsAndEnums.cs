@@ -304,9 +304,9 @@ namespace Velneto.LorsaTix.RentaVo
                     m_blHaveDetectPatch = false;
                     if (a_reportenumargs.EnumItem.Options != null)
                     {
-                        foreach (ValueItem valueitem2 in a_reportenumargs.EnumItem.Options)
+                        foreach (ValueItem valueitemOption in a_reportenumargs.EnumItem.Options)
                         {
-                            switch (valueitem2.Value)
+                            switch (valueitemOption.Value)
                             {
                                 case "frontside":
                                     m_blHaveFrontSidePatch = true;

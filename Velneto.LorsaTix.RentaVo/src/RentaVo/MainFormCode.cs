@@ -823,10 +823,10 @@ namespace Velneto.LorsaTix.RentaVo
 
                 if (m_driverdroplistPrinterFont.SelectedValue != null)
                 {
-                    PrinterFontMap l_valueitemOurFont = PrinterFontMap.FromDriverSettings(m_driverdroplistPrinterFont.SelectedValue.ToString());
-                    m_driverdroplistPrinterFontStyle.SelectedValue = l_valueitemOurFont.OurStyle;
-                    m_driverdroplistPrinterFontOrientation.SelectedValue = l_valueitemOurFont.OurOrientation;
-                    switch (l_valueitemOurFont.OurOrientation)
+                    PrinterFontMap l_printerfont = PrinterFontMap.FromDriverSettings(m_driverdroplistPrinterFont.SelectedValue.ToString());
+                    m_driverdroplistPrinterFontStyle.SelectedValue = l_printerfont.OurStyle;
+                    m_driverdroplistPrinterFontOrientation.SelectedValue = l_printerfont.OurOrientation;
+                    switch (l_printerfont.OurOrientation)
                     {
                         case "enum_printerfontorientation_0":
                         // An unknown orientation shows the 0 degree picture.

@@ -561,7 +561,7 @@ namespace Velneto.LorsaTix.RentaVo
                 dateTime.DayOfYear.ToString("D3"), dateTime.Year.ToString("D4"), (dateTime.Year % 100).ToString("D2"));
 
             // Print Sequence Time //////////////////////////
-            const string strEquation = ":";
+            const string strTimeDelimiter = ":";
             if (!string.IsNullOrEmpty(m_strSpecificTime))
             {
                 // A specific time is read as hours:minutes. Seconds are never parsed and always
@@ -636,7 +636,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             // For example, a specific time of 13:05 gives "13:05:00" with hhmmss24, and "01:05 PM"
             // with hhmmtt.
-            var strPrintStringTime = string.Format(strTimeFormatString, strEquation, iHour.ToString("D2"), iHourAMPM.ToString("D2"),
+            var strPrintStringTime = string.Format(strTimeFormatString, strTimeDelimiter, iHour.ToString("D2"), iHourAMPM.ToString("D2"),
                 iMinute.ToString("D2"), iSecond.ToString("D2"), strAMPM);
 
             // Return print string //////////////////////////

@@ -1534,12 +1534,12 @@ namespace Velneto.LorsaTix.RentaVo
                 {
                     m_state_BarcodeRule = State.Normal;
                 }
-                OsXmlTask.Argument argument2 = CreateCommand_Barcode(m_state_Barcode == State.Add, IsActionCommandAdd(a_strAction), true, true, null);
+                OsXmlTask.Argument argumentRule = CreateCommand_Barcode(m_state_Barcode == State.Add, IsActionCommandAdd(a_strAction), true, true, null);
                 if (IsActionCommandAddChangeBegin(a_strAction) == true)
                 {
                     m_state_BarcodeRule = (IsActionCommandAdd(a_strAction) == true) ? State.Add : State.Change;
                 }
-                return argument2;
+                return argumentRule;
             default:
                 OsLog.WriteMessage("Not a barcode type: " + a_type.ToString(), OsLog.Severity.Error);
                 break;

@@ -39,15 +39,15 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             {
                 // This writes to the file the object was loaded from; if no load has happened,
                 // m_strFilename is null and the constructor throws, which is caught and logged.
-                using (StreamWriter filePath = new StreamWriter(m_strFilename))
+                using (StreamWriter streamwriter = new StreamWriter(m_strFilename))
                 {
-                    filePath.WriteLine("<profileid>");
-                    filePath.WriteLine("\t<image>{0}</image>", m_strImage);
-                    filePath.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
-                    filePath.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
-                    filePath.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
-                    filePath.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
-                    filePath.WriteLine("</profileid>");
+                    streamwriter.WriteLine("<profileid>");
+                    streamwriter.WriteLine("\t<image>{0}</image>", m_strImage);
+                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
+                    streamwriter.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
+                    streamwriter.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
+                    streamwriter.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
+                    streamwriter.WriteLine("</profileid>");
                 }
             }
             catch (Exception e)
@@ -140,15 +140,15 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 m_strPathProfile += a_strId;
                 m_strPathProfile += ".xml";
 
-                using (StreamWriter filePath = new StreamWriter(m_strPathProfile))
+                using (StreamWriter streamwriter = new StreamWriter(m_strPathProfile))
                 {
-                    filePath.WriteLine("<profileid>");
-                    filePath.WriteLine("\t<image>{0}</image>", m_strImage);
-                    filePath.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
-                    filePath.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
-                    filePath.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
-                    filePath.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
-                    filePath.WriteLine("</profileid>");
+                    streamwriter.WriteLine("<profileid>");
+                    streamwriter.WriteLine("\t<image>{0}</image>", m_strImage);
+                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
+                    streamwriter.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
+                    streamwriter.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
+                    streamwriter.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
+                    streamwriter.WriteLine("</profileid>");
                 }
             }
             catch (Exception e)

@@ -90,15 +90,15 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 strPathProfiles += "\\profileorder.xml";
 
                 // This overwrites the whole file, writing the ids in the current list order.
-                using (StreamWriter filePath = new StreamWriter(strPathProfiles))
+                using (StreamWriter streamwriter = new StreamWriter(strPathProfiles))
                 {
-                    filePath.WriteLine("<profileorder>");
+                    streamwriter.WriteLine("<profileorder>");
 
                     // Save id of all profiles 
                     foreach (Profile profile in m_arraylistProfilesOrder)
-                        filePath.WriteLine("\t<id>{0}</id>", profile.ProfileId);
+                        streamwriter.WriteLine("\t<id>{0}</id>", profile.ProfileId);
 
-                    filePath.WriteLine("</profileorder>");
+                    streamwriter.WriteLine("</profileorder>");
                 }
             }
             catch (Exception e)
