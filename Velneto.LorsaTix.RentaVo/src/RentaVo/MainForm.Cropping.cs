@@ -63,7 +63,7 @@ namespace Velneto.LorsaTix.RentaVo
                   break;
                 // Image index 2 marks a bitonal node in the tree; any other index maps to the
                 // color window, and grayscale shares it.
-                if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+                if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                   strWindow = "frontbitonal_00";
                 else 
                   strWindow = "frontcolor_00";
@@ -76,7 +76,7 @@ namespace Velneto.LorsaTix.RentaVo
                 {
                   if (m_drivertreeviewImageFront.SelectedNode == null)
                     break;
-                  if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+                  if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                     strWindow = "rearbitonal_00";
                   else
                     strWindow = "rearcolor_00";
@@ -85,7 +85,7 @@ namespace Velneto.LorsaTix.RentaVo
                 {
                   if (m_drivertreeviewImageBack.SelectedNode == null)
                     break;
-                  if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2)
+                  if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                     strWindow = "rearbitonal_00";
                   else
                     strWindow = "rearcolor_00";
@@ -150,7 +150,7 @@ namespace Velneto.LorsaTix.RentaVo
                                                             m_driverdroplistCroppingBorder.SelectedValue.ToString());
       if (croppingmap == null)
       {
-        OsLog.WriteMessage("Unable to determine proper cropping map", 0);
+        OsLog.WriteMessage("Unable to determine proper cropping map", (int)OsLogMessageTypes.Error);
         return;
       }
 
@@ -197,7 +197,7 @@ namespace Velneto.LorsaTix.RentaVo
       // rather than left showing choices that cannot be applied.
       if (listValueItems == null)
       {
-        OsLog.WriteMessage("No cropping options", 0);
+        OsLog.WriteMessage("No cropping options", (int)OsLogMessageTypes.Error);
         m_driverdroplistCroppingDocument.DataSource = null;
         m_driverdroplistCroppingDocument.Enabled    = false;
         m_driverdroplistCroppingImage.DataSource    = null;
@@ -228,7 +228,7 @@ namespace Velneto.LorsaTix.RentaVo
           case "photo": blPhoto = true;                             break;
           case "photoinroi": blPhotoInROI = true;                   break;
           // Unknown modes are logged and ignored, so they never enable a document choice.
-          default: OsLog.WriteMessage("Unexpected cropping: " + valueitem.Value, 0); break;
+          default: OsLog.WriteMessage("Unexpected cropping: " + valueitem.Value, (int)OsLogMessageTypes.Error); break;
         }
       }
 
@@ -243,7 +243,7 @@ namespace Velneto.LorsaTix.RentaVo
       }
       if (croppingmap == null)
       {
-        OsLog.WriteMessage("Unable to determine proper cropping map", 0);
+        OsLog.WriteMessage("Unable to determine proper cropping map", (int)OsLogMessageTypes.Error);
         m_driverdroplistCroppingDocument.DataSource = null;
         m_driverdroplistCroppingDocument.Enabled    = false;
         m_driverdroplistCroppingImage.DataSource    = null;
@@ -417,7 +417,7 @@ namespace Velneto.LorsaTix.RentaVo
             case "rearbitonal_00":
             case "rearcolor_00"  : strOrig = "rearbitonal_00";  break;
             default:
-              OsLog.WriteMessage("Unexpected current window: " + m_strCurrentWindowTag, 0);
+              OsLog.WriteMessage("Unexpected current window: " + m_strCurrentWindowTag, (int)OsLogMessageTypes.Error);
               // For an unknown window or format the current window is kept, so only the format is
               // sent, and only when it differs.
               strOrig = m_strCurrentWindowTag;
@@ -434,14 +434,14 @@ namespace Velneto.LorsaTix.RentaVo
             case "rearbitonal_00":
             case "rearcolor_00"  : strOrig = "rearcolor_00";    break;
             default:
-              OsLog.WriteMessage("Unexpected current window: " + m_strCurrentWindowTag, 0);
+              OsLog.WriteMessage("Unexpected current window: " + m_strCurrentWindowTag, (int)OsLogMessageTypes.Error);
               strOrig = m_strCurrentWindowTag;
             break;
           }
         break;
         
         default:
-          OsLog.WriteMessage("Unexpected imageformat: " + strImageFormat, 0);
+          OsLog.WriteMessage("Unexpected imageformat: " + strImageFormat, (int)OsLogMessageTypes.Error);
           strOrig = m_strCurrentWindowTag;
         break;
       }
@@ -521,7 +521,7 @@ namespace Velneto.LorsaTix.RentaVo
             if (m_drivertreeviewImageFront.SelectedNode == null) 
             {
             }
-            else if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+            else if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
             {
               strWindow = "frontbitonal_00";
             }
@@ -538,7 +538,7 @@ namespace Velneto.LorsaTix.RentaVo
               if (m_drivertreeviewImageFront.SelectedNode == null) 
               {
               }
-              else if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+              else if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
               {
                 strWindow = "rearbitonal_00";
               }
@@ -552,7 +552,7 @@ namespace Velneto.LorsaTix.RentaVo
               if (m_drivertreeviewImageBack.SelectedNode == null) 
               {
               }
-              else if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2)
+              else if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
               {
                 strWindow = "rearbitonal_00";
               }

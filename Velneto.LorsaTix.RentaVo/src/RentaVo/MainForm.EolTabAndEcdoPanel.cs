@@ -597,7 +597,7 @@ namespace Velneto.LorsaTix.RentaVo
     {
       if (!File.Exists(a_strFilename))
       {
-        OsLog.WriteDebugMessage("Failed to load " + a_strFilename, 0);
+        OsLog.WriteDebugMessage("Failed to load " + a_strFilename, (int)OsLogMessageTypes.Error);
         return;
       }
       try
@@ -611,8 +611,8 @@ namespace Velneto.LorsaTix.RentaVo
       }
       catch (Exception exception)
       {
-        OsLog.WriteMessage("Error reading file: " + a_strFilename, 0);
-        OsLog.WriteDebugMessage(exception.Message, 0);
+        OsLog.WriteMessage("Error reading file: " + a_strFilename, (int)OsLogMessageTypes.Error);
+        OsLog.WriteDebugMessage(exception.Message, (int)OsLogMessageTypes.Error);
       }
     }
 
@@ -767,7 +767,7 @@ namespace Velneto.LorsaTix.RentaVo
       if (valueItemResolution == null)
       {
         m_dResolution = 200.0;
-        OsLog.WriteMessage("Failed to update display factors because the resolution isn't fully initialized.", 0);
+        OsLog.WriteMessage("Failed to update display factors because the resolution isn't fully initialized.", (int)OsLogMessageTypes.Error);
       }
       else
       {

@@ -297,7 +297,7 @@ namespace Velneto.LorsaTix.RentaVo
       else
       {
         OsLog.WriteMessage(
-          "Unexpected m_numericupdownIAWidth changed: " + a_objectSender, 0);
+          "Unexpected m_numericupdownIAWidth changed: " + a_objectSender, (int)OsLogMessageTypes.Error);
         return;
       }
 
@@ -370,7 +370,7 @@ namespace Velneto.LorsaTix.RentaVo
           return m_strIATemplateLevel1;
       }
 
-      OsLog.WriteMessage("Unexpected IA field: " + a_cFieldCode, 0);
+      OsLog.WriteMessage("Unexpected IA field: " + a_cFieldCode, (int)OsLogMessageTypes.Error);
 
       return null;
     }
@@ -561,13 +561,13 @@ namespace Velneto.LorsaTix.RentaVo
 
       if (a_combobox == null)
       {
-        OsLog.WriteMessage("Null argument: a_combobox", 0);
+        OsLog.WriteMessage("Null argument: a_combobox", (int)OsLogMessageTypes.Error);
         throw new ArgumentNullException();
       }
 
       if (a_driverdroplist == null)
       {
-        OsLog.WriteMessage("Null argument: a_driverdroplist", 0);
+        OsLog.WriteMessage("Null argument: a_driverdroplist", (int)OsLogMessageTypes.Error);
         throw new ArgumentNullException();
       }
 
@@ -603,7 +603,7 @@ namespace Velneto.LorsaTix.RentaVo
             break;
           default:
             OsLog.WriteMessage("Unexpected iatemplateb: " + this.m_drivertextboxIATemplateB.Text[0],
-              0);
+              (int)OsLogMessageTypes.Error);
             break;
         }
       }
@@ -623,7 +623,7 @@ namespace Velneto.LorsaTix.RentaVo
             break;
           default:
             OsLog.WriteMessage("Unexpected iatemplatec: " + this.m_drivertextboxIATemplateC.Text[0],
-              0);
+              (int)OsLogMessageTypes.Error);
             break;
         }
       }
@@ -643,7 +643,7 @@ namespace Velneto.LorsaTix.RentaVo
             break;
           default:
             OsLog.WriteMessage("Unexpected iatemplated: " + this.m_drivertextboxIATemplateD.Text[0],
-              0);
+              (int)OsLogMessageTypes.Error);
             break;
         }
       }
@@ -673,7 +673,7 @@ namespace Velneto.LorsaTix.RentaVo
             break;
           default:
             OsLog.WriteMessage("Unexpected level: " + valueItem.Value,
-              0);
+              (int)OsLogMessageTypes.Error);
             break;
         }
       }
@@ -706,7 +706,7 @@ namespace Velneto.LorsaTix.RentaVo
             break;
           default:
             OsLog.WriteMessage("Unexpected level: " + selectedValue,
-              0);
+              (int)OsLogMessageTypes.Error);
             break;
         }
       }

@@ -62,17 +62,16 @@ namespace Velneto.LorsaTix.RentaVo {
 									listLabelItem.Add(m_labelitemImagesFront);
 								} else {
 									for(iCtr = 0; iCtr < m_drivertreeviewImageFront.Nodes.Count; iCtr++) {
-										// ImageIndex 0 is colour, 1 is grayscale and 2 is bitonal.
 										// Any other index adds no entry, so the list can end up
 										// shorter than the node count.
 										switch(m_drivertreeviewImageFront.Nodes[iCtr].ImageIndex) {
-											case 2:
+											case (int)ImageFormat.Bitonal:
 												listLabelItem.Add(m_labelitemImagesFrontBitonal);
 												break;
-											case 0:
+											case (int)ImageFormat.Color:
 												listLabelItem.Add(m_labelitemImagesFrontColor);
 												break;
-											case 1:
+											case (int)ImageFormat.GrayScale:
 												listLabelItem.Add(m_labelitemImagesFrontGray);
 												break;
 										}
@@ -83,13 +82,13 @@ namespace Velneto.LorsaTix.RentaVo {
 								} else {
 									for(iCtr = 0; iCtr < m_drivertreeviewImageBack.Nodes.Count; iCtr++) {
 										switch(m_drivertreeviewImageBack.Nodes[iCtr].ImageIndex) {
-											case 2:
+											case (int)ImageFormat.Bitonal:
 												listLabelItem.Add(m_labelitemImagesBackBitonal);
 												break;
-											case 0:
+											case (int)ImageFormat.Color:
 												listLabelItem.Add(m_labelitemImagesBackColor);
 												break;
-											case 1:
+											case (int)ImageFormat.GrayScale:
 												listLabelItem.Add(m_labelitemImagesBackGray);
 												break;
 										}
@@ -100,13 +99,13 @@ namespace Velneto.LorsaTix.RentaVo {
 								// build the "both" entries.
 								for(iCtr = 0; iCtr < m_drivertreeviewImageFront.Nodes.Count; iCtr++) {
 									switch(m_drivertreeviewImageFront.Nodes[iCtr].ImageIndex) {
-										case 2:
+										case (int)ImageFormat.Bitonal:
 											listLabelItem.Add(m_labelitemImagesBothBitonal);
 											break;
-										case 0:
+										case (int)ImageFormat.Color:
 											listLabelItem.Add(m_labelitemImagesBothColor);
 											break;
-										case 1:
+										case (int)ImageFormat.GrayScale:
 											listLabelItem.Add(m_labelitemImagesBothGray);
 											break;
 									}
@@ -117,13 +116,13 @@ namespace Velneto.LorsaTix.RentaVo {
 						case "onesidedfront":
 							for(iCtr = 0; iCtr < m_drivertreeviewImageFront.Nodes.Count; iCtr++) {
 								switch(m_drivertreeviewImageFront.Nodes[iCtr].ImageIndex) {
-									case 2:
+									case (int)ImageFormat.Bitonal:
 										listLabelItem.Add(m_labelitemImagesFrontBitonal);
 										break;
-									case 0:
+									case (int)ImageFormat.Color:
 										listLabelItem.Add(m_labelitemImagesFrontColor);
 										break;
-									case 1:
+									case (int)ImageFormat.GrayScale:
 										listLabelItem.Add(m_labelitemImagesFrontGray);
 										break;
 								}
@@ -133,13 +132,13 @@ namespace Velneto.LorsaTix.RentaVo {
 						case "onesidedrear":
 							for(iCtr = 0; iCtr < m_drivertreeviewImageFront.Nodes.Count; iCtr++) {
 								switch(m_drivertreeviewImageFront.Nodes[iCtr].ImageIndex) {
-									case 2:
+									case (int)ImageFormat.Bitonal:
 										listLabelItem.Add(m_labelitemImagesBackBitonal);
 										break;
-									case 0:
+									case (int)ImageFormat.Color:
 										listLabelItem.Add(m_labelitemImagesBackColor);
 										break;
-									case 1:
+									case (int)ImageFormat.GrayScale:
 										listLabelItem.Add(m_labelitemImagesBackGray);
 										break;
 								}
@@ -595,7 +594,7 @@ namespace Velneto.LorsaTix.RentaVo {
 				if(!m_drivertabcontrolImage.TabPages.Contains(m_drivertabpageImageAdjustments)) {
 					// The tab is re-inserted as the third page. The control must already hold at
 					// least two pages, or Insert throws.
-					m_drivertabcontrolImage.TabPages.Insert(2, m_drivertabpageImageAdjustments);
+					m_drivertabcontrolImage.TabPages.Insert((int)TabIndexImage.Adjustments, m_drivertabpageImageAdjustments);
 				}
 
 				m_driverpaneltoptabpageImageAdjustmentsBitonal.Visible = true;

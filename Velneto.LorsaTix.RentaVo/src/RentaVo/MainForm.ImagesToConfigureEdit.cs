@@ -43,7 +43,7 @@ namespace Velneto.LorsaTix.RentaVo
                         // color window; moving the bitonal image up makes it the enabled rear
                         // window and disables the color one, so only the chosen format stays
                         // active.
-                        if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) //(bitonal is selected)
+                        if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                         {
                             SetValue("windowtag", "rearbitonal_00");
                             SetValue("windowenabled", "true");
@@ -71,7 +71,7 @@ namespace Velneto.LorsaTix.RentaVo
                     m_blSkipUpdateImages = true;     // skip all updates to the images
                     // Image index 2 marks a bitonal node; 0 is RGB and 1 is gray, both of which
                     // live in the color window.
-                    if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) // bitonal back image is selected
+                    if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal) // bitonal back image is selected
                     {
                         // Moving the back bitonal image up puts the bitonal windows first on both
                         // sides, since SetWindowOrder orders front and rear together.
@@ -131,7 +131,7 @@ namespace Velneto.LorsaTix.RentaVo
                         // Moving down is the mirror of moving up: the format that was selected
                         // gives way, so the other rear window is enabled and the selected one
                         // disabled.
-                        if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) //(bitonal is selected)
+                        if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                         {
                             SetValue("windowtag", "rearcolor_00");
                             SetValue("windowenabled", "true");
@@ -156,7 +156,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case "enum_images_multipletogglepatch":
                     UpdateSuspend();
                     m_blSkipUpdateImages = true;     // skip all updates to the images
-                    if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) // bitonal back image is selected
+                    if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal) // bitonal back image is selected
                     {
                         // Moving the bitonal image down puts color first, which is the reverse of
                         // the order the move-up handler sets.
@@ -219,7 +219,7 @@ namespace Velneto.LorsaTix.RentaVo
             }
 
             // Switch to opposite color window, then delete the selected color window
-            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2) // if bitonal
+            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
             {
                 newVal += "color_00";
                 oldVal += "bitonal_00";
@@ -257,7 +257,7 @@ namespace Velneto.LorsaTix.RentaVo
             // Only Two Sided
             if (m_driverdroplistInputDocument.SelectedValue.ToString() == "twosided")
             {
-                if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) //(bitonal is selected)
+                if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                 {
                     SetValue("windowtag", "rearbitonal_00");
                     SetValue("windowenabled", "false");
@@ -397,7 +397,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             // The selected node decides which window is being replaced; the new format may land in
             // the same window or in the other one.
-            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2) // if bitonal
+            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
             {
                 oldVal += "bitonal_00";
             }
@@ -527,7 +527,7 @@ namespace Velneto.LorsaTix.RentaVo
                 }
             }
             string strCurrentColor;
-            if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == 2) // if bitonal
+            if (m_drivertreeviewImageBack.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
             {
                 strCurrentColor = "rearbitonal_00";
             }
@@ -1051,7 +1051,7 @@ namespace Velneto.LorsaTix.RentaVo
                 return;
 
             // The first front image decides whether bitonal or color windows go first.
-            if (m_drivertreeviewImageFront.Nodes[0].ImageIndex == 2) // if bitonal
+            if (m_drivertreeviewImageFront.Nodes[0].ImageIndex == (int)ImageFormat.Bitonal)
             {
                 SetWindowOrder("bitonal");
             }
@@ -1141,7 +1141,7 @@ namespace Velneto.LorsaTix.RentaVo
             // are turned off on both sides.
             switch (m_drivertreeviewImageFront.Nodes[0].ImageIndex)
             {
-                case 2:     // bitonal
+                case (int)ImageFormat.Bitonal:
                     frontTag = "frontbitonal_00";
                     SetValue("windowtag", frontTag);
                     // bool.ToString gives "True" and "False", so it is lowercased to the "true"
@@ -1157,7 +1157,7 @@ namespace Velneto.LorsaTix.RentaVo
                     // mode where that window is disabled.
                     SetValue("windowtag", frontTag);
                     break;
-                case 0:     // rgb
+                case (int)ImageFormat.Color:
                     frontTag = "frontcolor_00";
                     SetValue("windowtag", "frontcolor_00");
                     SetValue("windowenabled", blFrontEnabled.ToString().ToLower());
@@ -1173,7 +1173,7 @@ namespace Velneto.LorsaTix.RentaVo
                     SetValue("windowenabled", "false");
                     SetValue("windowtag", frontTag);
                     break;
-                case 1:     // grayscale
+                case (int)ImageFormat.GrayScale:
                     frontTag = "frontcolor_00";
                     SetValue("windowtag", "frontcolor_00");
                     SetValue("windowenabled", blFrontEnabled.ToString().ToLower());
@@ -1245,7 +1245,7 @@ namespace Velneto.LorsaTix.RentaVo
             if (m_drivertreeviewImageFront.Nodes.Count != 0)
             {
                 // switch to bitonal window
-                if (m_drivertreeviewImageFront.Nodes[0].ImageIndex == 2)
+                if (m_drivertreeviewImageFront.Nodes[0].ImageIndex == (int)ImageFormat.Bitonal)
                 {
                     newValue += "bitonal_00";
                 }

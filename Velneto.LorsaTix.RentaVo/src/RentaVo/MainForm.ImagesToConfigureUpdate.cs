@@ -276,7 +276,7 @@ namespace Velneto.LorsaTix.RentaVo
                         m_drivertoolstripbuttonMoveDownFront.Enabled
                             = m_drivertreeviewImageFront.SelectedNode != m_drivertreeviewImageFront.Nodes[m_drivertreeviewImageFront.Nodes.Count - 1];
                         m_drivertoolstripdropdownbuttonModifyFront.Enabled
-                            = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) && (m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2);
+                            = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) && (m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     if (m_drivertreeviewImageBack.SelectedNode != null)
                     {
@@ -285,7 +285,7 @@ namespace Velneto.LorsaTix.RentaVo
                         m_drivertoolstripbuttonMoveDownBack.Enabled
                             = m_drivertreeviewImageBack.SelectedNode != m_drivertreeviewImageBack.Nodes[m_drivertreeviewImageBack.Nodes.Count - 1];
                         m_drivertoolstripdropdownbuttonModifyBack.Enabled
-                            = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) && (m_drivertreeviewImageBack.SelectedNode.ImageIndex != 2);
+                            = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) && (m_drivertreeviewImageBack.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     break;
                 case "enum_images_oneautocolor":
@@ -327,7 +327,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (blFrontAutoColor == false) && (m_drivertreeviewImageFront.Nodes.Count > 1);
                         m_drivertoolstripdropdownbuttonModifyFront.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) &&
-                              ((m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2) ||
+                              ((m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal) ||
                                (m_drivertreeviewImageFront.Nodes.Count == 1));
                     }
                     if (m_drivertreeviewImageBack.SelectedNode != null)
@@ -344,7 +344,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (blRearAutoColor == false) && (m_drivertreeviewImageBack.Nodes.Count > 1);
                         m_drivertoolstripdropdownbuttonModifyBack.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) &&
-                              ((m_drivertreeviewImageBack.SelectedNode.ImageIndex != 2) ||
+                              ((m_drivertreeviewImageBack.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal) ||
                                (m_drivertreeviewImageBack.Nodes.Count == 1));
                     }
                     break;
@@ -359,7 +359,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageFront.Nodes.Count == 1);
                         m_drivertoolstripdropdownbuttonModifyFront.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) &&
-                              ((m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2) ||
+                              ((m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal) ||
                                (m_drivertreeviewImageFront.Nodes.Count == 1));
                     }
                     if (m_drivertreeviewImageBack.SelectedNode != null)
@@ -372,7 +372,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageBack.Nodes.Count == 1);
                         m_drivertoolstripdropdownbuttonModifyBack.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) &&
-                              ((m_drivertreeviewImageBack.SelectedNode.ImageIndex != 2) ||
+                              ((m_drivertreeviewImageBack.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal) ||
                                (m_drivertreeviewImageBack.Nodes.Count == 1));
                     }
 
@@ -406,7 +406,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageFront.SelectedNode != m_drivertreeviewImageFront.Nodes[m_drivertreeviewImageFront.Nodes.Count - 1]);
                         m_drivertoolstripdropdownbuttonModifyFront.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) &&
-                              (m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2);
+                              (m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     if (m_drivertreeviewImageBack.SelectedNode != null)
                     {
@@ -416,7 +416,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageBack.SelectedNode != m_drivertreeviewImageBack.Nodes[m_drivertreeviewImageBack.Nodes.Count - 1]);
                         m_drivertoolstripdropdownbuttonModifyBack.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) &&
-                              (m_drivertreeviewImageBack.SelectedNode.ImageIndex != 2);
+                              (m_drivertreeviewImageBack.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     break;
                 case "enum_images_multipletogglepatch":
@@ -433,7 +433,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageFront.SelectedNode != m_drivertreeviewImageFront.Nodes[m_drivertreeviewImageFront.Nodes.Count - 1]);
                         m_drivertoolstripdropdownbuttonModifyFront.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyFront.DropDownItems.Count > 0) &&
-                              (m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2);
+                              (m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     if (m_drivertreeviewImageBack.SelectedNode != null)
                     {
@@ -443,7 +443,7 @@ namespace Velneto.LorsaTix.RentaVo
                             = (m_drivertreeviewImageBack.SelectedNode != m_drivertreeviewImageBack.Nodes[m_drivertreeviewImageBack.Nodes.Count - 1]);
                         m_drivertoolstripdropdownbuttonModifyBack.Enabled
                             = (m_drivertoolstripdropdownbuttonModifyBack.DropDownItems.Count > 0) &&
-                              (m_drivertreeviewImageBack.SelectedNode.ImageIndex != 2);
+                              (m_drivertreeviewImageBack.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal);
                     }
                     break;
             }
@@ -572,9 +572,9 @@ namespace Velneto.LorsaTix.RentaVo
                             // driver's window order. Index 2 is bitonal, and 0 or 1 is color or
                             // grayscale. The rotation is only right because a side holds at most
                             // two nodes here, so moving the head to the end swaps them.
-                            if ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageFront.Nodes[0].ImageIndex != 2) ||
+                            if ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.Bitonal) ||
                                 ( GetCurrentWindowOrder() == "color"  &&
-                                 (m_drivertreeviewImageFront.Nodes[0].ImageIndex != 0 && m_drivertreeviewImageFront.Nodes[0].ImageIndex != 1)))
+                                 (m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.Color && m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.GrayScale)))
                             {
                                 treenodeTemp = m_drivertreeviewImageFront.Nodes[0];
                                 m_drivertreeviewImageFront.Nodes.RemoveAt(0);
@@ -582,9 +582,9 @@ namespace Velneto.LorsaTix.RentaVo
                             }
                         }
                         if ((m_drivertreeviewImageBack.Nodes.Count > 1) &&
-                            ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageBack.Nodes[0].ImageIndex != 2) ||
+                            ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageBack.Nodes[0].ImageIndex != (int)ImageFormat.Bitonal) ||
                              (GetCurrentWindowOrder() == "color"  &&
-                              (m_drivertreeviewImageBack.Nodes[0].ImageIndex != 0 && m_drivertreeviewImageBack.Nodes[0].ImageIndex != 1))))
+                              (m_drivertreeviewImageBack.Nodes[0].ImageIndex != (int)ImageFormat.Color && m_drivertreeviewImageBack.Nodes[0].ImageIndex != (int)ImageFormat.GrayScale))))
                         {
                             treenodeTemp = m_drivertreeviewImageBack.Nodes[0];
                             m_drivertreeviewImageBack.Nodes.RemoveAt(0);
@@ -595,9 +595,9 @@ namespace Velneto.LorsaTix.RentaVo
                     case "onesidedrear":
                         if (m_drivertreeviewImageFront.Nodes.Count > 1)
                         {
-                            if ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageFront.Nodes[0].ImageIndex != 2) ||
+                            if ((GetCurrentWindowOrder() == "bitonal" && m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.Bitonal) ||
                                 ( GetCurrentWindowOrder() == "color"  &&
-                                 (m_drivertreeviewImageFront.Nodes[0].ImageIndex != 0 && m_drivertreeviewImageFront.Nodes[0].ImageIndex != 1)))
+                                 (m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.Color && m_drivertreeviewImageFront.Nodes[0].ImageIndex != (int)ImageFormat.GrayScale)))
                             {
                                 treenodeTemp = m_drivertreeviewImageFront.Nodes[0];
                                 m_drivertreeviewImageFront.Nodes.RemoveAt(0);
@@ -671,9 +671,9 @@ namespace Velneto.LorsaTix.RentaVo
             {
                 switch (a_valueitem.Value)
                 {
-                    case "bw": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, 2, 2); break;
-                    case "gray_8": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, 1, 1); break;
-                    case "rgb_24": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, 0, 0); break;
+                    case "bw": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, (int)ImageFormat.Bitonal, (int)ImageFormat.Bitonal); break;
+                    case "gray_8": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, (int)ImageFormat.GrayScale, (int)ImageFormat.GrayScale); break;
+                    case "rgb_24": a_treeview.Nodes.Add(a_valueitem.Value, a_valueitem.Text, (int)ImageFormat.Color, (int)ImageFormat.Color); break;
                 }
             }
         }
@@ -807,7 +807,7 @@ namespace Velneto.LorsaTix.RentaVo
                             // bitonal up enables the bitonal window and disables color, and moving
                             // color up does the reverse. The final tag call leaves the moved
                             // window selected.
-                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                             {
                                 SetValue("windowtag", "frontbitonal_00");
                                 SetValue("windowenabled","true");
@@ -828,7 +828,7 @@ namespace Velneto.LorsaTix.RentaVo
                         case "onesidedrear":
                             UpdateSuspend();
                             m_blSkipUpdateImages = true;
-                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == 2)
+                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex == (int)ImageFormat.Bitonal)
                             {
                                 SetValue("windowtag", "rearbitonal_00");
                                 SetValue("windowenabled","true");
@@ -912,7 +912,7 @@ namespace Velneto.LorsaTix.RentaVo
                             m_blSkipUpdateImages = true;
                             // Moving down is the mirror of moving up: the node that was not
                             // selected becomes the enabled window.
-                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2)
+                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal)
                             {
                                 SetValue("windowtag", "frontbitonal_00");
                                 SetValue("windowenabled","true");
@@ -933,7 +933,7 @@ namespace Velneto.LorsaTix.RentaVo
                         case "onesidedrear":
                             UpdateSuspend();
                             m_blSkipUpdateImages = true;
-                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex != 2)
+                            if (m_drivertreeviewImageFront.SelectedNode.ImageIndex != (int)ImageFormat.Bitonal)
                             {
                                 SetValue("windowtag", "rearbitonal_00");
                                 SetValue("windowenabled","true");

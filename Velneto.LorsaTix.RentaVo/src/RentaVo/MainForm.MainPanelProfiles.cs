@@ -407,7 +407,7 @@ namespace Velneto.LorsaTix.RentaVo {
                 if (blMaxProfiles) {
                     // Bit 8 of the profile config suppresses the prompt and answers No, so the
                     // changes are not saved and the flow continues.
-                    if ((m_iProfileConfig & 8) != 0) {
+                    if ((m_iProfileConfig & (int)OperationalProfile.ProfileConfig.PROFILECONFIG_DONTSAVE) != 0) {
                         dialogresult = DialogResult.No; // no prompt
                     } else {
                         dialogresult = m_profileformmodify.ShowDialog(this);

@@ -132,7 +132,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (!DriverFormBase.ConnectedToDriver)
             {
-                OsLog.WriteDebugMessage("no longer connected, which is OK", 0);
+                OsLog.WriteDebugMessage("no longer connected, which is OK", (int)OsLogMessageTypes.Error);
                 return;
             }
 
@@ -183,7 +183,7 @@ namespace Velneto.LorsaTix.RentaVo
             // WinForms chose. Update() flushes pending painting before the resize.
             if ((this.Size.Width < this.MinimumSize.Width) || (this.Size.Height < this.MinimumSize.Height))
             {
-                OsLog.WriteDebugMessage("window was made too small, so force minimum size", 0);
+                OsLog.WriteDebugMessage("window was made too small, so force minimum size", (int)OsLogMessageTypes.Error);
                 this.Update();
                 this.Size = this.MinimumSize;
             }
@@ -358,14 +358,14 @@ namespace Velneto.LorsaTix.RentaVo
                 }
                 else
                 {
-                    OsLog.WriteMessage("Could not get help, can't determine the active panel.", 0);
+                    OsLog.WriteMessage("Could not get help, can't determine the active panel.", (int)OsLogMessageTypes.Error);
                     return;
                 }
 
                 DriverTabPage drivertabpage = tabcontrolCurrent.SelectedTab as DriverTabPage;
                 if (drivertabpage == null)
                 {
-                    OsLog.WriteMessage("Could not get help for non DriverTabPage: " + m_drivertabcontrolImage.SelectedTab, 0);
+                    OsLog.WriteMessage("Could not get help for non DriverTabPage: " + m_drivertabcontrolImage.SelectedTab, (int)OsLogMessageTypes.Error);
                     return;
                 }
 
@@ -404,7 +404,7 @@ namespace Velneto.LorsaTix.RentaVo
             switch (m_panelname)
             {
                 default:
-                    OsLog.WriteMessage("Missing case in GetTitle()", 0);
+                    OsLog.WriteMessage("Missing case in GetTitle()", (int)OsLogMessageTypes.Error);
                     break;
 
                 case PanelName.Advanced:
@@ -502,7 +502,7 @@ namespace Velneto.LorsaTix.RentaVo
             // factors are left as they were.
             if (valueitem == null)
             {
-                OsLog.WriteMessage("Failed to update display factors because the resolution isn't fully initialized.", 0);
+                OsLog.WriteMessage("Failed to update display factors because the resolution isn't fully initialized.", (int)OsLogMessageTypes.Error);
                 return;
             }
 

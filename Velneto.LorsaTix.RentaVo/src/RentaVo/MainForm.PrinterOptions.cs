@@ -475,7 +475,7 @@ namespace Velneto.LorsaTix.RentaVo
             // built; the dialog is not shown without a filter.
             if (m_strStampGraphicFileFormatFilter == null)
             {
-                OsLog.WriteMessage("Supported File Formats are empty! Cannot allow user to select file", 0);
+                OsLog.WriteMessage("Supported File Formats are empty! Cannot allow user to select file", (int)OsLogMessageTypes.Error);
                 return;
             }
 
@@ -603,7 +603,7 @@ namespace Velneto.LorsaTix.RentaVo
                     // value is still sent below.
                     default:
                         {
-                            OsLog.WriteDebugMessage("Unrecognized Alarm Volume Value", 0);
+                            OsLog.WriteDebugMessage("Unrecognized Alarm Volume Value", (int)OsLogMessageTypes.Error);
                             break;
                         }
                 }
@@ -641,7 +641,7 @@ namespace Velneto.LorsaTix.RentaVo
                 // it was.
                 default:
                     {
-                        OsLog.WriteDebugMessage(string.Format("Unrecognized Alarm Volume Setting {0}", a_iAlarmVolume), 0);
+                        OsLog.WriteDebugMessage(string.Format("Unrecognized Alarm Volume Setting {0}", a_iAlarmVolume), (int)OsLogMessageTypes.Error);
                         break;
                     }
             }
@@ -851,7 +851,7 @@ namespace Velneto.LorsaTix.RentaVo
             if (null == a_strFileFormats)
             {
                 m_strStampGraphicFileFormatFilter = null;
-                OsLog.WriteMessage("Supported File Formats are empty! Cannot allow user to select file", 0);
+                OsLog.WriteMessage("Supported File Formats are empty! Cannot allow user to select file", (int)OsLogMessageTypes.Error);
                 return;
             }
 

@@ -104,7 +104,7 @@ namespace Velneto.LorsaTix.RentaVo
 			// image tab control already holds at least two pages.
 			if (!m_drivertabcontrolImage.TabPages.Contains(m_drivertabpageImageAdjustments))
 			{
-				m_drivertabcontrolImage.TabPages.Insert(2, m_drivertabpageImageAdjustments);
+				m_drivertabcontrolImage.TabPages.Insert((int)TabIndexImage.Adjustments, m_drivertabpageImageAdjustments);
 				m_blUpdateImageAdjustments = true;
 			}
 
@@ -213,15 +213,15 @@ namespace Velneto.LorsaTix.RentaVo
 						{
 							case "inches":
 								m_unitCurrent = Unit.Inches;
-								iUnitIndex = 0;
+								iUnitIndex = (int)UnitsIndex.Inches;
 								break;
 							case "centimeters":
 								m_unitCurrent = Unit.Centimeters;
-								iUnitIndex = 1;
+								iUnitIndex = (int)UnitsIndex.Centimeters;
 								break;
 							case "pixels":
 								m_unitCurrent = Unit.Pixels;
-								iUnitIndex = 2;
+								iUnitIndex = (int)UnitsIndex.Pixels;
 								break;
 							default:
 								OsLog.WriteMessage("Unexpected unit: " + valueitem.Value);

@@ -27,7 +27,7 @@ namespace Velneto.LorsaTix.RentaVo
 			{
 				// Logged before throwing so the null shows in the driver log even if the exception
 				// is caught elsewhere.
-				OsLog.WriteMessage("Null argument: ReportSimulation", 0);
+				OsLog.WriteMessage("Null argument: ReportSimulation", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException();
 			}
 			//
@@ -98,7 +98,7 @@ namespace Velneto.LorsaTix.RentaVo
 			bool blSimulationFlags = false;
 			if (a_reportsimulationinquiryargs == null)
 			{
-				OsLog.WriteMessage("Null argument: ReportSimulationInquiry", 0);
+				OsLog.WriteMessage("Null argument: ReportSimulationInquiry", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException();
 			}
 			//
@@ -146,7 +146,7 @@ namespace Velneto.LorsaTix.RentaVo
 		{
 			if (a_reportsimulationmodelsargs == null)
 			{
-				OsLog.WriteMessage("Null argument: ReportSimulationModels", 0);
+				OsLog.WriteMessage("Null argument: ReportSimulationModels", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException();
 			}
 			//
@@ -173,7 +173,7 @@ namespace Velneto.LorsaTix.RentaVo
 		{
 			if (a_reportsimulationflatbedargs == null)
 			{
-				OsLog.WriteMessage("Null argument: ReportSimulationFlatbed", 0);
+				OsLog.WriteMessage("Null argument: ReportSimulationFlatbed", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException();
 			}
 			//
@@ -234,7 +234,7 @@ namespace Velneto.LorsaTix.RentaVo
 			switch (UIMode)
 			{
 				default:
-					OsLog.WriteMessage("Unexpected UIMode: " + UIMode, 0);
+					OsLog.WriteMessage("Unexpected UIMode: " + UIMode, (int)OsLogMessageTypes.Error);
 					break;
 			}
 			return lTask;

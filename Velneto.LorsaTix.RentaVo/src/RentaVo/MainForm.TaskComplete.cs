@@ -496,12 +496,12 @@ namespace Velneto.LorsaTix.RentaVo
 					MessageBox.Show (this.m_strEcdoCustomMessageError, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 				}
 			} else if (a_lTaskId == this.m_lTaskSortInquiry) {
-				OsLog.WriteDebugMessage ("Got reply for sort inquiry", 0);
+				OsLog.WriteDebugMessage ("Got reply for sort inquiry", (int)OsLogMessageTypes.Error);
 				List<String> undefs = this.m_sorting.GetUndefines (DriverFormBase.RegisteredSettingsUi);
 
 				// The undefines are only reported when the sorting object returns at least one.
 				if (undefs != null && undefs.Count > 0) {
-					OsLog.WriteDebugMessage ("Have sorting undefines to process", 0);
+					OsLog.WriteDebugMessage ("Have sorting undefines to process", (int)OsLogMessageTypes.Error);
 					ReportUndefinesArgs args = new ReportUndefinesArgs (new List<OsXmlTask.Argument> ());
 					args.Undefines = undefs;
 					base.ReportUndefines (args);
@@ -550,7 +550,7 @@ namespace Velneto.LorsaTix.RentaVo
 		public override void DialogClear (DialogClearArgs a_dialogclearargs)
 		{
 			if (a_dialogclearargs == null) {
-				OsLog.WriteMessage ("Null argument: a_dialogclearargs", 0);
+				OsLog.WriteMessage ("Null argument: a_dialogclearargs", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException ();
 			}
 
@@ -570,7 +570,7 @@ namespace Velneto.LorsaTix.RentaVo
 		{
 
 			if (a_dialogshowargs == null) {
-				OsLog.WriteMessage ("Null argument: a_dialogshowargs", 0);
+				OsLog.WriteMessage ("Null argument: a_dialogshowargs", (int)OsLogMessageTypes.Error);
 				throw new ArgumentNullException ();
 			}
 

@@ -345,7 +345,7 @@ namespace Velneto.LorsaTix.RentaVo
                 // This case cannot be reached while both switches list the same names. Any name
                 // added to the first switch must also be added here.
                 default:
-                    OsLog.WriteMessage("Programmer error. Need to add a case for " + a_strSetting, 0);
+                    OsLog.WriteMessage("Programmer error. Need to add a case for " + a_strSetting, (int)OsLogMessageTypes.Error);
                     throw new ArgumentOutOfRangeException();
             }
 
@@ -444,7 +444,7 @@ namespace Velneto.LorsaTix.RentaVo
             // Print sequence Index //////////////////////////
             if (string.IsNullOrEmpty(m_strIndexFormat))
             {
-                OsLog.WriteDebugMessage("Unexpected printer index format: " + m_strIndexFormat, 0);
+                OsLog.WriteDebugMessage("Unexpected printer index format: " + m_strIndexFormat, (int)OsLogMessageTypes.Error);
                 return "";
             }
 
@@ -461,7 +461,7 @@ namespace Velneto.LorsaTix.RentaVo
                     cFillChar = '_';
                     break;
                 default:
-                    OsLog.WriteMessage("Unexpected printer index format: " + m_strIndexFormat, 0);
+                    OsLog.WriteMessage("Unexpected printer index format: " + m_strIndexFormat, (int)OsLogMessageTypes.Error);
                     return "";
             }
 
@@ -474,7 +474,7 @@ namespace Velneto.LorsaTix.RentaVo
             // Print sequence Date ///////////////////////////
             if (string.IsNullOrEmpty(m_strDateDelimiter))
             {
-                OsLog.WriteDebugMessage("Unexpected printer date delimiter: " + m_strDateDelimiter, 0);
+                OsLog.WriteDebugMessage("Unexpected printer date delimiter: " + m_strDateDelimiter, (int)OsLogMessageTypes.Error);
                 return "";
             }
 
@@ -497,7 +497,7 @@ namespace Velneto.LorsaTix.RentaVo
                     strDateDelimiter = " ";
                     break;
                 default:
-                    OsLog.WriteMessage("Unexpected printer date delimiter: " + m_strDateDelimiter, 0);
+                    OsLog.WriteMessage("Unexpected printer date delimiter: " + m_strDateDelimiter, (int)OsLogMessageTypes.Error);
                     return "";
             }
 
@@ -512,7 +512,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             if (string.IsNullOrEmpty(m_strDateFormat))
             {
-                OsLog.WriteDebugMessage("Unexpected printer date format: " + m_strDateFormat, 0);
+                OsLog.WriteDebugMessage("Unexpected printer date format: " + m_strDateFormat, (int)OsLogMessageTypes.Error);
                 return "";
             }
 
@@ -551,7 +551,7 @@ namespace Velneto.LorsaTix.RentaVo
                     strDateFormatString = string.IsNullOrEmpty(m_strSpecificDate) ? "YYYY{0}MM{0}DD" : "{4}{0}{1}{0}{2}";
                     break;
                 default:
-                    OsLog.WriteMessage("Unexpected printer date format: " + m_strDateFormat, 0);
+                    OsLog.WriteMessage("Unexpected printer date format: " + m_strDateFormat, (int)OsLogMessageTypes.Error);
                     return "";
             }
 
@@ -592,7 +592,7 @@ namespace Velneto.LorsaTix.RentaVo
             // An empty time format is accepted as its own case. Only null is rejected here.
             if (m_strTimeFormat == null)
             {
-                OsLog.WriteDebugMessage("Unexpected printer time format: " + m_strTimeFormat, 0);
+                OsLog.WriteDebugMessage("Unexpected printer time format: " + m_strTimeFormat, (int)OsLogMessageTypes.Error);
                 return "";
             }
 
@@ -630,7 +630,7 @@ namespace Velneto.LorsaTix.RentaVo
                     strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "hh{0}mm{0}ss.xx tt" : "{2}{0}{3}{0}{4}.00 {5}";
                     break;
                 default:
-                    OsLog.WriteMessage("Unexpected printer time format: " + m_strTimeFormat, 0);
+                    OsLog.WriteMessage("Unexpected printer time format: " + m_strTimeFormat, (int)OsLogMessageTypes.Error);
                     return "";
             }
 
@@ -683,7 +683,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case '6':
                     return m_strMessage6;
                 default:
-                    OsLog.WriteMessage("Unexpected write sequence character: " + cWriteSequenceChar, 0);
+                    OsLog.WriteMessage("Unexpected write sequence character: " + cWriteSequenceChar, (int)OsLogMessageTypes.Error);
                     return "";
             }
         }
@@ -701,7 +701,7 @@ namespace Velneto.LorsaTix.RentaVo
             var iLevelOffset = GetWriteSequenceStringOffsetForLevel();
             if (string.IsNullOrEmpty(m_strWriteSequenceString))
             {
-                OsLog.WriteDebugMessage("m_strWriteSequenceString is null or empty", 0);
+                OsLog.WriteDebugMessage("m_strWriteSequenceString is null or empty", (int)OsLogMessageTypes.Error);
                 return "";
             }
 
@@ -710,7 +710,7 @@ namespace Velneto.LorsaTix.RentaVo
             // example, level3 with a 40-character block needs at least 120 characters.
             if (m_strWriteSequenceString.Length < (iLevelOffset * PrinterWriteSequenceStringMaxLength) + PrinterWriteSequenceStringMaxLength)
             {
-                OsLog.WriteDebugMessage("m_strWriteSequenceString is not long enough to return the right level", 0);
+                OsLog.WriteDebugMessage("m_strWriteSequenceString is not long enough to return the right level", (int)OsLogMessageTypes.Error);
                 while (m_strWriteSequenceString.Length < (iLevelOffset * PrinterWriteSequenceStringMaxLength) + PrinterWriteSequenceStringMaxLength)
                 {
                     m_strWriteSequenceString += "Z";
@@ -769,7 +769,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case '6':
                     return "message6";
                 default:
-                    OsLog.WriteMessage("Unexpected write sequence character: " + a_cWriteSequenceChar, 0);
+                    OsLog.WriteMessage("Unexpected write sequence character: " + a_cWriteSequenceChar, (int)OsLogMessageTypes.Error);
                     return "";
             }
         }
@@ -785,7 +785,7 @@ namespace Velneto.LorsaTix.RentaVo
             // nothing.
             if (string.IsNullOrEmpty(a_strWriteSequenceSetting))
             {
-                OsLog.WriteMessage("Unexpected write sequence setting: " + a_strWriteSequenceSetting, 0);
+                OsLog.WriteMessage("Unexpected write sequence setting: " + a_strWriteSequenceSetting, (int)OsLogMessageTypes.Error);
                 return 'Z';
             }
 
@@ -824,7 +824,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case "message6":
                     return '6';
                 default:
-                    OsLog.WriteMessage("Unexpected write sequence setting: " + a_strWriteSequenceSetting, 0);
+                    OsLog.WriteMessage("Unexpected write sequence setting: " + a_strWriteSequenceSetting, (int)OsLogMessageTypes.Error);
                     return 'Z';
             }
         }
@@ -951,7 +951,7 @@ namespace Velneto.LorsaTix.RentaVo
                 case "alllevels":
                     return 3;
                 default:
-                    OsLog.WriteMessage("Unexpected imageaddresslevel: " + m_strIALevel, 0);
+                    OsLog.WriteMessage("Unexpected imageaddresslevel: " + m_strIALevel, (int)OsLogMessageTypes.Error);
                     return 0;
             }
         }

@@ -146,7 +146,7 @@ namespace Velneto.LorsaTix.RentaVo
         {
             if (a_reportlabelsargs == null)
             {
-                OsLog.WriteMessage("Null argument: ReportLabels", 0);
+                OsLog.WriteMessage("Null argument: ReportLabels", (int)OsLogMessageTypes.Error);
                 throw new System.ArgumentNullException();
             }
             base.ReportLabels (a_reportlabelsargs);
@@ -371,7 +371,7 @@ namespace Velneto.LorsaTix.RentaVo
                         }
                         else
                         {
-                            OsLog.WriteMessage("Could not load image file: " + ofd.FileName, 0);
+                            OsLog.WriteMessage("Could not load image file: " + ofd.FileName, (int)OsLogMessageTypes.Error);
                         }
                     }
                 }
@@ -422,7 +422,7 @@ namespace Velneto.LorsaTix.RentaVo
                     }
                     else 
                     {
-                        OsLog.WriteMessage("Could not load image file: " + strFile, 0);
+                        OsLog.WriteMessage("Could not load image file: " + strFile, (int)OsLogMessageTypes.Error);
                     }
                 }
             }
@@ -470,7 +470,7 @@ namespace Velneto.LorsaTix.RentaVo
                         }
                         else
                         {
-                            OsLog.WriteMessage("Could not load image file: " + strFile, 0);
+                            OsLog.WriteMessage("Could not load image file: " + strFile, (int)OsLogMessageTypes.Error);
                         }
                     }
                 }                

@@ -84,16 +84,16 @@ namespace Velneto.LorsaTix.RentaVo
             {
                 if (ex.Message != null)
                 {
-                    OsLog.WriteMessage(ex.Message, 0);
+                    OsLog.WriteMessage(ex.Message, (int)OsLogMessageTypes.Error);
                 }
 
                 if (ex.StackTrace != null)
                 {
                     // A blank line separates each block so the message, stack trace and inner
                     // exception read apart in the log.
-                    OsLog.WriteMessage("", 0);
-                    OsLog.WriteMessage("Stack Trace:", 0);
-                    OsLog.WriteMessage(ex.StackTrace, 0);
+                    OsLog.WriteMessage("", (int)OsLogMessageTypes.Error);
+                    OsLog.WriteMessage("Stack Trace:", (int)OsLogMessageTypes.Error);
+                    OsLog.WriteMessage(ex.StackTrace, (int)OsLogMessageTypes.Error);
                 }
 
                 // Only one level of inner exception is logged; deeper causes are not walked.
@@ -101,20 +101,20 @@ namespace Velneto.LorsaTix.RentaVo
                 {
                     if (ex.InnerException.Message != null)
                     {
-                        OsLog.WriteMessage("", 0);
-                        OsLog.WriteMessage("Inner exception:", 0);
-                        OsLog.WriteMessage(ex.InnerException.Message, 0);
+                        OsLog.WriteMessage("", (int)OsLogMessageTypes.Error);
+                        OsLog.WriteMessage("Inner exception:", (int)OsLogMessageTypes.Error);
+                        OsLog.WriteMessage(ex.InnerException.Message, (int)OsLogMessageTypes.Error);
                     }
 
                     if (ex.InnerException.StackTrace != null)
                     {
-                        OsLog.WriteMessage("", 0);
-                        OsLog.WriteMessage("Inner stack trace:", 0);
-                        OsLog.WriteMessage(ex.InnerException.StackTrace.ToString(), 0);
+                        OsLog.WriteMessage("", (int)OsLogMessageTypes.Error);
+                        OsLog.WriteMessage("Inner stack trace:", (int)OsLogMessageTypes.Error);
+                        OsLog.WriteMessage(ex.InnerException.StackTrace.ToString(), (int)OsLogMessageTypes.Error);
                     }
                 }
 
-                OsLog.WriteMessage("Exiting because of exception", 0);
+                OsLog.WriteMessage("Exiting because of exception", (int)OsLogMessageTypes.Error);
             }
         }
     }

@@ -83,7 +83,7 @@ namespace Velneto.LorsaTix.RentaVo
 
         private void m_driverbuttonCancel_Click(object sender, EventArgs e)
         {
-            OsLog.WriteDebugMessage("user cancelled", 0);
+            OsLog.WriteDebugMessage("user cancelled", (int)OsLogMessageTypes.Error);
             m_blCancelled = true;
             // The button is disabled so the request is only logged once per dialog.
             m_driverbuttonCancel.Enabled = false;

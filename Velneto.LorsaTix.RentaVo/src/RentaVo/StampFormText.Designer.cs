@@ -205,7 +205,7 @@ using Velneto.LorsaTix.OS.Xml;
 			{
 				if (a_reportinquiryargs == null)
 				{
-					OsLog.WriteMessage("Null argument: ReportInquiry", 0);
+					OsLog.WriteMessage("Null argument: ReportInquiry", (int)OsLogMessageTypes.Error);
 					throw new System.ArgumentNullException();
 				}
 
@@ -223,7 +223,7 @@ using Velneto.LorsaTix.OS.Xml;
 			{
 				if (a_reportlabelsargs == null)
 				{
-					OsLog.WriteMessage("Null argument: ReportLabels", 0);
+					OsLog.WriteMessage("Null argument: ReportLabels", (int)OsLogMessageTypes.Error);
 					throw new System.ArgumentNullException();
 				}
 				base.ReportLabels (a_reportlabelsargs);
@@ -248,7 +248,7 @@ using Velneto.LorsaTix.OS.Xml;
 				bool blSuccess = true;
 				if (a_reportvaluesargs == null)
 				{
-					OsLog.WriteMessage("Null argument: ReportValues", 0);
+					OsLog.WriteMessage("Null argument: ReportValues", (int)OsLogMessageTypes.Error);
 					throw new System.ArgumentNullException();
 				}
 				blSuccess &= base.ReportValues (a_reportvaluesargs);
@@ -268,8 +268,8 @@ using Velneto.LorsaTix.OS.Xml;
 								}
 								catch(Exception e)
 								{
-									OsLog.WriteMessage("Failed to set stamptextdate, clearing setting", 0);
-									OsLog.WriteMessage(e.Message, 0);
+									OsLog.WriteMessage("Failed to set stamptextdate, clearing setting", (int)OsLogMessageTypes.Error);
+									OsLog.WriteMessage(e.Message, (int)OsLogMessageTypes.Error);
 									valueitem.Value = "";
 									SetValue("stamptextdate", "");
 								}
@@ -288,8 +288,8 @@ using Velneto.LorsaTix.OS.Xml;
 								}
 								catch(Exception e)
 								{
-									OsLog.WriteMessage("Failed to set stamptexttime, clearing setting", 0);
-									OsLog.WriteMessage(e.Message, 0);
+									OsLog.WriteMessage("Failed to set stamptexttime, clearing setting", (int)OsLogMessageTypes.Error);
+									OsLog.WriteMessage(e.Message, (int)OsLogMessageTypes.Error);
 									valueitem.Value = "";
 									SetValue("stamptexttime", "");
 								}
