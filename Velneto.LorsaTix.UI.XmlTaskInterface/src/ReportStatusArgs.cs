@@ -27,7 +27,6 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
         //=====================================================================
         public OsXmlTask.Argument ToCommand()
         {
-            OsXmlTask.Argument arg;
             List<OsXmlTask.Argument> listargSub = new List<OsXmlTask.Argument>();
             // A null status gives a "reportstatus" command with no children instead of an empty
             // status value.
@@ -35,8 +34,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
             {
                 listargSub.Add(new OsXmlTask.Argument("status", Status));
             }
-            arg = new OsXmlTask.Argument("reportstatus", listargSub);
-            return arg;
+            return new OsXmlTask.Argument("reportstatus", listargSub);
         }
         //=====================================================================
         public string Status

@@ -20,12 +20,10 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
 		//=====================================================================
 		public OsXmlTask.Argument ToCommand()
 		{
-			OsXmlTask.Argument arg;
 			List<OsXmlTask.Argument> listargSub = new List<OsXmlTask.Argument>();
 			// A null version sends the command with no children.
 			if (VersionUi != null) { listargSub.Add(new OsXmlTask.Argument("versionui", VersionUi)); }
-			arg = new OsXmlTask.Argument("reportversionuser", listargSub);
-			return arg;
+			return new OsXmlTask.Argument("reportversionuser", listargSub);
 		}
 		//=====================================================================
 		public string VersionUi

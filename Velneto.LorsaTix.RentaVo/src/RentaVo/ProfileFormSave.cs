@@ -86,7 +86,7 @@ namespace Velneto.LorsaTix.RentaVo
                 m_textboxProfileName.SelectAll();
                 // Save is enabled for any non-empty name, even one of only spaces. TextChanged is
                 // stricter and trims spaces first.
-                m_driverbuttonSave.Enabled = (!string.IsNullOrEmpty(m_textboxProfileName.Text)) ? true : false;
+                m_driverbuttonSave.Enabled = !string.IsNullOrEmpty(m_textboxProfileName.Text);
             }
         }
 
@@ -216,7 +216,7 @@ namespace Velneto.LorsaTix.RentaVo
 
             // Only spaces are trimmed. A name made only of spaces leaves Save disabled.
             string strText = m_textboxProfileName.Text.Trim(new char[] { ' ' });
-            m_driverbuttonSave.Enabled = (strText.Length > 0) ? true : false;
+            m_driverbuttonSave.Enabled = (strText.Length > 0);
         }
 
         private void m_textboxProfileName_KeyPress(object a_objectSender, KeyPressEventArgs a_keypresseventargs)

@@ -1163,7 +1163,7 @@ using Velneto.LorsaTix.OS.Xml;
 		    // m_drivernumericupdownStampTextIndexResetValue
 		    // 
 		    this.m_drivernumericupdownStampTextIndexResetValue.Access = null;
-		    this.m_drivernumericupdownStampTextIndexResetValue.DisplayFactor = ((long)(1));
+		    this.m_drivernumericupdownStampTextIndexResetValue.DisplayFactor = 1D;
 		    this.m_drivernumericupdownStampTextIndexResetValue.HideIfDisabled = false;
 		    this.m_drivernumericupdownStampTextIndexResetValue.HideIfProtectedMode = false;
 		    this.m_drivernumericupdownStampTextIndexResetValue.Location = new System.Drawing.Point(142, 0);
@@ -1252,7 +1252,7 @@ using Velneto.LorsaTix.OS.Xml;
 		    // m_drivernumericupdownStampTextIndexDigits
 		    // 
 		    this.m_drivernumericupdownStampTextIndexDigits.Access = null;
-		    this.m_drivernumericupdownStampTextIndexDigits.DisplayFactor = ((long)(1));
+		    this.m_drivernumericupdownStampTextIndexDigits.DisplayFactor = 1D;
 		    this.m_drivernumericupdownStampTextIndexDigits.HideIfDisabled = false;
 		    this.m_drivernumericupdownStampTextIndexDigits.HideIfProtectedMode = false;
 		    this.m_drivernumericupdownStampTextIndexDigits.Location = new System.Drawing.Point(142, 0);
