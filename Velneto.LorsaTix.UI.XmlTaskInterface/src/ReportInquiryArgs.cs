@@ -403,7 +403,7 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface {
 			// values. It is handed over only when the last id read in that entry
 			// is "stampgraphicfileformat".
 			string eId = null;
-			List<string> listValue = new List<string>();
+			List<string> listValue;
 
 			// Reset before the null check, so a "stamp" entry always leaves StampFormats as a
 			// list, empty if nothing matched.

@@ -1982,12 +1982,8 @@ namespace Velneto.LorsaTix.RentaVo
         /// </summary>
         private void ApplySelectedGroupAccess_Barcode(ref List<AccessItem> a_listAccessItem)
         {
-            if (m_iSelectedIndex_Barcode < 0 || m_sortmgraccessitemargsList_Barcode == null)
-            {
-                ParseAccessItem(m_strPrefix_Barcode, m_strListAccess_Barcode, new SortMgrAccessItemArgs(), ref a_listAccessItem);
-                return;
-            }
-            ParseAccessItem(m_strPrefix_Barcode, m_strListAccess_Barcode, m_sortmgraccessitemargsList_Barcode[m_iSelectedIndex_Barcode], ref a_listAccessItem);
+            SortMgrAccessItemArgs accessitem = (m_iSelectedIndex_Barcode < 0 || m_sortmgraccessitemargsList_Barcode == null) ? new SortMgrAccessItemArgs() : m_sortmgraccessitemargsList_Barcode[m_iSelectedIndex_Barcode];
+            ParseAccessItem(m_strPrefix_Barcode, m_strListAccess_Barcode, accessitem, ref a_listAccessItem);
         }
         /// <summary>
         /// Splits the setting name as size does, for example "ui_sortbarcodearea_top" becomes
