@@ -159,9 +159,9 @@ namespace Velneto.LorsaTix.RentaVo
         }
 
         /// <summary>
-        /// Copies the lib file over the user file with its original times and attributes, so the
-        /// timestamp comparison in Load does not see the user copy as newer just because it was
-        /// copied.
+        /// Copies the lib file over the user file with its original times and attributes (all but
+        /// read-only), so the timestamp comparison in Load does not see the user copy as newer just
+        /// because it was copied.
         /// </summary>
         private bool CopyProfileorder(string a_strFile)
         {
@@ -186,10 +186,10 @@ namespace Velneto.LorsaTix.RentaVo
                 return false;
             }
 
-            // The read-only flag is cleared first, so a later Save can overwrite the file.
-            OsFile.RemoveReadOnlyAttribute(m_strFile);
             OsFile.SetFileTimes(m_strFile, creationDateTime, modifiedDateTime);
             OsFile.CopyAttributes(a_strFile, m_strFile);
+            // The read-only flag is cleared last, so a later Save can overwrite the file.
+            OsFile.RemoveReadOnlyAttribute(m_strFile);
 
             return true;
         }

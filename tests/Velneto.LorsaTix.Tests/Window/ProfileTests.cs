@@ -349,10 +349,11 @@ namespace Velneto.LorsaTix.Tests
                 File.SetLastWriteTimeUtc(strLibFile, File.GetLastWriteTimeUtc(strUserFile).AddHours(1));
                 Assert.Equal(new[] { "2002" }, new ProfileOrder(strUser, strLib, 0).Profiles.Cast<string>());
 
-                // No user file: the lib copy seeds it.
+                // No user file: the lib copy seeds it; a read-only lib copy leaves the user's writable.
                 File.Delete(strUserFile);
+                File.SetAttributes(strLibFile, FileAttributes.ReadOnly);
                 Assert.Equal(new[] { "2002" }, new ProfileOrder(strUser, strLib, 0).Profiles.Cast<string>());
-                Assert.True(File.Exists(strUserFile));
+                Assert.False(File.GetAttributes(strUserFile).HasFlag(FileAttributes.ReadOnly));
 
                 // A file that doesn't parse gives an empty order.
                 File.Delete(strLibFile);
