@@ -469,7 +469,7 @@ namespace Velneto.LorsaTix.RentaVo
             // depends on the format. For example, index "42" with 6 digits and
             // compressleadingzeros gives "<<<<42". An empty digit count means no padding, and a
             // digit count that is not a number makes int.Parse throw.
-            var strPrintStringIndex = m_strIndex.PadLeft(string.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cFillChar);
+            var strPrintStringIndex = (m_strIndex ?? "").PadLeft(string.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cFillChar);
 
             // Print sequence Date ///////////////////////////
             if (string.IsNullOrEmpty(m_strDateDelimiter))
@@ -600,7 +600,7 @@ namespace Velneto.LorsaTix.RentaVo
             switch (m_strTimeFormat)
             {
                 case "":
-                    strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}MM" : "{1}{0}{3}";
+                    strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
                     break;
                 case "hhmm24":
                     strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";

@@ -151,7 +151,7 @@ namespace Velneto.LorsaTix.RentaVo
             }
             // Pads the counter's starting value to the digit count. For example "42" with 5 digits
             // and displayleadingzeros gives "00042". A non-numeric digit count makes int.Parse throw.
-            string strIndexDigits = m_strIndex.PadLeft(String.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cTemp);
+            string strIndexDigits = (m_strIndex ?? "").PadLeft(String.IsNullOrEmpty(m_strIndexDigits) ? 0 : int.Parse(m_strIndexDigits), cTemp);
 
             string strDateDelimiter;
             switch (m_strDateDelimiter)
@@ -268,7 +268,7 @@ namespace Velneto.LorsaTix.RentaVo
                     OsLog.WriteDebugMessage("Stamp text time cannot be empty: ");
                     return "";
                 case "":
-                    strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}MM" : "{1}{0}{3}";
+                    strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
                     break;
                 case "hhmm12":
                     strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "hh{0}mm" : "{2}{0}{3}";

@@ -252,6 +252,11 @@ namespace Velneto.LorsaTix.Tests
             Set(stamp, "stamptextdateformat", "yyddd");
             Assert.Equal("YY-DDDhh:mm tt", Invoke(stamp, "BuildStringFromTemplate", "YT"));
 
+            // An empty time format is the 24-hour one; a counter reported without a value gives only the padding.
+            Set(stamp, "stamptexttimeformat", "");
+            Set(stamp, "stamptextindex", null);
+            Assert.Equal("HH:mm00000", Invoke(stamp, "BuildStringFromTemplate", "TS"));
+
             // A setting the stamp does not know makes every code, even a space, print nothing.
             Set(stamp, "stamptextindexformat", "nozeros");
             Assert.Equal("", Invoke(stamp, "BuildStringFromTemplate", "Y 2"));
@@ -314,6 +319,10 @@ namespace Velneto.LorsaTix.Tests
 
             Invoke(printer, "SetValue", "printerimageaddresslevel", "level1");
             Assert.Equal("007HH:mm", Invoke(printer, "GetPrintString"));
+            // An empty time format is the 24-hour one; an index reported without a value gives only the padding.
+            Invoke(printer, "SetValue", "printertimeformat", "");
+            Invoke(printer, "SetValue", "printerindex", null);
+            Assert.Equal("000HH:mm", Invoke(printer, "GetPrintString"));
             // A date format is usable while every level still prints within 40 characters.
             Invoke(printer, "SetValue", "printerwritesequencemessage1", new string('m', 27));
             Invoke(printer, "AppendWriteSequenceString", "message1");
