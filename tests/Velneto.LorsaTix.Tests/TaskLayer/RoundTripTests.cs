@@ -1,13 +1,15 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using Velneto.LorsaTix.OS.Xml;
+using Velneto.LorsaTix.UI.XmlTaskInterface;
 using Xunit;
 
 namespace Velneto.LorsaTix.Tests.TaskLayer
 {
     /// <summary>
-    /// OsXmlTask -> ToXml -> Parse gives back the same task.
+    /// OsXmlTask -> ToXml -> Parse gives back the same task; a profile id file loads back as saved.
     /// </summary>
     public class RoundTripTests
     {
@@ -29,6 +31,23 @@ namespace Velneto.LorsaTix.Tests.TaskLayer
             Assert.Equal("x < y & é", back.Commands[0].Arguments[1].Arguments[0].Arguments[0].Arguments[0].Value);
             Assert.Equal("", back.Commands[1].Arguments[0].Value);
             Assert.Equal("dpi", back.Commands[0].Arguments[0].Value);
+        }
+
+        [Fact]
+        public void ProfileIdFileKeepsMarkupCharacters()
+        {
+            string strFile = Path.GetTempFileName();
+            try
+            {
+                ProfileId profileid = new ProfileId(strFile) { Image = "R&D <1>.png", MultifeedSound = "a&b.wav", AdfTimeout = 8 };
+                profileid.SaveProfileId();
+                ProfileId back = new ProfileId(strFile);
+                Assert.Equal("R&D <1>.png|a&b.wav|8", back.Image + "|" + back.MultifeedSound + "|" + back.AdfTimeout);
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
         }
     }
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Xml;
 using Velneto.LorsaTix.OS.Logging;
 using System.Runtime.InteropServices;
+using System.Security;
 
 namespace Velneto.LorsaTix.UI.XmlTaskInterface
 {
@@ -42,8 +43,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 using (StreamWriter streamwriter = new StreamWriter(m_strFilename))
                 {
                     streamwriter.WriteLine("<profileid>");
-                    streamwriter.WriteLine("\t<image>{0}</image>", m_strImage);
-                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
+                    streamwriter.WriteLine("\t<image>{0}</image>", SecurityElement.Escape(m_strImage));
+                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", SecurityElement.Escape(m_strMultifeedSound));
                     streamwriter.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
                     streamwriter.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
                     streamwriter.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
@@ -143,8 +144,8 @@ namespace Velneto.LorsaTix.UI.XmlTaskInterface
                 using (StreamWriter streamwriter = new StreamWriter(m_strPathProfile))
                 {
                     streamwriter.WriteLine("<profileid>");
-                    streamwriter.WriteLine("\t<image>{0}</image>", m_strImage);
-                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", m_strMultifeedSound);
+                    streamwriter.WriteLine("\t<image>{0}</image>", SecurityElement.Escape(m_strImage));
+                    streamwriter.WriteLine("\t<multifeedsound>{0}</multifeedsound>", SecurityElement.Escape(m_strMultifeedSound));
                     streamwriter.WriteLine("\t<lowpowermodetimeout>{0}</lowpowermodetimeout>", m_iLowPowerModeTimeout);
                     streamwriter.WriteLine("\t<adftimeout>{0}</adftimeout>", m_iAdfTimeout);
                     streamwriter.WriteLine("\t<multifeedlength>{0}</multifeedlength>", m_iMultifeedLength);
