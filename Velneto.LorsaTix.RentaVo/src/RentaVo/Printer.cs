@@ -600,8 +600,6 @@ namespace Velneto.LorsaTix.RentaVo
             switch (m_strTimeFormat)
             {
                 case "":
-                    strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
-                    break;
                 case "hhmm24":
                     strTimeFormatString = string.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
                     break;

@@ -262,17 +262,15 @@ namespace Velneto.LorsaTix.RentaVo
             string strTimeFormat;
             switch (m_strTimeFormat)
             {
-                // Unlike the date settings, an empty time format is accepted and treated as
-                // 24-hour hours and minutes.
                 case null:
                     OsLog.WriteDebugMessage("Stamp text time cannot be empty: ");
                     return "";
-                case "":
-                    strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
-                    break;
                 case "hhmm12":
                     strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "hh{0}mm" : "{2}{0}{3}";
                     break;
+                // Unlike the date settings, an empty time format is accepted and treated as
+                // 24-hour hours and minutes.
+                case "":
                 case "hhmm24":
                     strTimeFormat = String.IsNullOrEmpty(m_strSpecificTime) ? "HH{0}mm" : "{1}{0}{3}";
                     break;
